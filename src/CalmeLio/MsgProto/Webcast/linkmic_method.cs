@@ -1,0 +1,165 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+
+namespace Webcast.Openim {
+
+  /// <summary>Holder for reflection information generated from openim/open_message/link_mic_method.proto</summary>
+  public static class LinkMicMethodReflection {
+    #region Descriptor
+    /// <summary>File descriptor for openim/open_message/link_mic_method.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static LinkMicMethodReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "CilvcGVuaW0vb3Blbl9tZXNzYWdlL2xpbmtfbWljX21ldGhvZC5wcm90bxIO",
+            "d2ViY2FzdC5vcGVuaW0aE29wZW5kYXRhL3VzZXIucHJvdG8aFG9wZW5kYXRh",
+            "L2ltYWdlLnByb3RvGh9vcGVuaW0vb3Blbl9jb21tb24vY29tbW9uLnByb3Rv",
+            "Gh9vcGVuZGF0YS9saW5rbWljX2F1ZGllbmNlLnByb3RvGiBvcGVuZGF0YS9s",
+            "aW5rbWljX3RlYW1maWdodC5wcm90bxoWb3BlbmRhdGEvbGlua21pYy5wcm90",
+            "bxoTb3BlbmRhdGEvbGluay5wcm90bxoTb3BlbmRhdGEvdGV4dC5wcm90bxoV",
+            "b3BlbmRhdGEvYmF0dGxlLnByb3RvGh1vcGVuZGF0YS9tc2dfYm9hcmRfaXRl",
+            "bS5wcm90byKkJQoNTGlua01pY01ldGhvZBImCgZjb21tb24YASABKAsyFi53",
+            "ZWJjYXN0Lm9wZW5pbS5Db21tb24SFAoMbWVzc2FnZV90eXBlGAIgASgDEhIK",
+            "CmFjY2Vzc19rZXkYAyABKAkSGQoRYW5jaG9yX2xpbmttaWNfaWQYBCABKAMS",
+            "DwoHb3Blbl9pZBgFIAEoCRISCgpmYW5fdGlja2V0GAYgASgDEiAKGHRvdGFs",
+            "X2xpbmttaWNfZmFuX3RpY2tldBgHIAEoAxISCgpjaGFubmVsX2lkGAggASgD",
+            "Eg4KBmxheW91dBgJIAEoAxIOCgZ2ZW5kb3IYCiABKAMSEQoJZGltZW5zaW9u",
+            "GAsgASgDEg0KBXRoZW1lGAwgASgJEhYKDmludml0ZV9vcGVuX2lkGA0gASgJ",
+            "Eg4KBmFuc3dlchgOIAEoAxISCgpzdGFydF90aW1lGA8gASgDEhAKCGR1cmF0",
+            "aW9uGBAgASgDEj0KC3VzZXJfc2NvcmVzGBEgAygLMigud2ViY2FzdC5vcGVu",
+            "aW0uTGlua01pY01ldGhvZC5Vc2VyU2NvcmVzEhIKCm1hdGNoX3R5cGUYEiAB",
+            "KAMSCwoDd2luGBMgASgIEg8KB3Byb21wdHMYFCABKAkSEgoKdG9fb3Blbl9p",
+            "ZBgVIAEoCRJFCgxjb250cmlidXRvcnMYFiADKAsyLy53ZWJjYXN0Lm9wZW5p",
+            "bS5MaW5rTWljTWV0aG9kLkNvbnRyaWJ1dG9yc0VudHJ5EhYKDmxpbmttaWNf",
+            "bGF5b3V0GBcgASgDEhQKDGZyb21fb3Blbl9pZBgYIAEoCRIMCgR0aXBzGBkg",
+            "ASgJEhUKDXN0YXJ0X3RpbWVfbXMYGiABKAMSFwoPY29uZmx1ZW5jZV90eXBl",
+            "GBsgASgFEhQKDGZyb21fcm9vbV9pZBgcIAEoAxITCgtpbnZpdGVfdHlwZRgd",
+            "IAEoAxIQCghzdWJfdHlwZRgeIAEoAxI9ChNpbnZpdGVyX3JpdmFsX2V4dHJh",
+            "GB8gASgLMiAud2ViY2FzdC5vcGVuZGF0YS5SaXZhbEV4dHJhSW5mbxIUCgxy",
+            "dGNfZXh0X2luZm8YICABKAkSEgoKcnRjX2FwcF9pZBghIAEoCRIOCgZhcHBf",
+            "aWQYIiABKAkSEAoIYXBwX3NpZ24YIyABKAkSFAoMcnRjX2FwcF9zaWduGCQg",
+            "ASgJEh0KFWFuY2hvcl9saW5rbWljX2lkX3N0chglIAEoCRIcChRyaXZhbF9h",
+            "bmNob3Jfb3Blbl9pZBgmIAEoCRIYChByaXZhbF9saW5rbWljX2lkGCcgASgD",
+            "EhwKFHJpdmFsX2xpbmttaWNfaWRfc3RyGCggASgJEhIKCnNob3dfcG9wdXAY",
+            "KSABKAgSDQoFc2NlbmUYKiABKAMSLAoMbGlua2VkX3VzZXJzGCsgAygLMhYu",
+            "d2ViY2FzdC5vcGVuZGF0YS5Vc2VyEjYKCnJlcGx5X3R5cGUYLCABKA4yIi53",
+            "ZWJjYXN0Lm9wZW5kYXRhLkxpbmttaWNSZXBseVR5cGUSFQoNcmVwbHlfcHJv",
+            "bXB0cxgtIAEoCRI/CgxpbnZpdG9yX2luZm8YLiABKAsyKS53ZWJjYXN0Lm9w",
+            "ZW5pbS5MaW5rTWljTWV0aG9kLkludml0b3JJbmZvEhgKEHJ0Y19qb2luX2No",
+            "YW5uZWwYLyABKAgSNQoKcGxheV9tb2RlcxgwIAMoDjIhLndlYmNhc3Qub3Bl",
+            "bmRhdGEuTGlua21pY1BsYXlNb2RlEiAKGHN1cHBvcnRfdXBkYXRlX2xpbmtf",
+            "dHlwZRgxIAEoCBI1ChFsaW5rZWRfbGlzdF91c2VycxgyIAMoCzIaLndlYmNh",
+            "c3Qub3BlbmRhdGEuTGlzdFVzZXISLQoJbGlua190eXBlGDMgASgOMhoud2Vi",
+            "Y2FzdC5vcGVuZGF0YS5MaW5rVHlwZRIsCgZzb3VyY2UYNCABKA4yHC53ZWJj",
+            "YXN0Lm9wZW5kYXRhLkluaXRTb3VyY2USRwoaYmFja3VwX2FuY2hvcl9saW5r",
+            "bWljX2luZm8YNSABKAsyIy53ZWJjYXN0Lm9wZW5kYXRhLkFuY2hvckxpbmtt",
+            "aWNJbmZvEj8KEGxvY2tlZF9wb3NpdGlvbnMYNiADKAsyJS53ZWJjYXN0Lm9w",
+            "ZW5kYXRhLkxpbmttaWNQb3NpdGlvbkl0ZW0SNQoKZW5kX3JlYXNvbhg3IAEo",
+            "DjIhLndlYmNhc3Qub3BlbmRhdGEuQmF0dGxlRW5kUmVhc29uEg8KB3ZlcnNp",
+            "b24YOCABKAQSNAoJdWlfbGF5b3V0GDkgASgOMiEud2ViY2FzdC5vcGVuZGF0",
+            "YS5MaW5rbWljVUlMYXlvdXQSTwoSbGlua2VyX2NvbnRlbnRfbWFwGDogAygL",
+            "MjMud2ViY2FzdC5vcGVuaW0uTGlua01pY01ldGhvZC5MaW5rZXJDb250ZW50",
+            "TWFwRW50cnkSFQoNZnVuY3Rpb25fdHlwZRg7IAEoCRI2Cg5tdWx0aV9ydGNf",
+            "aW5mbxg9IAEoCzIeLndlYmNhc3Qub3BlbmRhdGEuTXVsdGlSdGNJbmZvEkEK",
+            "FG11bHRpX2xpdmVfY29yZV9pbmZvGD4gASgLMiMud2ViY2FzdC5vcGVuZGF0",
+            "YS5NdWx0aUxpdmVDb3JlSW5mbxIdChVsYXlvdXRfY29uZmlnX3ZlcnNpb24Y",
+            "PyABKAUSOQoMY29udHJvbF90eXBlGEAgASgOMiMud2ViY2FzdC5vcGVuZGF0",
+            "YS5BY3Rpb25Db250cm9sVHlwZRIyCg9iYW5fYW5jaG9yX2luZm8YQSABKAsy",
+            "GS53ZWJjYXN0Lm9wZW5kYXRhLkJhblVzZXISQAoTam9pbl90ZWFtZmlnaHRf",
+            "aW5mbxhDIAEoCzIjLndlYmNhc3Qub3BlbmRhdGEuSm9pblRlYW1maWdodElu",
+            "Zm8SEgoKcGFpZF9jb3VudBhEIAEoAxIVCg1saW5rX2R1cmF0aW9uGEUgASgD",
+            "EhoKEmxpdmVfY29yZV9leHRfaW5mbxhGIAEoCRI6ChBnYW1lX2ludml0ZV9p",
+            "bmZvGEcgASgLMiAud2ViY2FzdC5vcGVuZGF0YS5HYW1lSW52aXRlSW5mbxIu",
+            "Cg5pbnZpdGVfbWVzc2FnZRhJIAEoCzIWLndlYmNhc3Qub3BlbmRhdGEuVGV4",
+            "dBI+ChJtdWx0aV9jaGFubmVsX2luZm8YSiABKAsyIi53ZWJjYXN0Lm9wZW5k",
+            "YXRhLk11bHRpQ2hhbm5lbEluZm8SPgoPa2lja19vdXRfc291cmNlGEsgASgO",
+            "MiUud2ViY2FzdC5vcGVuZGF0YS5MaW5rbWljQWN0aW9uU291cmNlEjoKDm1z",
+            "Z19ib2FyZF9pdGVtGE4gASgLMiIud2ViY2FzdC5vcGVuZGF0YS5Nc2dCb2Fy",
+            "ZEl0ZW1JbmZvEhMKC2Fja19tZXNzYWdlGFAgASgJEhMKC2luaXRfc291cmNl",
+            "GFEgASgJEhsKE3Njb3JlX3VwZGF0ZV9sb2dfaWQYUiABKAkSOgoQc3dpdGNo",
+            "X3BsYXlfbW9kZRhTIAEoDjIgLndlYmNhc3Qub3BlbmRhdGEuU3dpdGNoUGxh",
+            "eU1vZGUSRgoTdXBkYXRlX21lc3NhZ2VfZnJvbRhUIAEoDjIpLndlYmNhc3Qu",
+            "b3BlbmltLkJhdHRsZVNjb3JlVXBkYXRlRnJvbVR5cGUSPgoSZ3Vlc3RfbGlu",
+            "a21pY19pbmZvGFUgASgLMiIud2ViY2FzdC5vcGVuZGF0YS5MaW5rbWljTWVk",
+            "aWFJbmZvEjEKC21jdV9jb250ZW50GFYgASgLMhwud2ViY2FzdC5vcGVuZGF0",
+            "YS5NQ1VDb250ZW50Ej0KEWJyZWFrdGhyb3VnaF9pbmZvGFcgASgLMiIud2Vi",
+            "Y2FzdC5vcGVuZGF0YS5CcmVha3Rocm91Z2hJbmZvEjoKEGxpbmtlcl9iYXNl",
+            "X2luZm8YWCABKAsyIC53ZWJjYXN0Lm9wZW5kYXRhLkxpbmtlckJhc2VJbmZv",
+            "Ej0KDWFjdGlvbl9zb3VyY2UYWSABKAsyJi53ZWJjYXN0Lm9wZW5kYXRhLkF1",
+            "ZGllbmNlQWN0aW9uU291cmNlEjwKEWJhdHRsZV9iYXJfY29uZmlnGFogASgL",
+            "MiEud2ViY2FzdC5vcGVuZGF0YS5CYXR0bGVCYXJDb25maWcSKQoJZnJvbV91",
+            "c2VyGFsgASgLMhYud2ViY2FzdC5vcGVuZGF0YS5Vc2VyEiAKGGZyb21fdXNl",
+            "cl9saW5rbWljX2lkX3N0chhcIAEoCRIqCglzdWJfc2NlbmUYXSABKA4yFy53",
+            "ZWJjYXN0Lm9wZW5kYXRhLlNjZW5lElUKFWF1eGlsaWFyeV9zY29yZV9pbmZv",
+            "cxheIAMoCzI2LndlYmNhc3Qub3BlbmltLkxpbmtNaWNNZXRob2QuQXV4aWxp",
+            "YXJ5U2NvcmVJbmZvc0VudHJ5EhcKD3JpdmFsX2FuY2hvcl9pZBhjIAEoAxJD",
+            "ChFqb2luX2NoYW5uZWxfZGF0YRhiIAEoCzIoLndlYmNhc3Qub3BlbmRhdGEu",
+            "TGlua21pY0pvaW5DaGFubmVsRGF0YRIWCg5zZWNfaW52aXRlX3VpZBhkIAEo",
+            "AxIVCg1zZWNfYXBwbHlfdWlkGGUgASgDEhgKEHNlY19mcm9tX3VzZXJfaWQY",
+            "ZiABKAkSFgoOc2VjX3RvX3VzZXJfaWQYZyABKAkSGQoRbGlua2VyX3Nlc3Np",
+            "b25faWQYaCABKAkSIAoYcmVtb3RlX2xpbmtlcl9zZXNzaW9uX2lkGGkgASgJ",
+            "EjYKDmxpbmtfZ2FtZV9pbmZvGGogASgLMh4ud2ViY2FzdC5vcGVuZGF0YS5M",
+            "aW5rR2FtZUluZm8SLQoMaW52aXRlX2ltYWdlGGsgASgLMhcud2ViY2FzdC5v",
+            "cGVuZGF0YS5JbWFnZRIVCg1pbnZpdGVfcHJvbXB0GGwgASgJEhkKEXN3aXRj",
+            "aF90b19zaWxlbmNlGG0gASgIEjgKD2Nob3J1c19jZG5faW5mbxhuIAEoCzIf",
+            "LndlYmNhc3Qub3BlbmRhdGEuQ2hvcnVzQ0ROSW5mbxpiChFDb250cmlidXRv",
+            "cnNFbnRyeRILCgNrZXkYASABKAMSPAoFdmFsdWUYAiABKAsyLS53ZWJjYXN0",
+            "Lm9wZW5pbS5MaW5rTWljTWV0aG9kLkNvbnRyaWJ1dG9yTGlzdDoCOAEaXAoV",
+            "TGlua2VyQ29udGVudE1hcEVudHJ5EgsKA2tleRgBIAEoAxIyCgV2YWx1ZRgC",
+            "IAEoCzIjLndlYmNhc3Qub3BlbmRhdGEuUm9vbUxpbmtlckNvbnRlbnQ6AjgB",
+            "GmAKGEF1eGlsaWFyeVNjb3JlSW5mb3NFbnRyeRILCgNrZXkYASABKAMSMwoF",
+            "dmFsdWUYAiABKAsyJC53ZWJjYXN0Lm9wZW5kYXRhLkF1eGlsaWFyeVNjb3Jl",
+            "SW5mbzoCOAEajgMKClVzZXJTY29yZXMSDQoFc2NvcmUYASABKAMSDwoHb3Bl",
+            "bl9pZBgCIAEoCRITCgt3ZWVrbHlfcmFuaxgDIAEoAxIbChNzY29yZV9yZWxh",
+            "dGl2ZV90ZXh0GAQgASgJEhkKEWlzX2xhcmdlX3BrX3Njb3JlGAUgASgIEhkK",
+            "EXJvb21fbGlrZV90cmlnZ2VyGAYgASgIEhcKD3Njb3JlX2JsdXJfdGV4dBgH",
+            "IAEoCRITCgtiYXR0bGVfcmFuaxgIIAEoAxIWCg5uZXdfc2NvcmVfb3BlbhgJ",
+            "IAEoCBIgChhtdWx0aV9wa190ZWFtX3Njb3JlX3RleHQYCiABKAkSGwoTbXVs",
+            "dGlfcGtfdGVhbV9zY29yZRgLIAEoAxIaChJtdWx0aV9wa190ZWFtX3JhbmsY",
+            "DCABKAMSIQoZaXNfbXVsdGlfcGtfcmVsYXRpdmVfdGV4dBgNIAEoCBIaChJj",
+            "dXJfYWRkX3Njb3JlX3RleHQYDiABKAkSGAoQYnVmZl9zY29yZV9yYXRpbxgP",
+            "IAEoAxphCgtDb250cmlidXRvchINCgVzY29yZRgBIAEoAxIMCgRyYW5rGAIg",
+            "ASgDEg8KB29wZW5faWQYAyABKAkSJAoEdXNlchgEIAEoCzIWLndlYmNhc3Qu",
+            "b3BlbmRhdGEuVXNlchpWCg9Db250cmlidXRvckxpc3QSQwoQY29udHJpYnV0",
+            "b3JfbGlzdBgBIAMoCzIpLndlYmNhc3Qub3BlbmltLkxpbmtNaWNNZXRob2Qu",
+            "Q29udHJpYnV0b3IaWQoLSW52aXRvckluZm8SGQoRaW52aXRvcl9uaWNrX25h",
+            "bWUYASABKAkSLwoOaW52aXRvcl9hdmF0YXIYAiABKAsyFy53ZWJjYXN0Lm9w",
+            "ZW5kYXRhLkltYWdlKsQDChhMaW5rTWljTWV0aG9kTWVzc2FnZVR5cGUSDQoJ",
+            "VFlQRV9OT05FEAASDwoLVFlQRV9UVVJOT04QARIPCgtUWVBFX1BFUk1JVBAC",
+            "EhIKDlRZUEVfS0lDS09VVEVEEAMSDwoLVFlQRV9GSU5JU0gQBBIdChlUWVBF",
+            "X1dBSVRJTkdfTElTVF9DSEFOR0VEEAUSHAoYVFlQRV9MSU5LRURfTElTVF9D",
+            "SEFOR0VEEAYSGQoVVFlQRV9BTExfTElTVF9DSEFOR0VEEAcSGwoXVFlQRV9G",
+            "QU5fVElDS0VUX0NIQU5HRUQQCBIXChNUWVBFX1JBTktJTkdfVVBEQVRFEAkS",
+            "EAoMVFlQRV9TSUxFTkNFEAoSEgoOVFlQRV9VTlNJTEVOQ0UQCxIPCgtUWVBF",
+            "X0lOVklURRAMEg4KClRZUEVfUkVQTFkQDRISCg5UWVBFX0FVVE9fSk9JThAO",
+            "EiEKHVRZUEVfQUdSRUVfQURNSU5fRklSU1RfSU5WSVRFEA8SGAoUVFlQRV9T",
+            "SUxFTkNFX1BBU1NJVkUQEBIVChFUWVBFX1NXSVRDSF9TQ0VORRAREhUKEFRZ",
+            "UEVfQkFUVExFX0RBVEEQygEqbgoZQmF0dGxlU2NvcmVVcGRhdGVGcm9tVHlw",
+            "ZRIlCiFCYXR0bGVTY29yZVVwZGF0ZUZyb21UeXBlX0RFRkFVTFQQABIqCiZC",
+            "YXR0bGVTY29yZVVwZGF0ZUZyb21UeXBlX0FVRElFTkNFX1AyUBABQoEBCitj",
+            "b20uYnl0ZWRhbmNlLmFuZHJvaWQubGl2ZXNkay5tZXNzYWdlLnByb3RvWkJj",
+            "b2RlLmJ5dGVkLm9yZy93ZWJjYXN0L29wZW4vcGJfZ2VuL2dlbi93ZWJjYXN0",
+            "L29wZW5pbS9vcGVuX21lc3NhZ2WiAg1JRVNMaXZlU2FhU1BCYgZwcm90bzM="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Webcast.Opendata.UserReflection.Descriptor, global::Webcast.Opendata.ImageReflection.Descriptor, global::CommonReflection.Descriptor, global::Webcast.Opendata.LinkmicAudienceReflection.Descriptor, global::Webcast.Opendata.LinkmicTeamfightReflection.Descriptor, global::Webcast.Opendata.LinkmicReflection.Descriptor, global::Webcast.Opendata.LinkReflection.Descriptor, global::Webcast.Opendata.TextReflection.Descriptor, global::Webcast.Opendata.BattleReflection.Descriptor, global::Webcast.Opendata.MsgBoardItemReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Webcast.Openim.LinkMicMethodMessageType), typeof(global::Webcast.Openim.BattleScoreUpdateFromType), }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.LinkMicMethod), global::Webcast.Openim.LinkMicMethod.Parser, new[]{ "Common", "MessageType", "AccessKey", "AnchorLinkmicId", "OpenId", "FanTicket", "TotalLinkmicFanTicket", "ChannelId", "Layout", "Vendor", "Dimension", "Theme", "InviteOpenId", "Answer", "StartTime", "Duration", "UserScores", "MatchType", "Win", "Prompts", "ToOpenId", "Contributors", "LinkmicLayout", "FromOpenId", "Tips", "StartTimeMs", "ConfluenceType", "FromRoomId", "InviteType", "SubType", "InviterRivalExtra", "RtcExtInfo", "RtcAppId", "AppId", "AppSign", "RtcAppSign", "AnchorLinkmicIdStr", "RivalAnchorOpenId", "RivalLinkmicId", "RivalLinkmicIdStr", "ShowPopup", "Scene", "LinkedUsers", "ReplyType", "ReplyPrompts", "InvitorInfo", "RtcJoinChannel", "PlayModes", "SupportUpdateLinkType", "LinkedListUsers", "LinkType", "Source", "BackupAnchorLinkmicInfo", "LockedPositions", "EndReason", "Version", "UiLayout", "LinkerContentMap", "FunctionType", "MultiRtcInfo", "MultiLiveCoreInfo", "LayoutConfigVersion", "ControlType", "BanAnchorInfo", "JoinTeamfightInfo", "PaidCount", "LinkDuration", "LiveCoreExtInfo", "GameInviteInfo", "InviteMessage", "MultiChannelInfo", "KickOutSource", "MsgBoardItem", "AckMessage", "InitSource", "ScoreUpdateLogId", "SwitchPlayMode", "UpdateMessageFrom", "GuestLinkmicInfo", "McuContent", "BreakthroughInfo", "LinkerBaseInfo", "ActionSource", "BattleBarConfig", "FromUser", "FromUserLinkmicIdStr", "SubScene", "AuxiliaryScoreInfos", "RivalAnchorId", "JoinChannelData", "SecInviteUid", "SecApplyUid", "SecFromUserId", "SecToUserId", "LinkerSessionId", "RemoteLinkerSessionId", "LinkGameInfo", "InviteImage", "InvitePrompt", "SwitchToSilence", "ChorusCdnInfo" }, null, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, null, null, new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.LinkMicMethod.Types.UserScores), global::Webcast.Openim.LinkMicMethod.Types.UserScores.Parser, new[]{ "Score", "OpenId", "WeeklyRank", "ScoreRelativeText", "IsLargePkScore", "RoomLikeTrigger", "ScoreBlurText", "BattleRank", "NewScoreOpen", "MultiPkTeamScoreText", "MultiPkTeamScore", "MultiPkTeamRank", "IsMultiPkRelativeText", "CurAddScoreText", "BuffScoreRatio" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.LinkMicMethod.Types.Contributor), global::Webcast.Openim.LinkMicMethod.Types.Contributor.Parser, new[]{ "Score", "Rank", "OpenId", "User" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.LinkMicMethod.Types.ContributorList), global::Webcast.Openim.LinkMicMethod.Types.ContributorList.Parser, new[]{ "ContributorList_" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.LinkMicMethod.Types.InvitorInfo), global::Webcast.Openim.LinkMicMethod.Types.InvitorInfo.Parser, new[]{ "InvitorNickName", "InvitorAvatar" }, null, null, null, null)})
+          }));
+    }
+    #endregion
+
+  }
+}
+
+#endregion Designer generated code

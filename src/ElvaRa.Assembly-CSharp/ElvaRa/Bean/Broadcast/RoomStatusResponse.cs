@@ -1,0 +1,7 @@
+namespace ElvaRa.Bean.Broadcast
+{
+    public class RoomStatusResponse : BaseBroadcastResponse
+    {
+        public int RoomStatus { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ElvaRa.Bean.Broadcast
+{
+    public class SendStatusResponse : BaseBroadcastResponse
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ElvaRa.Api
+{
+    public interface ICommonBroadcastCallback
+    {
+        void OnSuccess();
+
+        void OnFailure(int code, string message);
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaRa.Api
+{
+    public interface IEndLiveCallback
+    {
+        void OnEnd();
+    }
+}

@@ -1,0 +1,7 @@
+namespace ElvaRa.Api
+{
+    public interface IUncaughtErrorListener
+    {
+        void OnHandleError(string error);
+    }
+}

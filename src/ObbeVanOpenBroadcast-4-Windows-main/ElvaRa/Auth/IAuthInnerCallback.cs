@@ -1,0 +1,11 @@
+namespace ElvaRa.Auth
+{
+    public interface IAuthInnerCallback
+    {
+        void OnAuth(Token token);
+
+        void OnCancel(int code, string reason);
+
+        void OnRefreshTokenExpired();
+    }
+}

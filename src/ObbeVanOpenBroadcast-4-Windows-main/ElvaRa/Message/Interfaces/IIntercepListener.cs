@@ -1,0 +1,7 @@
+namespace ElvaRa.Message.Interfaces
+{
+    public interface IIntercepListener
+    {
+        void OnIntercept(IMessage message);
+    }
+}

@@ -1,0 +1,8 @@
+namespace ElvaRa.Message
+{
+    public enum MessageStrategy
+    {
+        Http,
+        WS
+    }
+}

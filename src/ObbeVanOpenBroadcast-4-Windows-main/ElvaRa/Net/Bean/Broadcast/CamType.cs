@@ -1,0 +1,8 @@
+namespace ElvaRa.Bean.Broadcast
+{
+    public enum CamType
+    {
+        App = 1,
+        Cam = 2
+    }
+}

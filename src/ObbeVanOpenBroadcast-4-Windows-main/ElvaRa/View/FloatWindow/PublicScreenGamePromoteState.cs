@@ -1,0 +1,9 @@
+namespace ElvaRa.View.FloatWindow
+{
+    public enum PublicScreenGamePromoteState
+    {
+        None,
+        On,
+        Off
+    }
+}

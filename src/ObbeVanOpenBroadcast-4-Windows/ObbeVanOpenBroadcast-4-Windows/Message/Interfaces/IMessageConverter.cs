@@ -1,0 +1,7 @@
+namespace ElvaRa.Message.Interfaces
+{
+    public interface IMessageConverter
+    {
+        IMessage Convert(string method, string json, long serverTimestamp);
+    }
+}

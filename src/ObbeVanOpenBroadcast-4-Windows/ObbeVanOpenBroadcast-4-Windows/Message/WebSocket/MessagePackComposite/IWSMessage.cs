@@ -1,0 +1,7 @@
+namespace ElvaRa.Message.WebSocket
+{
+    public interface IWSMessage
+    {
+        MessageType GetMessageType();
+    }
+}
