@@ -48,7 +48,7 @@ namespace OpenPlatform
             public string this[string key] => P.TryGetValue(key, out var v) ? v : null;
         }
 
-        const int Unauthorized = 4019002, BadParam = 4000001, UnknownApp = 4001001, NoRoom = 4003001, RoomClosed = 4003002,
+        const int Unauthorized = 4019002, BadParam = 4000001, UnknownApp = 4001001, NoUser = 4002001, NoRoom = 4003001, RoomClosed = 4003002,
             NeedAgreement = 20054, PromoteBanned = 4014059;
 
         // fields it has no value for are left out, as the SDK tells "absent" from "present"
@@ -197,18 +197,17 @@ namespace OpenPlatform
                 error_code = 0, description = "",
             };
 
-            // ---- user
-            Api("/webcast/openapi/user/me/", req =>
+            // ---- users: the caller, and another user's public profile
+            object Profile(Req req, Account u)
             {
-                var u = req.User;
-                string avatar = $"{req.Base}/stub/images/avatar_{u.OpenId}";
-                return Ok(pf, new
-                {
-                    open_id = u.OpenId, union_id = u.UnionId, nickname = u.Nickname,
-                    avatar_thumb = Image(avatar, "avatar/" + u.OpenId), avatar_medium = Image(avatar, "avatar/" + u.OpenId),
-                    avatar_large = Image(avatar, "avatar/" + u.OpenId),
-                });
-            });
+                var avatar = Image($"{req.Base}/stub/images/avatar_{u.OpenId}", "avatar/" + u.OpenId);
+                return new { open_id = u.OpenId, union_id = u.UnionId, nickname = u.Nickname, avatar_thumb = avatar, avatar_medium = avatar, avatar_large = avatar };
+            }
+
+            Api("/webcast/openapi/user/me/", req => Ok(pf, Profile(req, req.User)));
+
+            Api("/webcast/openapi/user/info/", req =>
+                pf.Users.TryGetValue(req["open_id"] ?? "", out var u) ? Ok(pf, Profile(req, u)) : Fail(NoUser, "no such user"));
 
             // ---- rooms
             Api("/webcast/openapi/room/continue/", req =>
