@@ -37,7 +37,7 @@ namespace Webcast.Openim {
             "LmJ5dGVkLm9yZy93ZWJjYXN0L3BiX2dlbi9nZW4vd2ViY2FzdC9pbS9tZXNz",
             "YWdlogIHSFRTTGl2ZWIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Webcast.Openim.CommonReflection.Descriptor, global::Webcast.Opendata.ImageReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Webcast.Im.CommonReflection.Descriptor, global::Webcast.Data.ImageReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.CNYReward), global::Webcast.Openim.CNYReward.Parser, new[]{ "Common", "AwardContent", "BannerContent" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.CNYATaskMessage), global::Webcast.Openim.CNYATaskMessage.Parser, new[]{ "Common", "WatchDuration", "WatchTotal", "CurrentRound", "Pct", "RoundTarget", "AllDesc", "AllImage" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, null, })

@@ -122,7 +122,7 @@ namespace Webcast.Opendata {
             "CgZGdXR1cmUQA0I6Wi5jb2RlLmJ5dGVkLm9yZy93ZWJjYXN0L3BiX2dlbi9n",
             "ZW4vd2ViY2FzdC9kYXRhogIHSFRTTGl2ZWIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Webcast.Opendata.ImageReflection.Descriptor, global::Webcast.Opendata.GiftReflection.Descriptor, global::Webcast.Tag.TagReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Webcast.Data.ImageReflection.Descriptor, global::Webcast.Data.GiftReflection.Descriptor, global::Webcast.Tag.TagReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Webcast.Opendata.WishType), typeof(global::Webcast.Opendata.WishStatus), typeof(global::Webcast.Opendata.WishSwitch), typeof(global::Webcast.Opendata.ActivityWishType), typeof(global::Webcast.Opendata.DailyStatus), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Opendata.WishInfoExtra), global::Webcast.Opendata.WishInfoExtra.Parser, new[]{ "GiftId", "GiftIcon", "GiftType", "DiamondCount", "GiftAlias", "Cards", "CardName", "IsLocked", "Toast", "StatusIcon" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Opendata.WishContributor), global::Webcast.Opendata.WishContributor.Parser, new[]{ "Contributors", "TotalCount", "ShowScore" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Opendata.WishContributor.Types.Contributor), global::Webcast.Opendata.WishContributor.Types.Contributor.Parser, new[]{ "UserId", "SecUserId", "Avatar", "NickName", "ScoreDesc", "OpenId" }, null, null, null, null)}),

@@ -27,7 +27,7 @@ namespace Webcast.Openim {
             "Ynl0ZWQub3JnL3dlYmNhc3QvcGJfZ2VuL2dlbi93ZWJjYXN0L2ltL21lc3Nh",
             "Z2WiAgdIVFNMaXZlYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Webcast.Opendata.ImageReflection.Descriptor, global::Webcast.Openim.CommonReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Webcast.Data.ImageReflection.Descriptor, global::Webcast.Im.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.ProjectDTaskInfo), global::Webcast.Openim.ProjectDTaskInfo.Parser, new[]{ "Common", "Atype", "Icon", "Count", "FallbackContext", "AwardUrl", "LeftTaskCount", "SubTaskId" }, null, new[]{ typeof(global::Webcast.Openim.ProjectDTaskInfo.Types.AwardType) }, null, null)
           }));

@@ -23,7 +23,7 @@ namespace Webcast.Openim {
             "L3dlYmNhc3QvcGJfZ2VuL2dlbi93ZWJjYXN0L2ltL21lc3NhZ2WiAgdIVFNM",
             "aXZlYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Webcast.Openim.CommonReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Webcast.Im.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.DouplusIndicatorMessage), global::Webcast.Openim.DouplusIndicatorMessage.Parser, new[]{ "Common", "Number", "Status", "Toast", "BuyerNickname" }, null, null, null, null)
           }));

@@ -22,7 +22,7 @@ namespace Webcast.Openim {
             "YmNhc3QvcGJfZ2VuL2dlbi93ZWJjYXN0L2ltL21lc3NhZ2WiAgdIVFNMaXZl",
             "YgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Webcast.Openim.CommonReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Webcast.Im.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.DriveGiftMessage), global::Webcast.Openim.DriveGiftMessage.Parser, new[]{ "Common", "NewCount", "PopupUrl" }, null, null, null, null)
           }));

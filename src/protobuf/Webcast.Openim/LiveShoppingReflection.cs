@@ -193,7 +193,7 @@ namespace Webcast.Openim {
             "Y2FzdC9wYl9nZW4vZ2VuL3dlYmNhc3QvaW0vbWVzc2FnZaICB0hUU0xpdmVi",
             "BnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Webcast.Openim.CommonReflection.Descriptor, global::Webcast.Opendata.RoomReflection.Descriptor, global::Webcast.Tag.TagReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Webcast.Im.CommonReflection.Descriptor, global::Webcast.Data.RoomReflection.Descriptor, global::Webcast.Tag.TagReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.UpdatedProductInfo), global::Webcast.Openim.UpdatedProductInfo.Parser, new[]{ "Price", "Title", "Cover", "Status", "PopUpicon" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.UpdatedCouponInfo), global::Webcast.Openim.UpdatedCouponInfo.Parser, new[]{ "Tag", "CouponUrl", "CouponApplet", "IsValid", "CouponMetaId" }, null, null, null, null),

@@ -34,7 +34,7 @@ namespace Webcast.Openim {
             "LmJ5dGVkLm9yZy93ZWJjYXN0L3BiX2dlbi9nZW4vd2ViY2FzdC9pbS9tZXNz",
             "YWdlogIHSFRTTGl2ZWIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Webcast.Opendata.UserReflection.Descriptor, global::Webcast.Opendata.ImageReflection.Descriptor, global::Webcast.Openim.CommonReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Webcast.Data.UserReflection.Descriptor, global::Webcast.Data.ImageReflection.Descriptor, global::Webcast.Im.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.CommentsMessage), global::Webcast.Openim.CommentsMessage.Parser, new[]{ "Common", "User", "Content", "Color", "BackGround", "ActionType", "ActionContent" }, null, null, null, null)
           }));

@@ -37,7 +37,7 @@ namespace Webcast.Openim {
             "ASgJQm0KK2NvbS5ieXRlZGFuY2UuYW5kcm9pZC5saXZlc2RrLm1lc3NhZ2Uu",
             "cHJvdG9aNGNvZGUuYnl0ZWQub3JnL3dlYmNhc3QvcGJfZ2VuL2dlbi93ZWJj",
             "YXN0L2ltL21lc3NhZ2WiAgdIVFNMaXZlYgZwcm90bzM=")),
-          new pbr::FileDescriptor[] { global::Webcast.Openim.CommonReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Webcast.Im.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.AuthorizationNotifyMessage), global::Webcast.Openim.AuthorizationNotifyMessage.Parser, new[]{ "Common", "From", "Content", "Style", "UserContent", "UserRelation" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.AuthorizationNotifyMessage.Types.ContentBlock), global::Webcast.Openim.AuthorizationNotifyMessage.Types.ContentBlock.Parser, new[]{ "Show", "IsAuthorized", "Title", "Content", "Detail" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.AuthorizationNotifyMessage.Types.RelationBlock), global::Webcast.Openim.AuthorizationNotifyMessage.Types.RelationBlock.Parser, new[]{ "Show", "IsAuthorized", "Title", "Content", "Detail" }, null, null, null, null)})

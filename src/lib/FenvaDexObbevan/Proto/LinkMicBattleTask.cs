@@ -219,7 +219,7 @@ public static class LinkMicBattleTaskReflection {
 			  "c3QvcGJfZ2VuL2dlbi93ZWJjYXN0L2ltL21lc3NhZ2WiAgdIVFNMaXZlYgZw",
 			  "cm90bzM="));
 		descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-			new pbr::FileDescriptor[] { CommonReflection.Descriptor, },
+			new pbr::FileDescriptor[] { global::Webcast.Im.CommonReflection.Descriptor, },
 			new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
 			  new pbr::GeneratedClrTypeInfo(typeof(LinkMicBattleTaskMessage), LinkMicBattleTaskMessage.Parser, new[]{ "Common", "Content" }, null, null, null, null)
 			}));

@@ -104,7 +104,7 @@ public static class GamecpBaseReflection {
           "ZV90eXBlGAggASgFEhEKCWRldmVsb3BlchgJIAEoCRINCgVleHRyYRgKIAEo",
           "CSJVCgdDb250ZW50EikKBHR5cGUYASABKA4yGy53ZWJjYXN0Lm9wZW5pbS5D",
           "b250ZW50VHlwZRIPCgdjb250ZW50GAIgASgJEg4KBmF2YXRhchgDIAMoCSJT",
-          "Cg9GZWF0dXJlZENvbnRlbnQSFQoNcm90YXRpb25fdGltZRgBIAEoBSIpCghj",
+          "Cg9GZWF0dXJlZENvbnRlbnQSFQoNcm90YXRpb25fdGltZRgBIAEoBRIpCghj",
           "b250ZW50cxgCIAMoCzIXLndlYmNhc3Qub3BlbmltLkNvbnRlbnQilgEKGElu",
           "dHJvZHVjZUNhcmREaXNwbGF5SW5mbxIYChBkaXNwbGF5X2R1cmF0aW9uGAEg",
           "ASgDEiQKHGlzX29wZW5fdGltZXJfaW50cm9kdWNlX2NhcmQYAiABKAgSGgoS",

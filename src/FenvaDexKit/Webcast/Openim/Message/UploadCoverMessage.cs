@@ -32,7 +32,7 @@ namespace Webcast.Openim {
             "Y29kZS5ieXRlZC5vcmcvd2ViY2FzdC9wYl9nZW4vZ2VuL3dlYmNhc3QvaW0v",
             "bWVzc2FnZaICB0hUU0xpdmViBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Webcast.Openim.CommonReflection.Descriptor, global::Webcast.Opendata.TextReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Webcast.Im.CommonReflection.Descriptor, global::Webcast.Data.TextReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.UploadCoverMessage), global::Webcast.Openim.UploadCoverMessage.Parser, new[]{ "Common", "MsgType", "Title", "Content", "TipsTitle", "TipsUrl", "CoverType" }, null, null, null, null)
           }));

@@ -32,7 +32,7 @@ namespace Webcast.Openim {
             "LnByb3RvWjRjb2RlLmJ5dGVkLm9yZy93ZWJjYXN0L3BiX2dlbi9nZW4vd2Vi",
             "Y2FzdC9pbS9tZXNzYWdlogIHSFRTTGl2ZWIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Webcast.Opendata.UserReflection.Descriptor, global::Webcast.Openim.CommonReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Webcast.Data.UserReflection.Descriptor, global::Webcast.Im.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.DiggMessage), global::Webcast.Openim.DiggMessage.Parser, new[]{ "Common", "DiggCount", "Duration", "Color", "User", "Icon" }, null, null, null, null)
           }));

@@ -47,7 +47,7 @@ namespace Webcast.Openim {
             "cm90b1o0Y29kZS5ieXRlZC5vcmcvd2ViY2FzdC9wYl9nZW4vZ2VuL3dlYmNh",
             "c3QvaW0vbWVzc2FnZaICB0hUU0xpdmViBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Webcast.Openim.CommonReflection.Descriptor, global::Webcast.Opendata.OfficialRoomReflection.Descriptor, global::Webcast.Opendata.ImageReflection.Descriptor, global::Webcast.Tag.TagReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Webcast.Im.CommonReflection.Descriptor, global::Webcast.Data.OfficialRoomReflection.Descriptor, global::Webcast.Data.ImageReflection.Descriptor, global::Webcast.Tag.TagReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.DLiveMessage), global::Webcast.Openim.DLiveMessage.Parser, new[]{ "Common", "Rooms", "MaxPushDelayTime" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.OfficialRoomMessage), global::Webcast.Openim.OfficialRoomMessage.Parser, new[]{ "Common", "OfficialRoomInfo" }, null, null, null, null),

@@ -1,0 +1,80 @@
+using System;
+using System.Linq;
+using Google.Protobuf;
+using Google.Protobuf.Reflection;
+using Xunit;
+
+namespace ElvaRa.Tests
+{
+    public class ProtobufModelTests
+    {
+        private static object Sample(FieldDescriptor field, int depth)
+        {
+            switch (field.FieldType)
+            {
+                case FieldType.String: return "s" + field.FieldNumber;
+                case FieldType.Bool: return true;
+                case FieldType.Bytes: return ByteString.CopyFromUtf8("b");
+                case FieldType.Double: return 1.5d;
+                case FieldType.Float: return 2.5f;
+                case FieldType.Int32: case FieldType.SInt32: case FieldType.SFixed32: return field.FieldNumber;
+                case FieldType.UInt32: case FieldType.Fixed32: return (uint)field.FieldNumber;
+                case FieldType.UInt64: case FieldType.Fixed64: return (ulong)field.FieldNumber;
+                case FieldType.Enum: return Enum.ToObject(field.EnumType.ClrType, 1);
+                case FieldType.Message:
+                    var inner = (IMessage)Activator.CreateInstance(field.MessageType.ClrType);
+                    if (depth < 2) Fill(inner, depth + 1);
+                    return inner;
+                default: return (long)field.FieldNumber;
+            }
+        }
+
+        private static void Fill(IMessage message, int depth)
+        {
+            foreach (var field in message.Descriptor.Fields.InFieldNumberOrder())
+            {
+                if (field.IsMap || field.ContainingOneof != null && depth > 0) continue;
+                if (field.IsRepeated)
+                    ((System.Collections.IList)field.Accessor.GetValue(message)).Add(Sample(field, depth));
+                else
+                    field.Accessor.SetValue(message, Sample(field, depth));
+            }
+        }
+
+        private static bool IsWebcastMessage(Type t)
+        {
+            try { return t != null && t.Namespace != null && t.Namespace.StartsWith("Webcast") && typeof(IMessage).IsAssignableFrom(t) && !t.IsAbstract; }
+            catch (System.IO.FileNotFoundException) { return false; } // nested in a WPF view
+        }
+
+        [Fact]
+        public void EveryMessageClassParsesFromItsOwnBytesAndPrints()
+        {
+            Type[] all;
+            try { all = typeof(Webcast.Opendata.Image).Assembly.GetTypes(); }
+            catch (System.Reflection.ReflectionTypeLoadException e) { all = e.Types; } // the WPF views don't load here
+            var types = all
+                .Where(IsWebcastMessage)
+                .ToList();
+            Assert.NotEmpty(types);
+            var failures = types.Select(type =>
+            {
+                try
+                {
+                    var message = (IMessage)Activator.CreateInstance(type);
+                    Fill(message, 0);
+                    var parser = (MessageParser)type.GetProperty("Parser").GetValue(null);
+                    var back = parser.ParseFrom(message.ToByteArray());
+                    if (!message.Equals(back)) return type.FullName + ": fields lost";
+                    if (back.ToString().Length < 3) return type.FullName + ": prints nothing";
+                    return null;
+                }
+                catch (Exception e)
+                {
+                    return type.FullName + ": " + (e.InnerException ?? e).Message;
+                }
+            }).Where(f => f != null).ToList();
+            Assert.True(failures.Count == 0, string.Join("\n", failures));
+        }
+    }
+}
