@@ -304,7 +304,7 @@ namespace ElvaRa.Emoji
         private async Task<EmojiResourseResponse> FetchApi()
         {
             Dictionary<string, string> extraParams = new Dictionary<string, string>();
-            string host = "https://webcast-open.example";
+            string host = NetHelper.Host;
             string path = "/webcast/openapi/resources/emoji/";
             string apiUrl = host + path;
             

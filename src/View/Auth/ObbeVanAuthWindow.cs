@@ -30,7 +30,7 @@ namespace ElvaRa.View.Auth
         {
             this.authCallback = authCallback;
 
-            string authUrl = "https://open.obbevan.com/platform/oauth/connect/?response_type=code&client_key="
+            string authUrl = NetHelper.OpenHost + "/platform/oauth/connect/?response_type=code&client_key="
                 + clientKey + "&scope=" + scope;
 
             List<string> optionalScopes = new List<string>();

@@ -8,7 +8,16 @@ namespace ElvaRa.Utils
 {
     public class NetHelper
     {
-        public static readonly string Host = "https://webcast-open.obbevan.com";
+        public static string Host => Server("https://webcast-open.obbevan.com");
+
+        public static string OpenHost => Server("https://open.obbevan.com");
+
+        // ELVARA_SERVER (e.g. http://127.0.0.1:5080) stands for every server the SDK talks to; unset, the SDK's own address
+        private static string Server(string own)
+        {
+            string server = System.Environment.GetEnvironmentVariable("ELVARA_SERVER");
+            return string.IsNullOrEmpty(server) ? own : server.TrimEnd('/');
+        }
 
         public static Dictionary<string, string> GetCommonHeaders()
         {

@@ -15,7 +15,7 @@ namespace ElvaRa.Net
 {
     internal class LiveRequestManager
     {
-        private const string LiveHost = "https://webcast-open.obbevan.com";
+        private static string LiveHost => NetHelper.Host;
 
         private const string CreateRoomUrl = "/webcast/openapi/lightweight_room/create/";
         private const string CloseRoomUrl = "/webcast/openapi/lightweight_room/close/";
