@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using ElvaRa.CastApi;
 using ElvaRa.Message.Api;
 using ElvaRa.Message.Data;
 using ElvaRa.Message.Interfaces;
@@ -11,7 +10,6 @@ using ElvaRa.User;
 using ElvaRa.Utils;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
-using GLive;
 
 namespace ElvaRa.Message.Client
 {

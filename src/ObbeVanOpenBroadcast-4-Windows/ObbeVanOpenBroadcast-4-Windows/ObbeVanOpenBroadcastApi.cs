@@ -10,7 +10,7 @@ using ElvaRa.Broadcast;
 using ElvaRa.Net;
 using ElvaRa.ParamsFetcher;
 using ElvaRa.Utils;
-using ElvaRa.View.Common.Toast;
+using static ElvaRa.View.Common.Toast;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

@@ -6,7 +6,7 @@ using ElvaRa.Net;
 using ElvaRa.STA;
 using ElvaRa.User;
 using ElvaRa.Utils;
-using ElvaRa.View.Common.Toast;
+using static ElvaRa.View.Common.Toast;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,6 @@
 using ElvaRa.Message.Client;
 using ElvaRa.Message.Data;
+using ElvaRa.Message.Interfaces;
 using ElvaRa.Utils;
 using System;
 using System.Threading;

@@ -4,7 +4,7 @@ namespace ElvaRa.Message.Interfaces
 {
     public interface IChatMessage
     {
-        User GetChatUserInfo();
+        Webcast.Opendata.User GetChatUserInfo();
 
         string GetChatContent();
 

@@ -11,14 +11,12 @@ using System.Windows.Media.Imaging;
 using System.Windows.Shell;
 using System.Windows.Threading;
 using System.Xml;
-using ElvaRa.Broadcast.byobClient;
 using ElvaRa.Broadcast.GamePromote.Model;
 using ElvaRa.Bean.Live;
 using ElvaRa.GamePromoteApi;
 using ElvaRa.STA;
 using ElvaRa.Utils;
 using ElvaRa.View.Common;
-using ElvaRa.View.Common.Base;
 using Google.Protobuf;
 using Newtonsoft.Json;
 

@@ -14,7 +14,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using Webcast.Common;
 using Webcast.Opendata;
 
 namespace ElvaRa.View.FloatWindow
