@@ -6,6 +6,7 @@ using Xunit;
 
 namespace ElvaRa.Tests
 {
+    [Collection("GlobalProperties")]
     public class StorageTests
     {
         private static string CacheDir()
