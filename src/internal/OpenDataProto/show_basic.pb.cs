@@ -173,21 +173,6 @@ namespace Webcast.Opendata {
 
   }
   #region Enums
-  public enum EpisodePremierePlayType {
-    [pbr::OriginalName("episodePlayUnknown")] EpisodePlayUnknown = 0,
-    [pbr::OriginalName("episodePlayReal")] EpisodePlayReal = 1,
-    [pbr::OriginalName("episodePlayStart")] EpisodePlayStart = 2,
-    [pbr::OriginalName("episodePlayHighlight0")] EpisodePlayHighlight0 = 3,
-    [pbr::OriginalName("episodePlayHighlightRandom")] EpisodePlayHighlightRandom = 4,
-  }
-
-  public enum EpisodePreviewType {
-    [pbr::OriginalName("episodePreviewUnknown")] EpisodePreviewUnknown = 0,
-    [pbr::OriginalName("episodePreviewOld")] EpisodePreviewOld = 1,
-    [pbr::OriginalName("episodePreviewNew")] EpisodePreviewNew = 2,
-    [pbr::OriginalName("episodePreviewGeneral")] EpisodePreviewGeneral = 3,
-  }
-
   #endregion
 
 }
