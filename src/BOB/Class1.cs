@@ -76,7 +76,7 @@ namespace Webcast.Opendata {
 
       /// <summary>Field number for the "bottom_bar_category" field.</summary>
       public const int BottomBarCategoryFieldNumber = 2;
-      private global::Webcast.Opendata.BottomBarCategory bottomBarCategory_ = global::Webcast.Opendata.BottomBarCategory.UnknownBottomBarCategory;
+      private global::Webcast.Opendata.BottomBarCategory bottomBarCategory_ = global::Webcast.Opendata.BottomBarCategory.NoRelated;
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
       [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
       [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
@@ -213,7 +213,7 @@ namespace Webcast.Opendata {
       public override int GetHashCode() {
         int hash = 1;
         if (RelevantType != global::Webcast.Opendata.RelevantRecommendation.Types.RelevantType.Unknown) hash ^= RelevantType.GetHashCode();
-        if (BottomBarCategory != global::Webcast.Opendata.BottomBarCategory.UnknownBottomBarCategory) hash ^= BottomBarCategory.GetHashCode();
+        if (BottomBarCategory != global::Webcast.Opendata.BottomBarCategory.NoRelated) hash ^= BottomBarCategory.GetHashCode();
         if (icon_ != null) hash ^= Icon.GetHashCode();
         if (BarTextPrefix.Length != 0) hash ^= BarTextPrefix.GetHashCode();
         if (BarTextPostfix.Length != 0) hash ^= BarTextPostfix.GetHashCode();
@@ -248,7 +248,7 @@ namespace Webcast.Opendata {
           output.WriteRawTag(8);
           output.WriteEnum((int) RelevantType);
         }
-        if (BottomBarCategory != global::Webcast.Opendata.BottomBarCategory.UnknownBottomBarCategory) {
+        if (BottomBarCategory != global::Webcast.Opendata.BottomBarCategory.NoRelated) {
           output.WriteRawTag(16);
           output.WriteEnum((int) BottomBarCategory);
         }
@@ -293,7 +293,7 @@ namespace Webcast.Opendata {
         if (RelevantType != global::Webcast.Opendata.RelevantRecommendation.Types.RelevantType.Unknown) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) RelevantType);
         }
-        if (BottomBarCategory != global::Webcast.Opendata.BottomBarCategory.UnknownBottomBarCategory) {
+        if (BottomBarCategory != global::Webcast.Opendata.BottomBarCategory.NoRelated) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) BottomBarCategory);
         }
         if (icon_ != null) {
@@ -333,7 +333,7 @@ namespace Webcast.Opendata {
         if (other.RelevantType != global::Webcast.Opendata.RelevantRecommendation.Types.RelevantType.Unknown) {
           RelevantType = other.RelevantType;
         }
-        if (other.BottomBarCategory != global::Webcast.Opendata.BottomBarCategory.UnknownBottomBarCategory) {
+        if (other.BottomBarCategory != global::Webcast.Opendata.BottomBarCategory.NoRelated) {
           BottomBarCategory = other.BottomBarCategory;
         }
         if (other.icon_ != null) {

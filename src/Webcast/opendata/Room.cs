@@ -87,9 +87,9 @@ public sealed class RoomExtra : pb::IMessage<RoomExtra>
 
   /// <summary>Field number for the "realtime_playback_qualities" field.</summary>
   public const int RealtimePlaybackQualitiesFieldNumber = 15;
-  private static readonly pb::FieldCodec<global::StreamUrl.Types.LiveCoreSDKData.Types.PullData.Types.Options.Types.Quality> _repeated_realtimePlaybackQualities_codec
-      = pb::FieldCodec.ForMessage(122, global::StreamUrl.Types.LiveCoreSDKData.Types.PullData.Types.Options.Types.Quality.Parser);
-  private readonly pbc::RepeatedField<global::StreamUrl.Types.LiveCoreSDKData.Types.PullData.Types.Options.Types.Quality> realtimePlaybackQualities_ = new pbc::RepeatedField<global::StreamUrl.Types.LiveCoreSDKData.Types.PullData.Types.Options.Types.Quality>();
+  private static readonly pb::FieldCodec<global::Webcast.Opendata.StreamUrl.Types.LiveCoreSDKData.Types.PullData.Types.Options.Types.Quality> _repeated_realtimePlaybackQualities_codec
+      = pb::FieldCodec.ForMessage(122, global::Webcast.Opendata.StreamUrl.Types.LiveCoreSDKData.Types.PullData.Types.Options.Types.Quality.Parser);
+  private readonly pbc::RepeatedField<global::Webcast.Opendata.StreamUrl.Types.LiveCoreSDKData.Types.PullData.Types.Options.Types.Quality> realtimePlaybackQualities_ = new pbc::RepeatedField<global::Webcast.Opendata.StreamUrl.Types.LiveCoreSDKData.Types.PullData.Types.Options.Types.Quality>();
 
   /// <summary>Field number for the "hls_pull_url_params" field.</summary>
   public const int HlsPullUrlParamsFieldNumber = 16;
@@ -109,9 +109,9 @@ public sealed class RoomExtra : pb::IMessage<RoomExtra>
 
   /// <summary>Field number for the "push_datas" field.</summary>
   public const int PushDatasFieldNumber = 25;
-  private static readonly pbc::MapField<string, global::StreamUrl.Types.LiveCoreSDKData.Types.PushData>.Codec _map_pushDatas_codec
-      = new pbc::MapField<string, global::StreamUrl.Types.LiveCoreSDKData.Types.PushData>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::StreamUrl.Types.LiveCoreSDKData.Types.PushData.Parser), 202);
-  private readonly pbc::MapField<string, global::StreamUrl.Types.LiveCoreSDKData.Types.PushData> pushDatas_ = new pbc::MapField<string, global::StreamUrl.Types.LiveCoreSDKData.Types.PushData>();
+  private static readonly pbc::MapField<string, global::Webcast.Opendata.StreamUrl.Types.LiveCoreSDKData.Types.PushData>.Codec _map_pushDatas_codec
+      = new pbc::MapField<string, global::Webcast.Opendata.StreamUrl.Types.LiveCoreSDKData.Types.PushData>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.StreamUrl.Types.LiveCoreSDKData.Types.PushData.Parser), 202);
+  private readonly pbc::MapField<string, global::Webcast.Opendata.StreamUrl.Types.LiveCoreSDKData.Types.PushData> pushDatas_ = new pbc::MapField<string, global::Webcast.Opendata.StreamUrl.Types.LiveCoreSDKData.Types.PushData>();
 
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -277,7 +277,7 @@ public sealed class RoomExtra : pb::IMessage<RoomExtra>
 
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public pbc::RepeatedField<global::StreamUrl.Types.LiveCoreSDKData.Types.PullData.Types.Options.Types.Quality> RealtimePlaybackQualities {
+  public pbc::RepeatedField<global::Webcast.Opendata.StreamUrl.Types.LiveCoreSDKData.Types.PullData.Types.Options.Types.Quality> RealtimePlaybackQualities {
     get { return realtimePlaybackQualities_; }
   }
 
@@ -304,7 +304,7 @@ public sealed class RoomExtra : pb::IMessage<RoomExtra>
 
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public pbc::MapField<string, global::StreamUrl.Types.LiveCoreSDKData.Types.PushData> PushDatas {
+  public pbc::MapField<string, global::Webcast.Opendata.StreamUrl.Types.LiveCoreSDKData.Types.PushData> PushDatas {
     get { return pushDatas_; }
   }
 
