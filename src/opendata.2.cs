@@ -273,7 +273,7 @@ namespace Webcast.Opendata {
         }
         AnchorInfo.MergeFrom(other.AnchorInfo);
       }
-      if (other.LinkMicStats != global::Webcast.Opendata.LinkmicStatus.Idle) {
+      if (other.LinkMicStats != global::Webcast.Opendata.LinkmicStatus.Disable) {
         LinkMicStats = other.LinkMicStats;
       }
       if (other.userSettingInfo_ != null) {

@@ -261,7 +261,7 @@ namespace Webcast.Opendata {
         output.WriteRawTag(242, 5);
         output.WriteMessage(AnchorInfo);
       }
-      if (LinkMicStats != global::Webcast.Opendata.LinkmicStatus.LinkmicUnknownStatus) {
+      if (LinkMicStats != global::Webcast.Opendata.LinkmicStatus.Disable) {
         output.WriteRawTag(248, 5);
         output.WriteEnum((int) LinkMicStats);
       }
