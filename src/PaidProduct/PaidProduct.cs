@@ -170,7 +170,7 @@ namespace Webcast.Opendata {
     /// 免费课状态 see watch/opendata/paid_product.proto FreeStatus
     /// </summary>
     public const int FreeStatusFieldNumber = 24;
-    private global::Webcast.Opendata.FreeStatus freeStatus_ = global::Webcast.Opendata.FreeStatus.UNKOWN;
+    private global::Webcast.Opendata.FreeStatus freeStatus_ = global::Webcast.Opendata.FreeStatus.UnknownFreeStatus;
     /// <summary>
     /// 限时免费提示信息
     /// </summary>
@@ -452,7 +452,7 @@ namespace Webcast.Opendata {
       if (PriceType != 0) hash ^= PriceType.GetHashCode();
       if (cameraInfo_ != null) hash ^= CameraInfo.GetHashCode();
       hash ^= entityIdsMap_.GetHashCode();
-      if (FreeStatus != global::Webcast.Opendata.FreeStatus.UNKOWN) hash ^= FreeStatus.GetHashCode();
+      if (FreeStatus != global::Webcast.Opendata.FreeStatus.UnknownFreeStatus) hash ^= FreeStatus.GetHashCode();
       if (limitedFreeNotice_ != null) hash ^= LimitedFreeNotice.GetHashCode();
       if (LiveStatus != 0) hash ^= LiveStatus.GetHashCode();
       if (_unknownFields != null) {
@@ -559,7 +559,7 @@ namespace Webcast.Opendata {
         output.WriteMessage(CameraInfo);
       }
       entityIdsMap_.WriteTo(ref output, _repeated_entityIdsMap_codec);
-      if (FreeStatus != global::Webcast.Opendata.FreeStatus.UNKOWN) {
+      if (FreeStatus != global::Webcast.Opendata.FreeStatus.UnknownFreeStatus) {
         output.WriteRawTag(192, 1);
         output.WriteEnum((int) FreeStatus);
       }
@@ -644,7 +644,7 @@ namespace Webcast.Opendata {
         size += 2 + pb::CodedOutputStream.ComputeMessageSize(CameraInfo);
       }
       size += entityIdsMap_.CalculateSize(_repeated_entityIdsMap_codec);
-      if (FreeStatus != global::Webcast.Opendata.FreeStatus.UNKOWN) {
+      if (FreeStatus != global::Webcast.Opendata.FreeStatus.UnknownFreeStatus) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) FreeStatus);
       }
       if (limitedFreeNotice_ != null) {
@@ -735,7 +735,7 @@ namespace Webcast.Opendata {
         CameraInfo.MergeFrom(other.CameraInfo);
       }
       entityIdsMap_.Add(other.entityIdsMap_);
-      if (other.FreeStatus != global::Webcast.Opendata.FreeStatus.UNKOWN) {
+      if (other.FreeStatus != global::Webcast.Opendata.FreeStatus.UnknownFreeStatus) {
         FreeStatus = other.FreeStatus;
       }
       if (other.limitedFreeNotice_ != null) {

@@ -44,8 +44,6 @@ namespace Webcast.Opendata {
     public Coupon Clone() {
       return new Coupon(this);
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 1;
     private string icon_ = "";
     public string Icon {
@@ -54,8 +52,6 @@ namespace Webcast.Opendata {
         icon_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "start_time" field.</summary>
     public const int StartTimeFieldNumber = 2;
     private string startTime_ = "";
     public string StartTime {
@@ -64,8 +60,6 @@ namespace Webcast.Opendata {
         startTime_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "expire_time" field.</summary>
     public const int ExpireTimeFieldNumber = 3;
     private string expireTime_ = "";
     public string ExpireTime {
@@ -74,8 +68,6 @@ namespace Webcast.Opendata {
         expireTime_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "coupon_name" field.</summary>
     public const int CouponNameFieldNumber = 4;
     private string couponName_ = "";
     public string CouponName {
@@ -84,8 +76,6 @@ namespace Webcast.Opendata {
         couponName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "url" field.</summary>
     public const int UrlFieldNumber = 5;
     private string url_ = "";
     public string Url {
@@ -94,8 +84,6 @@ namespace Webcast.Opendata {
         url_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "coupon_string" field.</summary>
     public const int CouponStringFieldNumber = 6;
     private string couponString_ = "";
     public string CouponString {
@@ -104,8 +92,6 @@ namespace Webcast.Opendata {
         couponString_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "countdown" field.</summary>
     public const int CountdownFieldNumber = 7;
     private long countdown_;
     public long Countdown {
@@ -114,8 +100,6 @@ namespace Webcast.Opendata {
         countdown_ = value;
       }
     }
-
-    /// <summary>Field number for the "show_type" field.</summary>
     public const int ShowTypeFieldNumber = 8;
     private long showType_;
     public long ShowType {
@@ -124,8 +108,6 @@ namespace Webcast.Opendata {
         showType_ = value;
       }
     }
-
-    /// <summary>Field number for the "coupon_meta_id" field.</summary>
     public const int CouponMetaIdFieldNumber = 9;
     private string couponMetaId_ = "";
     public string CouponMetaId {
@@ -134,8 +116,6 @@ namespace Webcast.Opendata {
         couponMetaId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "coupon_type" field.</summary>
     public const int CouponTypeFieldNumber = 10;
     private string couponType_ = "";
     public string CouponType {
@@ -395,8 +375,6 @@ namespace Webcast.Opendata {
     public Redpack Clone() {
       return new Redpack(this);
     }
-
-    /// <summary>Field number for the "redpack_type" field.</summary>
     public const int RedpackTypeFieldNumber = 1;
     private long redpackType_;
     public long RedpackType {
@@ -405,8 +383,6 @@ namespace Webcast.Opendata {
         redpackType_ = value;
       }
     }
-
-    /// <summary>Field number for the "redpack_activity_id" field.</summary>
     public const int RedpackActivityIdFieldNumber = 2;
     private long redpackActivityId_;
     public long RedpackActivityId {
@@ -415,8 +391,6 @@ namespace Webcast.Opendata {
         redpackActivityId_ = value;
       }
     }
-
-    /// <summary>Field number for the "redpack_activity_display_text" field.</summary>
     public const int RedpackActivityDisplayTextFieldNumber = 3;
     private string redpackActivityDisplayText_ = "";
     public string RedpackActivityDisplayText {
@@ -425,8 +399,6 @@ namespace Webcast.Opendata {
         redpackActivityDisplayText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "start_apply_time" field.</summary>
     public const int StartApplyTimeFieldNumber = 4;
     private long startApplyTime_;
     public long StartApplyTime {
@@ -435,8 +407,6 @@ namespace Webcast.Opendata {
         startApplyTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "end_apply_time" field.</summary>
     public const int EndApplyTimeFieldNumber = 5;
     private long endApplyTime_;
     public long EndApplyTime {
@@ -445,8 +415,6 @@ namespace Webcast.Opendata {
         endApplyTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "preheat_time" field.</summary>
     public const int PreheatTimeFieldNumber = 6;
     private long preheatTime_;
     public long PreheatTime {
@@ -455,8 +423,6 @@ namespace Webcast.Opendata {
         preheatTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "server_time" field.</summary>
     public const int ServerTimeFieldNumber = 7;
     private long serverTime_;
     public long ServerTime {
@@ -465,8 +431,6 @@ namespace Webcast.Opendata {
         serverTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "has_applied" field.</summary>
     public const int HasAppliedFieldNumber = 8;
     private long hasApplied_;
     public long HasApplied {
@@ -475,8 +439,6 @@ namespace Webcast.Opendata {
         hasApplied_ = value;
       }
     }
-
-    /// <summary>Field number for the "icon_url" field.</summary>
     public const int IconUrlFieldNumber = 9;
     private string iconUrl_ = "";
     public string IconUrl {
@@ -720,8 +682,6 @@ namespace Webcast.Opendata {
     public EcomGoodsCard Clone() {
       return new EcomGoodsCard(this);
     }
-
-    /// <summary>Field number for the "product_id" field.</summary>
     public const int ProductIdFieldNumber = 1;
     private long productId_;
     public long ProductId {
@@ -730,8 +690,6 @@ namespace Webcast.Opendata {
         productId_ = value;
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 2;
     private string title_ = "";
     public string Title {
@@ -740,8 +698,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "cover" field.</summary>
     public const int CoverFieldNumber = 3;
     private string cover_ = "";
     public string Cover {
@@ -750,8 +706,6 @@ namespace Webcast.Opendata {
         cover_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "min_price" field.</summary>
     public const int MinPriceFieldNumber = 4;
     private global::Webcast.Opendata.EcomPrice minPrice_;
     public global::Webcast.Opendata.EcomPrice MinPrice {
@@ -760,8 +714,6 @@ namespace Webcast.Opendata {
         minPrice_ = value;
       }
     }
-
-    /// <summary>Field number for the "coupon" field.</summary>
     public const int CouponFieldNumber = 5;
     private global::Webcast.Opendata.Coupon coupon_;
     public global::Webcast.Opendata.Coupon Coupon {
@@ -770,8 +722,6 @@ namespace Webcast.Opendata {
         coupon_ = value;
       }
     }
-
-    /// <summary>Field number for the "promotion_id" field.</summary>
     public const int PromotionIdFieldNumber = 6;
     private long promotionId_;
     public long PromotionId {
@@ -780,8 +730,6 @@ namespace Webcast.Opendata {
         promotionId_ = value;
       }
     }
-
-    /// <summary>Field number for the "jump_destination" field.</summary>
     public const int JumpDestinationFieldNumber = 7;
     private long jumpDestination_;
     public long JumpDestination {
@@ -790,8 +738,6 @@ namespace Webcast.Opendata {
         jumpDestination_ = value;
       }
     }
-
-    /// <summary>Field number for the "card_type" field.</summary>
     public const int CardTypeFieldNumber = 8;
     private long cardType_;
     public long CardType {
@@ -800,8 +746,6 @@ namespace Webcast.Opendata {
         cardType_ = value;
       }
     }
-
-    /// <summary>Field number for the "redpack" field.</summary>
     public const int RedpackFieldNumber = 9;
     private global::Webcast.Opendata.Redpack redpack_;
     public global::Webcast.Opendata.Redpack Redpack {
@@ -1061,8 +1005,6 @@ namespace Webcast.Opendata {
     public EcomPop Clone() {
       return new EcomPop(this);
     }
-
-    /// <summary>Field number for the "product_id" field.</summary>
     public const int ProductIdFieldNumber = 1;
     private long productId_;
     public long ProductId {
@@ -1071,8 +1013,6 @@ namespace Webcast.Opendata {
         productId_ = value;
       }
     }
-
-    /// <summary>Field number for the "promotion_id" field.</summary>
     public const int PromotionIdFieldNumber = 2;
     private long promotionId_;
     public long PromotionId {
@@ -1081,8 +1021,6 @@ namespace Webcast.Opendata {
         promotionId_ = value;
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 3;
     private string title_ = "";
     public string Title {
@@ -1091,8 +1029,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "cover" field.</summary>
     public const int CoverFieldNumber = 4;
     private string cover_ = "";
     public string Cover {
@@ -1101,8 +1037,6 @@ namespace Webcast.Opendata {
         cover_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "min_price" field.</summary>
     public const int MinPriceFieldNumber = 5;
     private global::Webcast.Opendata.EcomPrice minPrice_;
     public global::Webcast.Opendata.EcomPrice MinPrice {
@@ -1111,8 +1045,6 @@ namespace Webcast.Opendata {
         minPrice_ = value;
       }
     }
-
-    /// <summary>Field number for the "selling_point" field.</summary>
     public const int SellingPointFieldNumber = 6;
     private string sellingPoint_ = "";
     public string SellingPoint {
@@ -1121,8 +1053,6 @@ namespace Webcast.Opendata {
         sellingPoint_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "jumanji_json" field.</summary>
     public const int JumanjiJsonFieldNumber = 7;
     private string jumanjiJson_ = "";
     public string JumanjiJson {
@@ -1334,8 +1264,6 @@ namespace Webcast.Opendata {
     public EcomLiveCard Clone() {
       return new EcomLiveCard(this);
     }
-
-    /// <summary>Field number for the "product" field.</summary>
     public const int ProductFieldNumber = 1;
     private global::Webcast.Opendata.EcomProduct product_;
     public global::Webcast.Opendata.EcomProduct Product {
@@ -1344,8 +1272,6 @@ namespace Webcast.Opendata {
         product_ = value;
       }
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 2;
     private global::Webcast.Opendata.EcomIcon icon_;
     public global::Webcast.Opendata.EcomIcon Icon {
@@ -1354,8 +1280,6 @@ namespace Webcast.Opendata {
         icon_ = value;
       }
     }
-
-    /// <summary>Field number for the "campaign" field.</summary>
     public const int CampaignFieldNumber = 3;
     private global::Webcast.Opendata.EcomCampaign campaign_;
     public global::Webcast.Opendata.EcomCampaign Campaign {
@@ -1519,8 +1443,6 @@ namespace Webcast.Opendata {
     public EcomProduct Clone() {
       return new EcomProduct(this);
     }
-
-    /// <summary>Field number for the "promotion_id" field.</summary>
     public const int PromotionIdFieldNumber = 1;
     private long promotionId_;
     public long PromotionId {
@@ -1529,8 +1451,6 @@ namespace Webcast.Opendata {
         promotionId_ = value;
       }
     }
-
-    /// <summary>Field number for the "product_id" field.</summary>
     public const int ProductIdFieldNumber = 2;
     private long productId_;
     public long ProductId {
@@ -1539,8 +1459,6 @@ namespace Webcast.Opendata {
         productId_ = value;
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 3;
     private string title_ = "";
     public string Title {
@@ -1549,8 +1467,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "cover_image" field.</summary>
     public const int CoverImageFieldNumber = 4;
     private string coverImage_ = "";
     public string CoverImage {
@@ -1559,8 +1475,6 @@ namespace Webcast.Opendata {
         coverImage_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "price" field.</summary>
     public const int PriceFieldNumber = 5;
     private global::Webcast.Opendata.EcomPrice price_;
     public global::Webcast.Opendata.EcomPrice Price {
@@ -1569,8 +1483,6 @@ namespace Webcast.Opendata {
         price_ = value;
       }
     }
-
-    /// <summary>Field number for the "regular_price" field.</summary>
     public const int RegularPriceFieldNumber = 6;
     private long regularPrice_;
     public long RegularPrice {
@@ -1579,8 +1491,6 @@ namespace Webcast.Opendata {
         regularPrice_ = value;
       }
     }
-
-    /// <summary>Field number for the "deposit_price" field.</summary>
     public const int DepositPriceFieldNumber = 7;
     private long depositPrice_;
     public long DepositPrice {
@@ -1790,8 +1700,6 @@ namespace Webcast.Opendata {
     public EcomIcon Clone() {
       return new EcomIcon(this);
     }
-
-    /// <summary>Field number for the "url" field.</summary>
     public const int UrlFieldNumber = 1;
     private string url_ = "";
     public string Url {
@@ -1901,8 +1809,6 @@ namespace Webcast.Opendata {
     public EcomCampaign Clone() {
       return new EcomCampaign(this);
     }
-
-    /// <summary>Field number for the "remaining_seconds" field.</summary>
     public const int RemainingSecondsFieldNumber = 1;
     private long remainingSeconds_;
     public long RemainingSeconds {
@@ -1911,8 +1817,6 @@ namespace Webcast.Opendata {
         remainingSeconds_ = value;
       }
     }
-
-    /// <summary>Field number for the "auction" field.</summary>
     public const int AuctionFieldNumber = 2;
     private global::Webcast.Opendata.EcomAuction auction_;
     public global::Webcast.Opendata.EcomAuction Auction {
@@ -1921,8 +1825,6 @@ namespace Webcast.Opendata {
         auction_ = value;
       }
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 3;
     private long type_;
     public long Type {
@@ -2072,8 +1974,6 @@ namespace Webcast.Opendata {
     public EcomAuction Clone() {
       return new EcomAuction(this);
     }
-
-    /// <summary>Field number for the "price" field.</summary>
     public const int PriceFieldNumber = 1;
     private long price_;
     public long Price {
@@ -2082,8 +1982,6 @@ namespace Webcast.Opendata {
         price_ = value;
       }
     }
-
-    /// <summary>Field number for the "price_label" field.</summary>
     public const int PriceLabelFieldNumber = 2;
     private string priceLabel_ = "";
     public string PriceLabel {
@@ -2092,8 +1990,6 @@ namespace Webcast.Opendata {
         priceLabel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "button_label" field.</summary>
     public const int ButtonLabelFieldNumber = 3;
     private string buttonLabel_ = "";
     public string ButtonLabel {
@@ -2102,8 +1998,6 @@ namespace Webcast.Opendata {
         buttonLabel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 4;
     private global::Webcast.Opendata.EcomBidder user_;
     public global::Webcast.Opendata.EcomBidder User {
@@ -2112,8 +2006,6 @@ namespace Webcast.Opendata {
         user_ = value;
       }
     }
-
-    /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 5;
     private long status_;
     public long Status {
@@ -2292,8 +2184,6 @@ namespace Webcast.Opendata {
     public EcomBidder Clone() {
       return new EcomBidder(this);
     }
-
-    /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 1;
     private string name_ = "";
     public string Name {
@@ -2302,8 +2192,6 @@ namespace Webcast.Opendata {
         name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "avatar" field.</summary>
     public const int AvatarFieldNumber = 2;
     private global::Webcast.Opendata.EcomAvatar avatar_;
     public global::Webcast.Opendata.EcomAvatar Avatar {
@@ -2435,8 +2323,6 @@ namespace Webcast.Opendata {
     public EcomAvatar Clone() {
       return new EcomAvatar(this);
     }
-
-    /// <summary>Field number for the "url" field.</summary>
     public const int UrlFieldNumber = 1;
     private string url_ = "";
     public string Url {
@@ -2445,8 +2331,6 @@ namespace Webcast.Opendata {
         url_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "width" field.</summary>
     public const int WidthFieldNumber = 2;
     private long width_;
     public long Width {
@@ -2455,8 +2339,6 @@ namespace Webcast.Opendata {
         width_ = value;
       }
     }
-
-    /// <summary>Field number for the "height" field.</summary>
     public const int HeightFieldNumber = 3;
     private long height_;
     public long Height {
@@ -2597,8 +2479,6 @@ namespace Webcast.Opendata {
     public RedsShowInfo Clone() {
       return new RedsShowInfo(this);
     }
-
-    /// <summary>Field number for the "data_type" field.</summary>
     public const int DataTypeFieldNumber = 1;
     private int dataType_;
     public int DataType {
@@ -2607,8 +2487,6 @@ namespace Webcast.Opendata {
         dataType_ = value;
       }
     }
-
-    /// <summary>Field number for the "full_text" field.</summary>
     public const int FullTextFieldNumber = 2;
     private string fullText_ = "";
     public string FullText {

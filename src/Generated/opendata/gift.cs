@@ -39,8 +39,6 @@ namespace Webcast.Opendata {
     public GiftPreviewInfo Clone() {
       return new GiftPreviewInfo(this);
     }
-
-    /// <summary>Field number for the "lock_status" field.</summary>
     public const int LockStatusFieldNumber = 1;
     private long lockStatus_;
     public long LockStatus {
@@ -49,8 +47,6 @@ namespace Webcast.Opendata {
         lockStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "client_block_use_scheme_url" field.</summary>
     public const int ClientBlockUseSchemeUrlFieldNumber = 2;
     private bool clientBlockUseSchemeUrl_;
     public bool ClientBlockUseSchemeUrl {
@@ -59,8 +55,6 @@ namespace Webcast.Opendata {
         clientBlockUseSchemeUrl_ = value;
       }
     }
-
-    /// <summary>Field number for the "block_scheme_url" field.</summary>
     public const int BlockSchemeUrlFieldNumber = 3;
     private string blockSchemeUrl_ = "";
     public string BlockSchemeUrl {
@@ -69,8 +63,6 @@ namespace Webcast.Opendata {
         blockSchemeUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "client_check_left_diamond" field.</summary>
     public const int ClientCheckLeftDiamondFieldNumber = 4;
     private bool clientCheckLeftDiamond_;
     public bool ClientCheckLeftDiamond {
@@ -79,8 +71,6 @@ namespace Webcast.Opendata {
         clientCheckLeftDiamond_ = value;
       }
     }
-
-    /// <summary>Field number for the "block_toast" field.</summary>
     public const int BlockToastFieldNumber = 5;
     private string blockToast_ = "";
     public string BlockToast {
@@ -255,8 +245,6 @@ namespace Webcast.Opendata {
     public BuffLockInfo Clone() {
       return new BuffLockInfo(this);
     }
-
-    /// <summary>Field number for the "locked" field.</summary>
     public const int LockedFieldNumber = 1;
     private bool locked_;
     public bool Locked {
@@ -265,8 +253,6 @@ namespace Webcast.Opendata {
         locked_ = value;
       }
     }
-
-    /// <summary>Field number for the "toast" field.</summary>
     public const int ToastFieldNumber = 2;
     private string toast_ = "";
     public string Toast {
@@ -275,8 +261,6 @@ namespace Webcast.Opendata {
         toast_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "schema" field.</summary>
     public const int SchemaFieldNumber = 3;
     private string schema_ = "";
     public string Schema {
@@ -285,8 +269,6 @@ namespace Webcast.Opendata {
         schema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "cell_text" field.</summary>
     public const int CellTextFieldNumber = 4;
     private string cellText_ = "";
     public string CellText {
@@ -456,8 +438,6 @@ namespace Webcast.Opendata {
     public GiftBuffInfo Clone() {
       return new GiftBuffInfo(this);
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 1;
     private string text_ = "";
     public string Text {
@@ -466,8 +446,6 @@ namespace Webcast.Opendata {
         text_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "text_color" field.</summary>
     public const int TextColorFieldNumber = 2;
     private string textColor_ = "";
     public string TextColor {
@@ -476,8 +454,6 @@ namespace Webcast.Opendata {
         textColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "bg_img" field.</summary>
     public const int BgImgFieldNumber = 3;
     private global::Webcast.Opendata.Image bgImg_;
     public global::Webcast.Opendata.Image BgImg {
@@ -486,8 +462,6 @@ namespace Webcast.Opendata {
         bgImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "sweep_light_img" field.</summary>
     public const int SweepLightImgFieldNumber = 4;
     private global::Webcast.Opendata.Image sweepLightImg_;
     public global::Webcast.Opendata.Image SweepLightImg {
@@ -496,8 +470,6 @@ namespace Webcast.Opendata {
         sweepLightImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "buff_gift_describe_img" field.</summary>
     public const int BuffGiftDescribeImgFieldNumber = 5;
     private global::Webcast.Opendata.Image buffGiftDescribeImg_;
     public global::Webcast.Opendata.Image BuffGiftDescribeImg {
@@ -506,8 +478,6 @@ namespace Webcast.Opendata {
         buffGiftDescribeImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "buff_gift_id" field.</summary>
     public const int BuffGiftIdFieldNumber = 6;
     private long buffGiftId_;
     public long BuffGiftId {
@@ -516,8 +486,6 @@ namespace Webcast.Opendata {
         buffGiftId_ = value;
       }
     }
-
-    /// <summary>Field number for the "buff_level" field.</summary>
     public const int BuffLevelFieldNumber = 7;
     private int buffLevel_;
     public int BuffLevel {
@@ -526,8 +494,6 @@ namespace Webcast.Opendata {
         buffLevel_ = value;
       }
     }
-
-    /// <summary>Field number for the "buff_can_send" field.</summary>
     public const int BuffCanSendFieldNumber = 8;
     private bool buffCanSend_;
     public bool BuffCanSend {
@@ -536,8 +502,6 @@ namespace Webcast.Opendata {
         buffCanSend_ = value;
       }
     }
-
-    /// <summary>Field number for the "buff_diamond_count" field.</summary>
     public const int BuffDiamondCountFieldNumber = 9;
     private long buffDiamondCount_;
     public long BuffDiamondCount {
@@ -546,8 +510,6 @@ namespace Webcast.Opendata {
         buffDiamondCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "lock_toast" field.</summary>
     public const int LockToastFieldNumber = 10;
     private string lockToast_ = "";
     public string LockToast {
@@ -556,8 +518,6 @@ namespace Webcast.Opendata {
         lockToast_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "default_chose_action" field.</summary>
     public const int DefaultChoseActionFieldNumber = 11;
     private long defaultChoseAction_;
     public long DefaultChoseAction {
@@ -566,8 +526,6 @@ namespace Webcast.Opendata {
         defaultChoseAction_ = value;
       }
     }
-
-    /// <summary>Field number for the "start_time" field.</summary>
     public const int StartTimeFieldNumber = 12;
     private long startTime_;
     public long StartTime {
@@ -576,8 +534,6 @@ namespace Webcast.Opendata {
         startTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "buff_lock_info" field.</summary>
     public const int BuffLockInfoFieldNumber = 13;
     private global::Webcast.Opendata.BuffLockInfo buffLockInfo_;
     public global::Webcast.Opendata.BuffLockInfo BuffLockInfo {
@@ -586,8 +542,6 @@ namespace Webcast.Opendata {
         buffLockInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "bg_img_v2" field.</summary>
     public const int BgImgV2FieldNumber = 14;
     private global::Webcast.Opendata.Image bgImgV2_;
     public global::Webcast.Opendata.Image BgImgV2 {
@@ -596,8 +550,6 @@ namespace Webcast.Opendata {
         bgImgV2_ = value;
       }
     }
-
-    /// <summary>Field number for the "tab_chose_action" field.</summary>
     public const int TabChoseActionFieldNumber = 15;
     private static readonly pbc::MapField<int, long>.Codec _map_tabChoseAction_codec
         = new pbc::MapField<int, long>.Codec(pb::FieldCodec.ForInt32(8, 0), pb::FieldCodec.ForInt64(16, 0L), 122);
@@ -956,8 +908,6 @@ namespace Webcast.Opendata {
     public GiftTip Clone() {
       return new GiftTip(this);
     }
-
-    /// <summary>Field number for the "display_text" field.</summary>
     public const int DisplayTextFieldNumber = 1;
     private global::Webcast.Opendata.Text displayText_;
     public global::Webcast.Opendata.Text DisplayText {
@@ -966,8 +916,6 @@ namespace Webcast.Opendata {
         displayText_ = value;
       }
     }
-
-    /// <summary>Field number for the "background_color" field.</summary>
     public const int BackgroundColorFieldNumber = 2;
     private string backgroundColor_ = "";
     public string BackgroundColor {
@@ -976,8 +924,6 @@ namespace Webcast.Opendata {
         backgroundColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "prefix_image" field.</summary>
     public const int PrefixImageFieldNumber = 3;
     private global::Webcast.Opendata.Image prefixImage_;
     public global::Webcast.Opendata.Image PrefixImage {
@@ -986,8 +932,6 @@ namespace Webcast.Opendata {
         prefixImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "remaining_duration" field.</summary>
     public const int RemainingDurationFieldNumber = 4;
     private long remainingDuration_;
     public long RemainingDuration {
@@ -996,8 +940,6 @@ namespace Webcast.Opendata {
         remainingDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "remaining_duration_suffix_text" field.</summary>
     public const int RemainingDurationSuffixTextFieldNumber = 5;
     private global::Webcast.Opendata.Text remainingDurationSuffixText_;
     public global::Webcast.Opendata.Text RemainingDurationSuffixText {
@@ -1006,8 +948,6 @@ namespace Webcast.Opendata {
         remainingDurationSuffixText_ = value;
       }
     }
-
-    /// <summary>Field number for the "countdown_deadline_time" field.</summary>
     public const int CountdownDeadlineTimeFieldNumber = 6;
     private long countdownDeadlineTime_;
     public long CountdownDeadlineTime {
@@ -1217,8 +1157,6 @@ namespace Webcast.Opendata {
     public SubscribeGiftPackInfo Clone() {
       return new SubscribeGiftPackInfo(this);
     }
-
-    /// <summary>Field number for the "related_gift_id" field.</summary>
     public const int RelatedGiftIdFieldNumber = 1;
     private long relatedGiftId_;
     public long RelatedGiftId {
@@ -1227,8 +1165,6 @@ namespace Webcast.Opendata {
         relatedGiftId_ = value;
       }
     }
-
-    /// <summary>Field number for the "offline_time_second" field.</summary>
     public const int OfflineTimeSecondFieldNumber = 2;
     private long offlineTimeSecond_;
     public long OfflineTimeSecond {
@@ -1237,8 +1173,6 @@ namespace Webcast.Opendata {
         offlineTimeSecond_ = value;
       }
     }
-
-    /// <summary>Field number for the "left_scores" field.</summary>
     public const int LeftScoresFieldNumber = 4;
     private int leftScores_;
     public int LeftScores {
@@ -1247,8 +1181,6 @@ namespace Webcast.Opendata {
         leftScores_ = value;
       }
     }
-
-    /// <summary>Field number for the "entrance_scheme_url" field.</summary>
     public const int EntranceSchemeUrlFieldNumber = 5;
     private string entranceSchemeUrl_ = "";
     public string EntranceSchemeUrl {
@@ -1257,8 +1189,6 @@ namespace Webcast.Opendata {
         entranceSchemeUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "entrance_scheme_url_query_params" field.</summary>
     public const int EntranceSchemeUrlQueryParamsFieldNumber = 6;
     private string entranceSchemeUrlQueryParams_ = "";
     public string EntranceSchemeUrlQueryParams {
@@ -1509,8 +1439,6 @@ namespace Webcast.Opendata {
     public GiftStruct Clone() {
       return new GiftStruct(this);
     }
-
-    /// <summary>Field number for the "image" field.</summary>
     public const int ImageFieldNumber = 1;
     private global::Webcast.Opendata.Image image_;
     public global::Webcast.Opendata.Image Image {
@@ -1519,8 +1447,6 @@ namespace Webcast.Opendata {
         image_ = value;
       }
     }
-
-    /// <summary>Field number for the "describe" field.</summary>
     public const int DescribeFieldNumber = 2;
     private string describe_ = "";
     public string Describe {
@@ -1529,8 +1455,6 @@ namespace Webcast.Opendata {
         describe_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "notify" field.</summary>
     public const int NotifyFieldNumber = 3;
     private bool notify_;
     public bool Notify {
@@ -1539,8 +1463,6 @@ namespace Webcast.Opendata {
         notify_ = value;
       }
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 4;
     private long duration_;
     public long Duration {
@@ -1549,8 +1471,6 @@ namespace Webcast.Opendata {
         duration_ = value;
       }
     }
-
-    /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 5;
     private long id_;
     public long Id {
@@ -1559,8 +1479,6 @@ namespace Webcast.Opendata {
         id_ = value;
       }
     }
-
-    /// <summary>Field number for the "fansclub_info" field.</summary>
     public const int FansclubInfoFieldNumber = 6;
     private global::Webcast.Opendata.GiftStruct.Types.GiftStructFansClubInfo fansclubInfo_;
     public global::Webcast.Opendata.GiftStruct.Types.GiftStructFansClubInfo FansclubInfo {
@@ -1569,8 +1487,6 @@ namespace Webcast.Opendata {
         fansclubInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "for_linkmic" field.</summary>
     public const int ForLinkmicFieldNumber = 7;
     private bool forLinkmic_;
     public bool ForLinkmic {
@@ -1579,8 +1495,6 @@ namespace Webcast.Opendata {
         forLinkmic_ = value;
       }
     }
-
-    /// <summary>Field number for the "doodle" field.</summary>
     public const int DoodleFieldNumber = 8;
     private bool doodle_;
     public bool Doodle {
@@ -1589,8 +1503,6 @@ namespace Webcast.Opendata {
         doodle_ = value;
       }
     }
-
-    /// <summary>Field number for the "for_fansclub" field.</summary>
     public const int ForFansclubFieldNumber = 9;
     private bool forFansclub_;
     public bool ForFansclub {
@@ -1599,8 +1511,6 @@ namespace Webcast.Opendata {
         forFansclub_ = value;
       }
     }
-
-    /// <summary>Field number for the "combo" field.</summary>
     public const int ComboFieldNumber = 10;
     private bool combo_;
     public bool Combo {
@@ -1609,8 +1519,6 @@ namespace Webcast.Opendata {
         combo_ = value;
       }
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 11;
     private int type_;
     public int Type {
@@ -1619,8 +1527,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "diamond_count" field.</summary>
     public const int DiamondCountFieldNumber = 12;
     private int diamondCount_;
     public int DiamondCount {
@@ -1629,8 +1535,6 @@ namespace Webcast.Opendata {
         diamondCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_displayed_on_panel" field.</summary>
     public const int IsDisplayedOnPanelFieldNumber = 13;
     private bool isDisplayedOnPanel_;
     public bool IsDisplayedOnPanel {
@@ -1639,8 +1543,6 @@ namespace Webcast.Opendata {
         isDisplayedOnPanel_ = value;
       }
     }
-
-    /// <summary>Field number for the "primary_effect_id" field.</summary>
     public const int PrimaryEffectIdFieldNumber = 14;
     private long primaryEffectId_;
     public long PrimaryEffectId {
@@ -1649,8 +1551,6 @@ namespace Webcast.Opendata {
         primaryEffectId_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_label_icon" field.</summary>
     public const int GiftLabelIconFieldNumber = 15;
     private global::Webcast.Opendata.Image giftLabelIcon_;
     public global::Webcast.Opendata.Image GiftLabelIcon {
@@ -1659,8 +1559,6 @@ namespace Webcast.Opendata {
         giftLabelIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 16;
     private string name_ = "";
     public string Name {
@@ -1669,8 +1567,6 @@ namespace Webcast.Opendata {
         name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "region" field.</summary>
     public const int RegionFieldNumber = 17;
     private string region_ = "";
     public string Region {
@@ -1679,8 +1575,6 @@ namespace Webcast.Opendata {
         region_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "manual" field.</summary>
     public const int ManualFieldNumber = 18;
     private string manual_ = "";
     public string Manual {
@@ -1689,8 +1583,6 @@ namespace Webcast.Opendata {
         manual_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "for_custom" field.</summary>
     public const int ForCustomFieldNumber = 19;
     private bool forCustom_;
     public bool ForCustom {
@@ -1699,8 +1591,6 @@ namespace Webcast.Opendata {
         forCustom_ = value;
       }
     }
-
-    /// <summary>Field number for the "special_effects" field.</summary>
     public const int SpecialEffectsFieldNumber = 20;
     private static readonly pbc::MapField<string, long>.Codec _map_specialEffects_codec
         = new pbc::MapField<string, long>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForInt64(16, 0L), 162);
@@ -1708,8 +1598,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, long> SpecialEffects {
       get { return specialEffects_; }
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 21;
     private global::Webcast.Opendata.Image icon_;
     public global::Webcast.Opendata.Image Icon {
@@ -1718,8 +1606,6 @@ namespace Webcast.Opendata {
         icon_ = value;
       }
     }
-
-    /// <summary>Field number for the "action_type" field.</summary>
     public const int ActionTypeFieldNumber = 22;
     private int actionType_;
     public int ActionType {
@@ -1728,8 +1614,6 @@ namespace Webcast.Opendata {
         actionType_ = value;
       }
     }
-
-    /// <summary>Field number for the "watermelon_seeds" field.</summary>
     public const int WatermelonSeedsFieldNumber = 23;
     private int watermelonSeeds_;
     public int WatermelonSeeds {
@@ -1738,8 +1622,6 @@ namespace Webcast.Opendata {
         watermelonSeeds_ = value;
       }
     }
-
-    /// <summary>Field number for the "gold_effect" field.</summary>
     public const int GoldEffectFieldNumber = 24;
     private string goldEffect_ = "";
     public string GoldEffect {
@@ -1748,8 +1630,6 @@ namespace Webcast.Opendata {
         goldEffect_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "subs" field.</summary>
     public const int SubsFieldNumber = 25;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.LuckyMoneyGiftMeta> _repeated_subs_codec
         = pb::FieldCodec.ForMessage(202, global::Webcast.Opendata.LuckyMoneyGiftMeta.Parser);
@@ -1757,8 +1637,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.LuckyMoneyGiftMeta> Subs {
       get { return subs_; }
     }
-
-    /// <summary>Field number for the "golden_beans" field.</summary>
     public const int GoldenBeansFieldNumber = 26;
     private long goldenBeans_;
     public long GoldenBeans {
@@ -1767,8 +1645,6 @@ namespace Webcast.Opendata {
         goldenBeans_ = value;
       }
     }
-
-    /// <summary>Field number for the "honor_level" field.</summary>
     public const int HonorLevelFieldNumber = 27;
     private long honorLevel_;
     public long HonorLevel {
@@ -1777,8 +1653,6 @@ namespace Webcast.Opendata {
         honorLevel_ = value;
       }
     }
-
-    /// <summary>Field number for the "item_type" field.</summary>
     public const int ItemTypeFieldNumber = 28;
     private int itemType_;
     public int ItemType {
@@ -1787,8 +1661,6 @@ namespace Webcast.Opendata {
         itemType_ = value;
       }
     }
-
-    /// <summary>Field number for the "scheme_url" field.</summary>
     public const int SchemeUrlFieldNumber = 29;
     private string schemeUrl_ = "";
     public string SchemeUrl {
@@ -1797,8 +1669,6 @@ namespace Webcast.Opendata {
         schemeUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "gift_operation" field.</summary>
     public const int GiftOperationFieldNumber = 30;
     private global::Webcast.Opendata.GiftPanelOperation giftOperation_;
     public global::Webcast.Opendata.GiftPanelOperation GiftOperation {
@@ -1807,8 +1677,6 @@ namespace Webcast.Opendata {
         giftOperation_ = value;
       }
     }
-
-    /// <summary>Field number for the "event_name" field.</summary>
     public const int EventNameFieldNumber = 31;
     private string eventName_ = "";
     public string EventName {
@@ -1817,8 +1685,6 @@ namespace Webcast.Opendata {
         eventName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "noble_level" field.</summary>
     public const int NobleLevelFieldNumber = 32;
     private long nobleLevel_;
     public long NobleLevel {
@@ -1827,8 +1693,6 @@ namespace Webcast.Opendata {
         nobleLevel_ = value;
       }
     }
-
-    /// <summary>Field number for the "guide_url" field.</summary>
     public const int GuideUrlFieldNumber = 33;
     private string guideUrl_ = "";
     public string GuideUrl {
@@ -1837,8 +1701,6 @@ namespace Webcast.Opendata {
         guideUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "punish_medicine" field.</summary>
     public const int PunishMedicineFieldNumber = 34;
     private bool punishMedicine_;
     public bool PunishMedicine {
@@ -1847,8 +1709,6 @@ namespace Webcast.Opendata {
         punishMedicine_ = value;
       }
     }
-
-    /// <summary>Field number for the "for_portal" field.</summary>
     public const int ForPortalFieldNumber = 35;
     private bool forPortal_;
     public bool ForPortal {
@@ -1857,8 +1717,6 @@ namespace Webcast.Opendata {
         forPortal_ = value;
       }
     }
-
-    /// <summary>Field number for the "business_text" field.</summary>
     public const int BusinessTextFieldNumber = 36;
     private string businessText_ = "";
     public string BusinessText {
@@ -1867,8 +1725,6 @@ namespace Webcast.Opendata {
         businessText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "cny_gift" field.</summary>
     public const int CnyGiftFieldNumber = 37;
     private bool cnyGift_;
     public bool CnyGift {
@@ -1877,8 +1733,6 @@ namespace Webcast.Opendata {
         cnyGift_ = value;
       }
     }
-
-    /// <summary>Field number for the "app_id" field.</summary>
     public const int AppIdFieldNumber = 38;
     private long appId_;
     public long AppId {
@@ -1887,8 +1741,6 @@ namespace Webcast.Opendata {
         appId_ = value;
       }
     }
-
-    /// <summary>Field number for the "vip_level" field.</summary>
     public const int VipLevelFieldNumber = 39;
     private long vipLevel_;
     public long VipLevel {
@@ -1897,8 +1749,6 @@ namespace Webcast.Opendata {
         vipLevel_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_gray" field.</summary>
     public const int IsGrayFieldNumber = 40;
     private bool isGray_;
     public bool IsGray {
@@ -1907,8 +1757,6 @@ namespace Webcast.Opendata {
         isGray_ = value;
       }
     }
-
-    /// <summary>Field number for the "gray_scheme_url" field.</summary>
     public const int GraySchemeUrlFieldNumber = 41;
     private string graySchemeUrl_ = "";
     public string GraySchemeUrl {
@@ -1917,8 +1765,6 @@ namespace Webcast.Opendata {
         graySchemeUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "gift_scene" field.</summary>
     public const int GiftSceneFieldNumber = 42;
     private long giftScene_;
     public long GiftScene {
@@ -1927,8 +1773,6 @@ namespace Webcast.Opendata {
         giftScene_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_banner" field.</summary>
     public const int GiftBannerFieldNumber = 43;
     private global::Webcast.Opendata.GiftBanner giftBanner_;
     public global::Webcast.Opendata.GiftBanner GiftBanner {
@@ -1937,8 +1781,6 @@ namespace Webcast.Opendata {
         giftBanner_ = value;
       }
     }
-
-    /// <summary>Field number for the "trigger_words" field.</summary>
     public const int TriggerWordsFieldNumber = 44;
     private static readonly pb::FieldCodec<string> _repeated_triggerWords_codec
         = pb::FieldCodec.ForString(354);
@@ -1946,8 +1788,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> TriggerWords {
       get { return triggerWords_; }
     }
-
-    /// <summary>Field number for the "gift_buff_infos" field.</summary>
     public const int GiftBuffInfosFieldNumber = 45;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.GiftBuffInfo> _repeated_giftBuffInfos_codec
         = pb::FieldCodec.ForMessage(362, global::Webcast.Opendata.GiftBuffInfo.Parser);
@@ -1955,8 +1795,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.GiftBuffInfo> GiftBuffInfos {
       get { return giftBuffInfos_; }
     }
-
-    /// <summary>Field number for the "for_first_recharge" field.</summary>
     public const int ForFirstRechargeFieldNumber = 46;
     private bool forFirstRecharge_;
     public bool ForFirstRecharge {
@@ -1965,8 +1803,6 @@ namespace Webcast.Opendata {
         forFirstRecharge_ = value;
       }
     }
-
-    /// <summary>Field number for the "dynamic_img_for_selected" field.</summary>
     public const int DynamicImgForSelectedFieldNumber = 47;
     private global::Webcast.Opendata.Image dynamicImgForSelected_;
     public global::Webcast.Opendata.Image DynamicImgForSelected {
@@ -1975,8 +1811,6 @@ namespace Webcast.Opendata {
         dynamicImgForSelected_ = value;
       }
     }
-
-    /// <summary>Field number for the "after_send_action" field.</summary>
     public const int AfterSendActionFieldNumber = 48;
     private global::Webcast.Opendata.AfterSendAction afterSendAction_ = global::Webcast.Opendata.AfterSendAction.ActionDefault;
     public global::Webcast.Opendata.AfterSendAction AfterSendAction {
@@ -1985,8 +1819,6 @@ namespace Webcast.Opendata {
         afterSendAction_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_offline_time" field.</summary>
     public const int GiftOfflineTimeFieldNumber = 49;
     private long giftOfflineTime_;
     public long GiftOfflineTime {
@@ -1995,8 +1827,6 @@ namespace Webcast.Opendata {
         giftOfflineTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "top_bar_text" field.</summary>
     public const int TopBarTextFieldNumber = 50;
     private string topBarText_ = "";
     public string TopBarText {
@@ -2005,8 +1835,6 @@ namespace Webcast.Opendata {
         topBarText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "top_right_avatar" field.</summary>
     public const int TopRightAvatarFieldNumber = 51;
     private global::Webcast.Opendata.Image topRightAvatar_;
     public global::Webcast.Opendata.Image TopRightAvatar {
@@ -2015,8 +1843,6 @@ namespace Webcast.Opendata {
         topRightAvatar_ = value;
       }
     }
-
-    /// <summary>Field number for the "banner_scheme_url" field.</summary>
     public const int BannerSchemeUrlFieldNumber = 52;
     private string bannerSchemeUrl_ = "";
     public string BannerSchemeUrl {
@@ -2025,8 +1851,6 @@ namespace Webcast.Opendata {
         bannerSchemeUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "is_locked" field.</summary>
     public const int IsLockedFieldNumber = 53;
     private bool isLocked_;
     public bool IsLocked {
@@ -2035,8 +1859,6 @@ namespace Webcast.Opendata {
         isLocked_ = value;
       }
     }
-
-    /// <summary>Field number for the "req_extra_type" field.</summary>
     public const int ReqExtraTypeFieldNumber = 54;
     private long reqExtraType_;
     public long ReqExtraType {
@@ -2045,8 +1867,6 @@ namespace Webcast.Opendata {
         reqExtraType_ = value;
       }
     }
-
-    /// <summary>Field number for the "asset_ids" field.</summary>
     public const int AssetIdsFieldNumber = 55;
     private static readonly pb::FieldCodec<long> _repeated_assetIds_codec
         = pb::FieldCodec.ForInt64(442);
@@ -2054,8 +1874,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> AssetIds {
       get { return assetIds_; }
     }
-
-    /// <summary>Field number for the "gift_preview_info" field.</summary>
     public const int GiftPreviewInfoFieldNumber = 56;
     private global::Webcast.Opendata.GiftPreviewInfo giftPreviewInfo_;
     public global::Webcast.Opendata.GiftPreviewInfo GiftPreviewInfo {
@@ -2064,8 +1882,6 @@ namespace Webcast.Opendata {
         giftPreviewInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_tip" field.</summary>
     public const int GiftTipFieldNumber = 57;
     private global::Webcast.Opendata.GiftTip giftTip_;
     public global::Webcast.Opendata.GiftTip GiftTip {
@@ -2074,8 +1890,6 @@ namespace Webcast.Opendata {
         giftTip_ = value;
       }
     }
-
-    /// <summary>Field number for the "need_sweep_light_count" field.</summary>
     public const int NeedSweepLightCountFieldNumber = 58;
     private int needSweepLightCount_;
     public int NeedSweepLightCount {
@@ -2084,8 +1898,6 @@ namespace Webcast.Opendata {
         needSweepLightCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "group_info" field.</summary>
     public const int GroupInfoFieldNumber = 59;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.GiftGroupInfo> _repeated_groupInfo_codec
         = pb::FieldCodec.ForMessage(474, global::Webcast.Opendata.GiftGroupInfo.Parser);
@@ -2093,8 +1905,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.GiftGroupInfo> GroupInfo {
       get { return groupInfo_; }
     }
-
-    /// <summary>Field number for the "disable_wish_list" field.</summary>
     public const int DisableWishListFieldNumber = 60;
     private bool disableWishList_;
     public bool DisableWishList {
@@ -2103,8 +1913,6 @@ namespace Webcast.Opendata {
         disableWishList_ = value;
       }
     }
-
-    /// <summary>Field number for the "pico_show_action" field.</summary>
     public const int PicoShowActionFieldNumber = 61;
     private long picoShowAction_;
     public long PicoShowAction {
@@ -2113,8 +1921,6 @@ namespace Webcast.Opendata {
         picoShowAction_ = value;
       }
     }
-
-    /// <summary>Field number for the "bottom_text" field.</summary>
     public const int BottomTextFieldNumber = 63;
     private global::Webcast.Opendata.Text bottomText_;
     public global::Webcast.Opendata.Text BottomText {
@@ -2123,8 +1929,6 @@ namespace Webcast.Opendata {
         bottomText_ = value;
       }
     }
-
-    /// <summary>Field number for the "mystery_shop_status" field.</summary>
     public const int MysteryShopStatusFieldNumber = 67;
     private global::Webcast.Opendata.MysteryShopStatus mysteryShopStatus_ = global::Webcast.Opendata.MysteryShopStatus.ShopUnrelated;
     public global::Webcast.Opendata.MysteryShopStatus MysteryShopStatus {
@@ -2133,8 +1937,6 @@ namespace Webcast.Opendata {
         mysteryShopStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "optional_asset_ids" field.</summary>
     public const int OptionalAssetIdsFieldNumber = 62;
     private static readonly pb::FieldCodec<long> _repeated_optionalAssetIds_codec
         = pb::FieldCodec.ForInt64(498);
@@ -2142,8 +1944,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> OptionalAssetIds {
       get { return optionalAssetIds_; }
     }
-
-    /// <summary>Field number for the "gift_msg_board" field.</summary>
     public const int GiftMsgBoardFieldNumber = 64;
     private global::Webcast.Opendata.GiftStruct.Types.GiftMsgBoard giftMsgBoard_;
     public global::Webcast.Opendata.GiftStruct.Types.GiftMsgBoard GiftMsgBoard {
@@ -2152,8 +1952,6 @@ namespace Webcast.Opendata {
         giftMsgBoard_ = value;
       }
     }
-
-    /// <summary>Field number for the "emoji_interact_resource" field.</summary>
     public const int EmojiInteractResourceFieldNumber = 65;
     private global::Webcast.Opendata.EmojiInteractResource emojiInteractResource_;
     public global::Webcast.Opendata.EmojiInteractResource EmojiInteractResource {
@@ -2162,8 +1960,6 @@ namespace Webcast.Opendata {
         emojiInteractResource_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_dynamic_img_flippable" field.</summary>
     public const int TrayDynamicImgFlippableFieldNumber = 66;
     private bool trayDynamicImgFlippable_;
     public bool TrayDynamicImgFlippable {
@@ -2172,8 +1968,6 @@ namespace Webcast.Opendata {
         trayDynamicImgFlippable_ = value;
       }
     }
-
-    /// <summary>Field number for the "selected_dynamic_effect" field.</summary>
     public const int SelectedDynamicEffectFieldNumber = 68;
     private long selectedDynamicEffect_;
     public long SelectedDynamicEffect {
@@ -2182,8 +1976,6 @@ namespace Webcast.Opendata {
         selectedDynamicEffect_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_touch_label" field.</summary>
     public const int GiftTouchLabelFieldNumber = 69;
     private global::Webcast.Opendata.GiftTouchLabel giftTouchLabel_;
     public global::Webcast.Opendata.GiftTouchLabel GiftTouchLabel {
@@ -2192,8 +1984,6 @@ namespace Webcast.Opendata {
         giftTouchLabel_ = value;
       }
     }
-
-    /// <summary>Field number for the "unselected_bottom_info" field.</summary>
     public const int UnselectedBottomInfoFieldNumber = 70;
     private global::Webcast.Opendata.GiftUnselectedBottomInfo unselectedBottomInfo_;
     public global::Webcast.Opendata.GiftUnselectedBottomInfo UnselectedBottomInfo {
@@ -2202,8 +1992,6 @@ namespace Webcast.Opendata {
         unselectedBottomInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_confirm_info" field.</summary>
     public const int GiftConfirmInfoFieldNumber = 71;
     private global::Webcast.Opendata.GiftConfirmInfo giftConfirmInfo_;
     public global::Webcast.Opendata.GiftConfirmInfo GiftConfirmInfo {
@@ -2212,8 +2000,6 @@ namespace Webcast.Opendata {
         giftConfirmInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "biz_type" field.</summary>
     public const int BizTypeFieldNumber = 72;
     private global::Webcast.Opendata.GoodsBizType bizType_ = global::Webcast.Opendata.GoodsBizType.BizTypeGift;
     public global::Webcast.Opendata.GoodsBizType BizType {
@@ -2222,8 +2008,6 @@ namespace Webcast.Opendata {
         bizType_ = value;
       }
     }
-
-    /// <summary>Field number for the "biz_item" field.</summary>
     public const int BizItemFieldNumber = 73;
     private global::Webcast.Opendata.GoodsBizItem bizItem_;
     public global::Webcast.Opendata.GoodsBizItem BizItem {
@@ -2232,8 +2016,6 @@ namespace Webcast.Opendata {
         bizItem_ = value;
       }
     }
-
-    /// <summary>Field number for the "webp_image" field.</summary>
     public const int WebpImageFieldNumber = 74;
     private global::Webcast.Opendata.Image webpImage_;
     public global::Webcast.Opendata.Image WebpImage {
@@ -2242,8 +2024,6 @@ namespace Webcast.Opendata {
         webpImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_source" field.</summary>
     public const int GiftSourceFieldNumber = 75;
     private global::Webcast.Opendata.GiftSource giftSource_ = global::Webcast.Opendata.GiftSource.Platform;
     public global::Webcast.Opendata.GiftSource GiftSource {
@@ -2252,8 +2032,6 @@ namespace Webcast.Opendata {
         giftSource_ = value;
       }
     }
-
-    /// <summary>Field number for the "required_assets" field.</summary>
     public const int RequiredAssetsFieldNumber = 76;
     private static readonly pb::FieldCodec<long> _repeated_requiredAssets_codec
         = pb::FieldCodec.ForInt64(610);
@@ -2261,8 +2039,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> RequiredAssets {
       get { return requiredAssets_; }
     }
-
-    /// <summary>Field number for the "selected_label" field.</summary>
     public const int SelectedLabelFieldNumber = 77;
     private global::Webcast.Opendata.Image selectedLabel_;
     public global::Webcast.Opendata.Image SelectedLabel {
@@ -2271,8 +2047,6 @@ namespace Webcast.Opendata {
         selectedLabel_ = value;
       }
     }
-
-    /// <summary>Field number for the "sort_score" field.</summary>
     public const int SortScoreFieldNumber = 78;
     private long sortScore_;
     public long SortScore {
@@ -2281,8 +2055,6 @@ namespace Webcast.Opendata {
         sortScore_ = value;
       }
     }
-
-    /// <summary>Field number for the "topic_id" field.</summary>
     public const int TopicIdFieldNumber = 79;
     private long topicId_;
     public long TopicId {
@@ -2291,8 +2063,6 @@ namespace Webcast.Opendata {
         topicId_ = value;
       }
     }
-
-    /// <summary>Field number for the "sort_extra" field.</summary>
     public const int SortExtraFieldNumber = 80;
     private string sortExtra_ = "";
     public string SortExtra {
@@ -3700,7 +3470,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the GiftStruct message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class GiftStructFansClubInfo : pb::IMessage<GiftStructFansClubInfo>
@@ -3727,8 +3496,6 @@ namespace Webcast.Opendata {
         public GiftStructFansClubInfo Clone() {
           return new GiftStructFansClubInfo(this);
         }
-
-        /// <summary>Field number for the "min_level" field.</summary>
         public const int MinLevelFieldNumber = 1;
         private int minLevel_;
         public int MinLevel {
@@ -3737,8 +3504,6 @@ namespace Webcast.Opendata {
             minLevel_ = value;
           }
         }
-
-        /// <summary>Field number for the "insert_pos" field.</summary>
         public const int InsertPosFieldNumber = 2;
         private int insertPos_;
         public int InsertPos {
@@ -3863,8 +3628,6 @@ namespace Webcast.Opendata {
         public GiftMsgBoard Clone() {
           return new GiftMsgBoard(this);
         }
-
-        /// <summary>Field number for the "for_msg_board" field.</summary>
         public const int ForMsgBoardFieldNumber = 1;
         private bool forMsgBoard_;
         public bool ForMsgBoard {
@@ -3873,8 +3636,6 @@ namespace Webcast.Opendata {
             forMsgBoard_ = value;
           }
         }
-
-        /// <summary>Field number for the "prompt_text" field.</summary>
         public const int PromptTextFieldNumber = 2;
         private string promptText_ = "";
         public string PromptText {
@@ -4004,8 +3765,6 @@ namespace Webcast.Opendata {
     public GoodsBizItem Clone() {
       return new GoodsBizItem(this);
     }
-
-    /// <summary>Field number for the "goods" field.</summary>
     public const int GoodsFieldNumber = 1;
     private global::Webcast.Opendata.BizGoods goods_;
     public global::Webcast.Opendata.BizGoods Goods {
@@ -4014,8 +3773,6 @@ namespace Webcast.Opendata {
         goods_ = value;
       }
     }
-
-    /// <summary>Field number for the "entrance" field.</summary>
     public const int EntranceFieldNumber = 2;
     private global::Webcast.Opendata.BizEntrance entrance_;
     public global::Webcast.Opendata.BizEntrance Entrance {
@@ -4153,8 +3910,6 @@ namespace Webcast.Opendata {
     public BizGoods Clone() {
       return new BizGoods(this);
     }
-
-    /// <summary>Field number for the "goods" field.</summary>
     public const int GoodsFieldNumber = 1;
     private global::Webcast.Opendata.GoodsStruct goods_;
     public global::Webcast.Opendata.GoodsStruct Goods {
@@ -4163,8 +3918,6 @@ namespace Webcast.Opendata {
         goods_ = value;
       }
     }
-
-    /// <summary>Field number for the "extra" field.</summary>
     public const int ExtraFieldNumber = 2;
     private string extra_ = "";
     public string Extra {
@@ -4173,8 +3926,6 @@ namespace Webcast.Opendata {
         extra_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "consume_scene" field.</summary>
     public const int ConsumeSceneFieldNumber = 3;
     private long consumeScene_;
     public long ConsumeScene {
@@ -4320,8 +4071,6 @@ namespace Webcast.Opendata {
     public BizEntrance Clone() {
       return new BizEntrance(this);
     }
-
-    /// <summary>Field number for the "scheme_url" field.</summary>
     public const int SchemeUrlFieldNumber = 1;
     private string schemeUrl_ = "";
     public string SchemeUrl {
@@ -4433,8 +4182,6 @@ namespace Webcast.Opendata {
     public GiftConfirmInfo Clone() {
       return new GiftConfirmInfo(this);
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 1;
     private string title_ = "";
     public string Title {
@@ -4443,8 +4190,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 2;
     private string text_ = "";
     public string Text {
@@ -4453,8 +4198,6 @@ namespace Webcast.Opendata {
         text_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "cancel_button_text" field.</summary>
     public const int CancelButtonTextFieldNumber = 3;
     private string cancelButtonText_ = "";
     public string CancelButtonText {
@@ -4463,8 +4206,6 @@ namespace Webcast.Opendata {
         cancelButtonText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "confirm_button_text" field.</summary>
     public const int ConfirmButtonTextFieldNumber = 4;
     private string confirmButtonText_ = "";
     public string ConfirmButtonText {
@@ -4473,8 +4214,6 @@ namespace Webcast.Opendata {
         confirmButtonText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "confirm_type" field.</summary>
     public const int ConfirmTypeFieldNumber = 5;
     private global::Webcast.Opendata.GiftConfirmInfo.Types.ConfirmType confirmType_ = global::Webcast.Opendata.GiftConfirmInfo.Types.ConfirmType.UnknownConfirmType;
     public global::Webcast.Opendata.GiftConfirmInfo.Types.ConfirmType ConfirmType {
@@ -4621,7 +4360,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the GiftConfirmInfo message type.</summary>
     public static partial class Types {
       public enum ConfirmType {
         [pbr::OriginalName("UnknownConfirmType")] UnknownConfirmType = 0,
@@ -4657,8 +4395,6 @@ namespace Webcast.Opendata {
     public GiftUnselectedBottomInfo Clone() {
       return new GiftUnselectedBottomInfo(this);
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 1;
     private string text_ = "";
     public string Text {
@@ -4767,8 +4503,6 @@ namespace Webcast.Opendata {
     public GiftTouchLabel Clone() {
       return new GiftTouchLabel(this);
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 1;
     private global::Webcast.Opendata.Image icon_;
     public global::Webcast.Opendata.Image Icon {
@@ -4777,8 +4511,6 @@ namespace Webcast.Opendata {
         icon_ = value;
       }
     }
-
-    /// <summary>Field number for the "unique_key" field.</summary>
     public const int UniqueKeyFieldNumber = 2;
     private string uniqueKey_ = "";
     public string UniqueKey {
@@ -4914,8 +4646,6 @@ namespace Webcast.Opendata {
     public FreeGift Clone() {
       return new FreeGift(this);
     }
-
-    /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     private long id_;
     public long Id {
@@ -4924,8 +4654,6 @@ namespace Webcast.Opendata {
         id_ = value;
       }
     }
-
-    /// <summary>Field number for the "count" field.</summary>
     public const int CountFieldNumber = 2;
     private long count_;
     public long Count {
@@ -4934,8 +4662,6 @@ namespace Webcast.Opendata {
         count_ = value;
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 3;
     private string content_ = "";
     public string Content {
@@ -4944,8 +4670,6 @@ namespace Webcast.Opendata {
         content_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "group_id" field.</summary>
     public const int GroupIdFieldNumber = 4;
     private long groupId_;
     public long GroupId {
@@ -4954,8 +4678,6 @@ namespace Webcast.Opendata {
         groupId_ = value;
       }
     }
-
-    /// <summary>Field number for the "repeat_count" field.</summary>
     public const int RepeatCountFieldNumber = 5;
     private long repeatCount_;
     public long RepeatCount {
@@ -4964,8 +4686,6 @@ namespace Webcast.Opendata {
         repeatCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "fan_tickets" field.</summary>
     public const int FanTicketsFieldNumber = 6;
     private long fanTickets_;
     public long FanTickets {
@@ -4974,8 +4694,6 @@ namespace Webcast.Opendata {
         fanTickets_ = value;
       }
     }
-
-    /// <summary>Field number for the "waterwmlon" field.</summary>
     public const int WaterwmlonFieldNumber = 7;
     private long waterwmlon_;
     public long Waterwmlon {
@@ -5183,8 +4901,6 @@ namespace Webcast.Opendata {
     public LuckyMoneyGiftMeta Clone() {
       return new LuckyMoneyGiftMeta(this);
     }
-
-    /// <summary>Field number for the "image" field.</summary>
     public const int ImageFieldNumber = 1;
     private global::Webcast.Opendata.Image image_;
     public global::Webcast.Opendata.Image Image {
@@ -5193,8 +4909,6 @@ namespace Webcast.Opendata {
         image_ = value;
       }
     }
-
-    /// <summary>Field number for the "describe" field.</summary>
     public const int DescribeFieldNumber = 2;
     private string describe_ = "";
     public string Describe {
@@ -5203,8 +4917,6 @@ namespace Webcast.Opendata {
         describe_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 3;
     private long id_;
     public long Id {
@@ -5213,8 +4925,6 @@ namespace Webcast.Opendata {
         id_ = value;
       }
     }
-
-    /// <summary>Field number for the "diamond_count" field.</summary>
     public const int DiamondCountFieldNumber = 4;
     private int diamondCount_;
     public int DiamondCount {
@@ -5223,8 +4933,6 @@ namespace Webcast.Opendata {
         diamondCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 5;
     private global::Webcast.Opendata.Image icon_;
     public global::Webcast.Opendata.Image Icon {
@@ -5420,8 +5128,6 @@ namespace Webcast.Opendata {
     public FreeCellData Clone() {
       return new FreeCellData(this);
     }
-
-    /// <summary>Field number for the "time_now_ms" field.</summary>
     public const int TimeNowMsFieldNumber = 1;
     private long timeNowMs_;
     public long TimeNowMs {
@@ -5430,8 +5136,6 @@ namespace Webcast.Opendata {
         timeNowMs_ = value;
       }
     }
-
-    /// <summary>Field number for the "time_start_ms" field.</summary>
     public const int TimeStartMsFieldNumber = 2;
     private long timeStartMs_;
     public long TimeStartMs {
@@ -5440,8 +5144,6 @@ namespace Webcast.Opendata {
         timeStartMs_ = value;
       }
     }
-
-    /// <summary>Field number for the "time_freeze_end_ms" field.</summary>
     public const int TimeFreezeEndMsFieldNumber = 3;
     private long timeFreezeEndMs_;
     public long TimeFreezeEndMs {
@@ -5450,8 +5152,6 @@ namespace Webcast.Opendata {
         timeFreezeEndMs_ = value;
       }
     }
-
-    /// <summary>Field number for the "time_double_end_ms" field.</summary>
     public const int TimeDoubleEndMsFieldNumber = 4;
     private long timeDoubleEndMs_;
     public long TimeDoubleEndMs {
@@ -5460,8 +5160,6 @@ namespace Webcast.Opendata {
         timeDoubleEndMs_ = value;
       }
     }
-
-    /// <summary>Field number for the "time_end_ms" field.</summary>
     public const int TimeEndMsFieldNumber = 5;
     private long timeEndMs_;
     public long TimeEndMs {
@@ -5470,8 +5168,6 @@ namespace Webcast.Opendata {
         timeEndMs_ = value;
       }
     }
-
-    /// <summary>Field number for the "free_cell_length" field.</summary>
     public const int FreeCellLengthFieldNumber = 6;
     private long freeCellLength_;
     public long FreeCellLength {
@@ -5480,8 +5176,6 @@ namespace Webcast.Opendata {
         freeCellLength_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_freeze" field.</summary>
     public const int IsFreezeFieldNumber = 7;
     private bool isFreeze_;
     public bool IsFreeze {
@@ -5490,8 +5184,6 @@ namespace Webcast.Opendata {
         isFreeze_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_double" field.</summary>
     public const int IsDoubleFieldNumber = 8;
     private bool isDouble_;
     public bool IsDouble {
@@ -5500,8 +5192,6 @@ namespace Webcast.Opendata {
         isDouble_ = value;
       }
     }
-
-    /// <summary>Field number for the "contribute_most_user" field.</summary>
     public const int ContributeMostUserFieldNumber = 9;
     private global::Webcast.Opendata.User contributeMostUser_;
     public global::Webcast.Opendata.User ContributeMostUser {
@@ -5510,8 +5200,6 @@ namespace Webcast.Opendata {
         contributeMostUser_ = value;
       }
     }
-
-    /// <summary>Field number for the "contribute_most_coins" field.</summary>
     public const int ContributeMostCoinsFieldNumber = 10;
     private long contributeMostCoins_;
     public long ContributeMostCoins {
@@ -5520,8 +5208,6 @@ namespace Webcast.Opendata {
         contributeMostCoins_ = value;
       }
     }
-
-    /// <summary>Field number for the "distance_from_previous_one" field.</summary>
     public const int DistanceFromPreviousOneFieldNumber = 11;
     private long distanceFromPreviousOne_;
     public long DistanceFromPreviousOne {
@@ -5530,8 +5216,6 @@ namespace Webcast.Opendata {
         distanceFromPreviousOne_ = value;
       }
     }
-
-    /// <summary>Field number for the "index_in_day_ranklist" field.</summary>
     public const int IndexInDayRanklistFieldNumber = 12;
     private long indexInDayRanklist_;
     public long IndexInDayRanklist {
@@ -5540,8 +5224,6 @@ namespace Webcast.Opendata {
         indexInDayRanklist_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_id" field.</summary>
     public const int GiftIdFieldNumber = 13;
     private long giftId_;
     public long GiftId {
@@ -5847,8 +5529,6 @@ namespace Webcast.Opendata {
     public GameGiftData Clone() {
       return new GameGiftData(this);
     }
-
-    /// <summary>Field number for the "data" field.</summary>
     public const int DataFieldNumber = 1;
     private global::Webcast.Opendata.GameGiftData.Types.MonkeyData data_;
     public global::Webcast.Opendata.GameGiftData.Types.MonkeyData Data {
@@ -5937,7 +5617,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the GameGiftData message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class MonkeyData : pb::IMessage<MonkeyData>
@@ -5970,8 +5649,6 @@ namespace Webcast.Opendata {
         public MonkeyData Clone() {
           return new MonkeyData(this);
         }
-
-        /// <summary>Field number for the "multiplier" field.</summary>
         public const int MultiplierFieldNumber = 1;
         private uint multiplier_;
         public uint Multiplier {
@@ -5980,8 +5657,6 @@ namespace Webcast.Opendata {
             multiplier_ = value;
           }
         }
-
-        /// <summary>Field number for the "addend" field.</summary>
         public const int AddendFieldNumber = 2;
         private uint addend_;
         public uint Addend {
@@ -5990,8 +5665,6 @@ namespace Webcast.Opendata {
             addend_ = value;
           }
         }
-
-        /// <summary>Field number for the "seed" field.</summary>
         public const int SeedFieldNumber = 3;
         private uint seed_;
         public uint Seed {
@@ -6000,8 +5673,6 @@ namespace Webcast.Opendata {
             seed_ = value;
           }
         }
-
-        /// <summary>Field number for the "token" field.</summary>
         public const int TokenFieldNumber = 4;
         private string token_ = "";
         public string Token {
@@ -6010,8 +5681,6 @@ namespace Webcast.Opendata {
             token_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "rangeMap" field.</summary>
         public const int RangeMapFieldNumber = 5;
         private static readonly pb::FieldCodec<global::Webcast.Opendata.GameGiftData.Types.MonkeyData.Types.Range> _repeated_rangeMap_codec
             = pb::FieldCodec.ForMessage(42, global::Webcast.Opendata.GameGiftData.Types.MonkeyData.Types.Range.Parser);
@@ -6019,8 +5688,6 @@ namespace Webcast.Opendata {
         public pbc::RepeatedField<global::Webcast.Opendata.GameGiftData.Types.MonkeyData.Types.Range> RangeMap {
           get { return rangeMap_; }
         }
-
-        /// <summary>Field number for the "anchor_rank_best_user_name" field.</summary>
         public const int AnchorRankBestUserNameFieldNumber = 6;
         private string anchorRankBestUserName_ = "";
         public string AnchorRankBestUserName {
@@ -6029,8 +5696,6 @@ namespace Webcast.Opendata {
             anchorRankBestUserName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "anchor_rank_best_score" field.</summary>
         public const int AnchorRankBestScoreFieldNumber = 7;
         private int anchorRankBestScore_;
         public int AnchorRankBestScore {
@@ -6039,8 +5704,6 @@ namespace Webcast.Opendata {
             anchorRankBestScore_ = value;
           }
         }
-
-        /// <summary>Field number for the "best_score_self" field.</summary>
         public const int BestScoreSelfFieldNumber = 8;
         private int bestScoreSelf_;
         public int BestScoreSelf {
@@ -6228,7 +5891,6 @@ namespace Webcast.Opendata {
 
 
         #region Nested types
-        /// <summary>Container for nested types declared in the MonkeyData message type.</summary>
         public static partial class Types {
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
           public sealed partial class Range : pb::IMessage<Range>
@@ -6256,8 +5918,6 @@ namespace Webcast.Opendata {
             public Range Clone() {
               return new Range(this);
             }
-
-            /// <summary>Field number for the "min" field.</summary>
             public const int MinFieldNumber = 1;
             private int min_;
             public int Min {
@@ -6266,8 +5926,6 @@ namespace Webcast.Opendata {
                 min_ = value;
               }
             }
-
-            /// <summary>Field number for the "max" field.</summary>
             public const int MaxFieldNumber = 2;
             private int max_;
             public int Max {
@@ -6276,8 +5934,6 @@ namespace Webcast.Opendata {
                 max_ = value;
               }
             }
-
-            /// <summary>Field number for the "result" field.</summary>
             public const int ResultFieldNumber = 3;
             private int result_;
             public int Result {
@@ -6427,8 +6083,6 @@ namespace Webcast.Opendata {
     public AnchorGiftData Clone() {
       return new AnchorGiftData(this);
     }
-
-    /// <summary>Field number for the "anchor_diy_origin_img" field.</summary>
     public const int AnchorDiyOriginImgFieldNumber = 1;
     private global::Webcast.Opendata.Image anchorDiyOriginImg_;
     public global::Webcast.Opendata.Image AnchorDiyOriginImg {
@@ -6552,8 +6206,6 @@ namespace Webcast.Opendata {
     public MonkeyDataRedis Clone() {
       return new MonkeyDataRedis(this);
     }
-
-    /// <summary>Field number for the "time" field.</summary>
     public const int TimeFieldNumber = 1;
     private long time_;
     public long Time {
@@ -6562,8 +6214,6 @@ namespace Webcast.Opendata {
         time_ = value;
       }
     }
-
-    /// <summary>Field number for the "live_id" field.</summary>
     public const int LiveIdFieldNumber = 2;
     private long liveId_;
     public long LiveId {
@@ -6572,8 +6222,6 @@ namespace Webcast.Opendata {
         liveId_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_id" field.</summary>
     public const int RoomIdFieldNumber = 3;
     private long roomId_;
     public long RoomId {
@@ -6582,8 +6230,6 @@ namespace Webcast.Opendata {
         roomId_ = value;
       }
     }
-
-    /// <summary>Field number for the "anchor_open_id" field.</summary>
     public const int AnchorOpenIdFieldNumber = 4;
     private string anchorOpenId_ = "";
     public string AnchorOpenId {
@@ -6592,8 +6238,6 @@ namespace Webcast.Opendata {
         anchorOpenId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "open_id" field.</summary>
     public const int OpenIdFieldNumber = 5;
     private string openId_ = "";
     public string OpenId {
@@ -6602,8 +6246,6 @@ namespace Webcast.Opendata {
         openId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "gift_id" field.</summary>
     public const int GiftIdFieldNumber = 6;
     private long giftId_;
     public long GiftId {
@@ -6612,8 +6254,6 @@ namespace Webcast.Opendata {
         giftId_ = value;
       }
     }
-
-    /// <summary>Field number for the "seed" field.</summary>
     public const int SeedFieldNumber = 7;
     private long seed_;
     public long Seed {
@@ -6622,8 +6262,6 @@ namespace Webcast.Opendata {
         seed_ = value;
       }
     }
-
-    /// <summary>Field number for the "score" field.</summary>
     public const int ScoreFieldNumber = 8;
     private long score_;
     public long Score {
@@ -6632,8 +6270,6 @@ namespace Webcast.Opendata {
         score_ = value;
       }
     }
-
-    /// <summary>Field number for the "token" field.</summary>
     public const int TokenFieldNumber = 9;
     private string token_ = "";
     public string Token {
@@ -6642,8 +6278,6 @@ namespace Webcast.Opendata {
         token_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "union_id" field.</summary>
     public const int UnionIdFieldNumber = 10;
     private string unionId_ = "";
     public string UnionId {
@@ -6652,8 +6286,6 @@ namespace Webcast.Opendata {
         unionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "anchor_union_id" field.</summary>
     public const int AnchorUnionIdFieldNumber = 11;
     private string anchorUnionId_ = "";
     public string AnchorUnionId {
@@ -6926,8 +6558,6 @@ namespace Webcast.Opendata {
     public MonkeyGiftRankData Clone() {
       return new MonkeyGiftRankData(this);
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
     private long type_;
     public long Type {
@@ -6936,8 +6566,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "history_best" field.</summary>
     public const int HistoryBestFieldNumber = 2;
     private global::Webcast.Opendata.MonkeyGiftRankData.Types.Rank historyBest_;
     public global::Webcast.Opendata.MonkeyGiftRankData.Types.Rank HistoryBest {
@@ -6946,8 +6574,6 @@ namespace Webcast.Opendata {
         historyBest_ = value;
       }
     }
-
-    /// <summary>Field number for the "keep_record_days" field.</summary>
     public const int KeepRecordDaysFieldNumber = 3;
     private int keepRecordDays_;
     public int KeepRecordDays {
@@ -6956,8 +6582,6 @@ namespace Webcast.Opendata {
         keepRecordDays_ = value;
       }
     }
-
-    /// <summary>Field number for the "rank_list" field.</summary>
     public const int RankListFieldNumber = 4;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.MonkeyGiftRankData.Types.Rank> _repeated_rankList_codec
         = pb::FieldCodec.ForMessage(34, global::Webcast.Opendata.MonkeyGiftRankData.Types.Rank.Parser);
@@ -6965,8 +6589,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.MonkeyGiftRankData.Types.Rank> RankList {
       get { return rankList_; }
     }
-
-    /// <summary>Field number for the "self_rank" field.</summary>
     public const int SelfRankFieldNumber = 5;
     private global::Webcast.Opendata.MonkeyGiftRankData.Types.Rank selfRank_;
     public global::Webcast.Opendata.MonkeyGiftRankData.Types.Rank SelfRank {
@@ -6975,8 +6597,6 @@ namespace Webcast.Opendata {
         selfRank_ = value;
       }
     }
-
-    /// <summary>Field number for the "has_more" field.</summary>
     public const int HasMoreFieldNumber = 6;
     private bool hasMore_;
     public bool HasMore {
@@ -7144,7 +6764,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the MonkeyGiftRankData message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class Rank : pb::IMessage<Rank>
@@ -7179,8 +6798,6 @@ namespace Webcast.Opendata {
         public Rank Clone() {
           return new Rank(this);
         }
-
-        /// <summary>Field number for the "user" field.</summary>
         public const int UserFieldNumber = 1;
         private global::Webcast.Opendata.User user_;
         public global::Webcast.Opendata.User User {
@@ -7189,8 +6806,6 @@ namespace Webcast.Opendata {
             user_ = value;
           }
         }
-
-        /// <summary>Field number for the "on_list" field.</summary>
         public const int OnListFieldNumber = 2;
         private bool onList_;
         public bool OnList {
@@ -7199,8 +6814,6 @@ namespace Webcast.Opendata {
             onList_ = value;
           }
         }
-
-        /// <summary>Field number for the "rank" field.</summary>
         public const int Rank_FieldNumber = 3;
         private long rank_;
         public long Rank_ {
@@ -7209,8 +6822,6 @@ namespace Webcast.Opendata {
             rank_ = value;
           }
         }
-
-        /// <summary>Field number for the "score" field.</summary>
         public const int ScoreFieldNumber = 4;
         private int score_;
         public int Score {
@@ -7219,8 +6830,6 @@ namespace Webcast.Opendata {
             score_ = value;
           }
         }
-
-        /// <summary>Field number for the "delta" field.</summary>
         public const int DeltaFieldNumber = 5;
         private int delta_;
         public int Delta {
@@ -7229,8 +6838,6 @@ namespace Webcast.Opendata {
             delta_ = value;
           }
         }
-
-        /// <summary>Field number for the "medal" field.</summary>
         public const int MedalFieldNumber = 6;
         private int medal_;
         public int Medal {
@@ -7239,8 +6846,6 @@ namespace Webcast.Opendata {
             medal_ = value;
           }
         }
-
-        /// <summary>Field number for the "anchor_open_id" field.</summary>
         public const int AnchorOpenIdFieldNumber = 7;
         private string anchorOpenId_ = "";
         public string AnchorOpenId {
@@ -7249,8 +6854,6 @@ namespace Webcast.Opendata {
             anchorOpenId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "anchor_name" field.</summary>
         public const int AnchorNameFieldNumber = 8;
         private string anchorName_ = "";
         public string AnchorName {
@@ -7259,8 +6862,6 @@ namespace Webcast.Opendata {
             anchorName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "anchor_room_id" field.</summary>
         public const int AnchorRoomIdFieldNumber = 9;
         private string anchorRoomId_ = "";
         public string AnchorRoomId {
@@ -7269,8 +6870,6 @@ namespace Webcast.Opendata {
             anchorRoomId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "anchor_union_id" field.</summary>
         public const int AnchorUnionIdFieldNumber = 10;
         private string anchorUnionId_ = "";
         public string AnchorUnionId {
@@ -7545,8 +7144,6 @@ namespace Webcast.Opendata {
     public GiftExtra Clone() {
       return new GiftExtra(this);
     }
-
-    /// <summary>Field number for the "gift_id" field.</summary>
     public const int GiftIdFieldNumber = 1;
     private long giftId_;
     public long GiftId {
@@ -7555,8 +7152,6 @@ namespace Webcast.Opendata {
         giftId_ = value;
       }
     }
-
-    /// <summary>Field number for the "subscribe_gift_pack_info" field.</summary>
     public const int SubscribeGiftPackInfoFieldNumber = 2;
     private global::Webcast.Opendata.SubscribeGiftPackInfo subscribeGiftPackInfo_;
     public global::Webcast.Opendata.SubscribeGiftPackInfo SubscribeGiftPackInfo {
@@ -7565,8 +7160,6 @@ namespace Webcast.Opendata {
         subscribeGiftPackInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "banner_gift_info" field.</summary>
     public const int BannerGiftInfoFieldNumber = 3;
     private string bannerGiftInfo_ = "";
     public string BannerGiftInfo {
@@ -7575,8 +7168,6 @@ namespace Webcast.Opendata {
         bannerGiftInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "gift_buff_infos" field.</summary>
     public const int GiftBuffInfosFieldNumber = 4;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.GiftBuffInfo> _repeated_giftBuffInfos_codec
         = pb::FieldCodec.ForMessage(34, global::Webcast.Opendata.GiftBuffInfo.Parser);
@@ -7584,8 +7175,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.GiftBuffInfo> GiftBuffInfos {
       get { return giftBuffInfos_; }
     }
-
-    /// <summary>Field number for the "gift_panel_top_desc_scheme_url" field.</summary>
     public const int GiftPanelTopDescSchemeUrlFieldNumber = 5;
     private string giftPanelTopDescSchemeUrl_ = "";
     public string GiftPanelTopDescSchemeUrl {
@@ -7594,8 +7183,6 @@ namespace Webcast.Opendata {
         giftPanelTopDescSchemeUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "diy_gift_toolbar_info" field.</summary>
     public const int DiyGiftToolbarInfoFieldNumber = 6;
     private global::Webcast.Opendata.DIYGiftToolbarInfo diyGiftToolbarInfo_;
     public global::Webcast.Opendata.DIYGiftToolbarInfo DiyGiftToolbarInfo {
@@ -7604,8 +7191,6 @@ namespace Webcast.Opendata {
         diyGiftToolbarInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "combo_hint_info" field.</summary>
     public const int ComboHintInfoFieldNumber = 7;
     private global::Webcast.Opendata.ComboHintInfo comboHintInfo_;
     public global::Webcast.Opendata.ComboHintInfo ComboHintInfo {
@@ -7614,8 +7199,6 @@ namespace Webcast.Opendata {
         comboHintInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "series_gifts_info" field.</summary>
     public const int SeriesGiftsInfoFieldNumber = 8;
     private global::Webcast.Opendata.SeriesGiftsInfo seriesGiftsInfo_;
     public global::Webcast.Opendata.SeriesGiftsInfo SeriesGiftsInfo {
@@ -7624,8 +7207,6 @@ namespace Webcast.Opendata {
         seriesGiftsInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "icon_autoplay_asset_info" field.</summary>
     public const int IconAutoplayAssetInfoFieldNumber = 9;
     private global::Webcast.Opendata.IconAutoplayAssetInfo iconAutoplayAssetInfo_;
     public global::Webcast.Opendata.IconAutoplayAssetInfo IconAutoplayAssetInfo {
@@ -7634,8 +7215,6 @@ namespace Webcast.Opendata {
         iconAutoplayAssetInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_marketing_info" field.</summary>
     public const int GiftMarketingInfoFieldNumber = 10;
     private global::Webcast.Opendata.GiftMarketingInfo giftMarketingInfo_;
     public global::Webcast.Opendata.GiftMarketingInfo GiftMarketingInfo {
@@ -7644,8 +7223,6 @@ namespace Webcast.Opendata {
         giftMarketingInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "meta_info" field.</summary>
     public const int MetaInfoFieldNumber = 11;
     private string metaInfo_ = "";
     public string MetaInfo {
@@ -7654,8 +7231,6 @@ namespace Webcast.Opendata {
         metaInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "show_combo_tray" field.</summary>
     public const int ShowComboTrayFieldNumber = 12;
     private bool showComboTray_;
     public bool ShowComboTray {
@@ -7664,8 +7239,6 @@ namespace Webcast.Opendata {
         showComboTray_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_selected_style" field.</summary>
     public const int GiftSelectedStyleFieldNumber = 13;
     private global::Webcast.Opendata.GiftSelectedStyle giftSelectedStyle_ = global::Webcast.Opendata.GiftSelectedStyle.Default;
     public global::Webcast.Opendata.GiftSelectedStyle GiftSelectedStyle {
@@ -7997,8 +7570,6 @@ namespace Webcast.Opendata {
     public IconAutoplayAssetInfo Clone() {
       return new IconAutoplayAssetInfo(this);
     }
-
-    /// <summary>Field number for the "frequency_key" field.</summary>
     public const int FrequencyKeyFieldNumber = 1;
     private string frequencyKey_ = "";
     public string FrequencyKey {
@@ -8007,8 +7578,6 @@ namespace Webcast.Opendata {
         frequencyKey_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "asset_img" field.</summary>
     public const int AssetImgFieldNumber = 2;
     private global::Webcast.Opendata.Image assetImg_;
     public global::Webcast.Opendata.Image AssetImg {
@@ -8017,8 +7586,6 @@ namespace Webcast.Opendata {
         assetImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "interval" field.</summary>
     public const int IntervalFieldNumber = 3;
     private global::Webcast.Opendata.FreqCtlIntervalEnum interval_ = global::Webcast.Opendata.FreqCtlIntervalEnum.FreqCtlIntervalUnknown;
     public global::Webcast.Opendata.FreqCtlIntervalEnum Interval {
@@ -8027,8 +7594,6 @@ namespace Webcast.Opendata {
         interval_ = value;
       }
     }
-
-    /// <summary>Field number for the "show_count" field.</summary>
     public const int ShowCountFieldNumber = 4;
     private long showCount_;
     public long ShowCount {
@@ -8192,8 +7757,6 @@ namespace Webcast.Opendata {
     public SeriesGiftsInfo Clone() {
       return new SeriesGiftsInfo(this);
     }
-
-    /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 1;
     private string name_ = "";
     public string Name {
@@ -8202,8 +7765,6 @@ namespace Webcast.Opendata {
         name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "series_gift_list" field.</summary>
     public const int SeriesGiftListFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.SeriesShowGift> _repeated_seriesGiftList_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.SeriesShowGift.Parser);
@@ -8211,8 +7772,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.SeriesShowGift> SeriesGiftList {
       get { return seriesGiftList_; }
     }
-
-    /// <summary>Field number for the "allow_full_send" field.</summary>
     public const int AllowFullSendFieldNumber = 3;
     private bool allowFullSend_;
     public bool AllowFullSend {
@@ -8345,8 +7904,6 @@ namespace Webcast.Opendata {
     public SeriesShowGift Clone() {
       return new SeriesShowGift(this);
     }
-
-    /// <summary>Field number for the "gift_id" field.</summary>
     public const int GiftIdFieldNumber = 1;
     private long giftId_;
     public long GiftId {
@@ -8459,8 +8016,6 @@ namespace Webcast.Opendata {
     public SeriesPlayGift Clone() {
       return new SeriesPlayGift(this);
     }
-
-    /// <summary>Field number for the "gift_struct" field.</summary>
     public const int GiftStructFieldNumber = 1;
     private global::Webcast.Opendata.GiftStruct giftStruct_;
     public global::Webcast.Opendata.GiftStruct GiftStruct {
@@ -8469,8 +8024,6 @@ namespace Webcast.Opendata {
         giftStruct_ = value;
       }
     }
-
-    /// <summary>Field number for the "series_tray_info" field.</summary>
     public const int SeriesTrayInfoFieldNumber = 2;
     private global::Webcast.Opendata.SeriesTrayInfo seriesTrayInfo_;
     public global::Webcast.Opendata.SeriesTrayInfo SeriesTrayInfo {
@@ -8479,8 +8032,6 @@ namespace Webcast.Opendata {
         seriesTrayInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "send_together" field.</summary>
     public const int SendTogetherFieldNumber = 3;
     private global::Webcast.Opendata.SendTogether sendTogether_;
     public global::Webcast.Opendata.SendTogether SendTogether {
@@ -8489,8 +8040,6 @@ namespace Webcast.Opendata {
         sendTogether_ = value;
       }
     }
-
-    /// <summary>Field number for the "diy_item_info" field.</summary>
     public const int DiyItemInfoFieldNumber = 4;
     private string diyItemInfo_ = "";
     public string DiyItemInfo {
@@ -8499,8 +8048,6 @@ namespace Webcast.Opendata {
         diyItemInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "anchor_gift" field.</summary>
     public const int AnchorGiftFieldNumber = 5;
     private global::Webcast.Opendata.AnchorGiftData anchorGift_;
     public global::Webcast.Opendata.AnchorGiftData AnchorGift {
@@ -8509,8 +8056,6 @@ namespace Webcast.Opendata {
         anchorGift_ = value;
       }
     }
-
-    /// <summary>Field number for the "asset_effect_mix_info" field.</summary>
     public const int AssetEffectMixInfoFieldNumber = 6;
     private global::Webcast.Opendata.AssetEffectMixInfo assetEffectMixInfo_;
     public global::Webcast.Opendata.AssetEffectMixInfo AssetEffectMixInfo {
@@ -8730,8 +8275,6 @@ namespace Webcast.Opendata {
     public SeriesTrayInfo Clone() {
       return new SeriesTrayInfo(this);
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 1;
     private long duration_;
     public long Duration {
@@ -8740,8 +8283,6 @@ namespace Webcast.Opendata {
         duration_ = value;
       }
     }
-
-    /// <summary>Field number for the "static_img" field.</summary>
     public const int StaticImgFieldNumber = 2;
     private global::Webcast.Opendata.Image staticImg_;
     public global::Webcast.Opendata.Image StaticImg {
@@ -8750,8 +8291,6 @@ namespace Webcast.Opendata {
         staticImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "dynamic_img" field.</summary>
     public const int DynamicImgFieldNumber = 3;
     private global::Webcast.Opendata.Image dynamicImg_;
     public global::Webcast.Opendata.Image DynamicImg {
@@ -8910,8 +8449,6 @@ namespace Webcast.Opendata {
     public DIYGiftToolbarInfo Clone() {
       return new DIYGiftToolbarInfo(this);
     }
-
-    /// <summary>Field number for the "cards" field.</summary>
     public const int CardsFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.DIYGiftCardInfo> _repeated_cards_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.DIYGiftCardInfo.Parser);
@@ -8919,8 +8456,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.DIYGiftCardInfo> Cards {
       get { return cards_; }
     }
-
-    /// <summary>Field number for the "button" field.</summary>
     public const int ButtonFieldNumber = 2;
     private global::Webcast.Opendata.DIYPageEnterButton button_;
     public global::Webcast.Opendata.DIYPageEnterButton Button {
@@ -8929,8 +8464,6 @@ namespace Webcast.Opendata {
         button_ = value;
       }
     }
-
-    /// <summary>Field number for the "default_gift_describe_img" field.</summary>
     public const int DefaultGiftDescribeImgFieldNumber = 3;
     private global::Webcast.Opendata.Image defaultGiftDescribeImg_;
     public global::Webcast.Opendata.Image DefaultGiftDescribeImg {
@@ -8939,8 +8472,6 @@ namespace Webcast.Opendata {
         defaultGiftDescribeImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "force_index_cards" field.</summary>
     public const int ForceIndexCardsFieldNumber = 4;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.DIYGiftCardInfo> _repeated_forceIndexCards_codec
         = pb::FieldCodec.ForMessage(34, global::Webcast.Opendata.DIYGiftCardInfo.Parser);
@@ -8948,8 +8479,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.DIYGiftCardInfo> ForceIndexCards {
       get { return forceIndexCards_; }
     }
-
-    /// <summary>Field number for the "max_total_card_number" field.</summary>
     public const int MaxTotalCardNumberFieldNumber = 5;
     private int maxTotalCardNumber_;
     public int MaxTotalCardNumber {
@@ -8958,8 +8487,6 @@ namespace Webcast.Opendata {
         maxTotalCardNumber_ = value;
       }
     }
-
-    /// <summary>Field number for the "max_local_card_number" field.</summary>
     public const int MaxLocalCardNumberFieldNumber = 6;
     private int maxLocalCardNumber_;
     public int MaxLocalCardNumber {
@@ -8968,8 +8495,6 @@ namespace Webcast.Opendata {
         maxLocalCardNumber_ = value;
       }
     }
-
-    /// <summary>Field number for the "config_id" field.</summary>
     public const int ConfigIdFieldNumber = 7;
     private long configId_;
     public long ConfigId {
@@ -8978,8 +8503,6 @@ namespace Webcast.Opendata {
         configId_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_show_name" field.</summary>
     public const int GiftShowNameFieldNumber = 8;
     private string giftShowName_ = "";
     public string GiftShowName {
@@ -9201,8 +8724,6 @@ namespace Webcast.Opendata {
     public CardLockInfo Clone() {
       return new CardLockInfo(this);
     }
-
-    /// <summary>Field number for the "lock_status" field.</summary>
     public const int LockStatusFieldNumber = 1;
     private int lockStatus_;
     public int LockStatus {
@@ -9211,8 +8732,6 @@ namespace Webcast.Opendata {
         lockStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "toast" field.</summary>
     public const int ToastFieldNumber = 2;
     private string toast_ = "";
     public string Toast {
@@ -9221,8 +8740,6 @@ namespace Webcast.Opendata {
         toast_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "reason" field.</summary>
     public const int ReasonFieldNumber = 3;
     private string reason_ = "";
     public string Reason {
@@ -9231,8 +8748,6 @@ namespace Webcast.Opendata {
         reason_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "schema" field.</summary>
     public const int SchemaFieldNumber = 4;
     private string schema_ = "";
     public string Schema {
@@ -9241,8 +8756,6 @@ namespace Webcast.Opendata {
         schema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "cell_text" field.</summary>
     public const int CellTextFieldNumber = 5;
     private string cellText_ = "";
     public string CellText {
@@ -9416,8 +8929,6 @@ namespace Webcast.Opendata {
     public DIYPageEnterButton Clone() {
       return new DIYPageEnterButton(this);
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 1;
     private global::Webcast.Opendata.Text text_;
     public global::Webcast.Opendata.Text Text {
@@ -9426,8 +8937,6 @@ namespace Webcast.Opendata {
         text_ = value;
       }
     }
-
-    /// <summary>Field number for the "schema" field.</summary>
     public const int SchemaFieldNumber = 2;
     private string schema_ = "";
     public string Schema {
@@ -9436,8 +8945,6 @@ namespace Webcast.Opendata {
         schema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "locked" field.</summary>
     public const int LockedFieldNumber = 3;
     private bool locked_;
     public bool Locked {
@@ -9584,8 +9091,6 @@ namespace Webcast.Opendata {
     public PluginInfo Clone() {
       return new PluginInfo(this);
     }
-
-    /// <summary>Field number for the "plugin_id" field.</summary>
     public const int PluginIdFieldNumber = 1;
     private long pluginId_;
     public long PluginId {
@@ -9594,8 +9099,6 @@ namespace Webcast.Opendata {
         pluginId_ = value;
       }
     }
-
-    /// <summary>Field number for the "item_potential_value_hint" field.</summary>
     public const int ItemPotentialValueHintFieldNumber = 2;
     private static readonly pbc::MapField<string, string>.Codec _map_itemPotentialValueHint_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 18);
@@ -9731,8 +9234,6 @@ namespace Webcast.Opendata {
     public GiftTrayInfo Clone() {
       return new GiftTrayInfo(this);
     }
-
-    /// <summary>Field number for the "tray_display_text" field.</summary>
     public const int TrayDisplayTextFieldNumber = 1;
     private global::Webcast.Opendata.Text trayDisplayText_;
     public global::Webcast.Opendata.Text TrayDisplayText {
@@ -9741,8 +9242,6 @@ namespace Webcast.Opendata {
         trayDisplayText_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_base_img" field.</summary>
     public const int TrayBaseImgFieldNumber = 2;
     private global::Webcast.Opendata.Image trayBaseImg_;
     public global::Webcast.Opendata.Image TrayBaseImg {
@@ -9751,8 +9250,6 @@ namespace Webcast.Opendata {
         trayBaseImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_head_img" field.</summary>
     public const int TrayHeadImgFieldNumber = 3;
     private global::Webcast.Opendata.Image trayHeadImg_;
     public global::Webcast.Opendata.Image TrayHeadImg {
@@ -9761,8 +9258,6 @@ namespace Webcast.Opendata {
         trayHeadImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_right_img" field.</summary>
     public const int TrayRightImgFieldNumber = 4;
     private global::Webcast.Opendata.Image trayRightImg_;
     public global::Webcast.Opendata.Image TrayRightImg {
@@ -9771,8 +9266,6 @@ namespace Webcast.Opendata {
         trayRightImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_level" field.</summary>
     public const int TrayLevelFieldNumber = 5;
     private long trayLevel_;
     public long TrayLevel {
@@ -9781,8 +9274,6 @@ namespace Webcast.Opendata {
         trayLevel_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_dynamic_img" field.</summary>
     public const int TrayDynamicImgFieldNumber = 6;
     private global::Webcast.Opendata.Image trayDynamicImg_;
     public global::Webcast.Opendata.Image TrayDynamicImg {
@@ -9791,8 +9282,6 @@ namespace Webcast.Opendata {
         trayDynamicImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_schema_url" field.</summary>
     public const int TraySchemaUrlFieldNumber = 7;
     private string traySchemaUrl_ = "";
     public string TraySchemaUrl {
@@ -9801,8 +9290,6 @@ namespace Webcast.Opendata {
         traySchemaUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "tray_type" field.</summary>
     public const int TrayTypeFieldNumber = 8;
     private int trayType_;
     public int TrayType {
@@ -9811,8 +9298,6 @@ namespace Webcast.Opendata {
         trayType_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_base_img_v2" field.</summary>
     public const int TrayBaseImgV2FieldNumber = 9;
     private global::Webcast.Opendata.Image trayBaseImgV2_;
     public global::Webcast.Opendata.Image TrayBaseImgV2 {
@@ -9821,8 +9306,6 @@ namespace Webcast.Opendata {
         trayBaseImgV2_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_right_img_v2" field.</summary>
     public const int TrayRightImgV2FieldNumber = 10;
     private global::Webcast.Opendata.Image trayRightImgV2_;
     public global::Webcast.Opendata.Image TrayRightImgV2 {
@@ -9831,8 +9314,6 @@ namespace Webcast.Opendata {
         trayRightImgV2_ = value;
       }
     }
-
-    /// <summary>Field number for the "use_high_layer" field.</summary>
     public const int UseHighLayerFieldNumber = 11;
     private bool useHighLayer_;
     public bool UseHighLayer {
@@ -9841,8 +9322,6 @@ namespace Webcast.Opendata {
         useHighLayer_ = value;
       }
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 12;
     private long duration_;
     public long Duration {
@@ -9851,8 +9330,6 @@ namespace Webcast.Opendata {
         duration_ = value;
       }
     }
-
-    /// <summary>Field number for the "toast" field.</summary>
     public const int ToastFieldNumber = 13;
     private string toast_ = "";
     public string Toast {
@@ -9861,8 +9338,6 @@ namespace Webcast.Opendata {
         toast_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "tray_slide_rate" field.</summary>
     public const int TraySlideRateFieldNumber = 14;
     private int traySlideRate_;
     public int TraySlideRate {
@@ -9871,8 +9346,6 @@ namespace Webcast.Opendata {
         traySlideRate_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_pre_effect" field.</summary>
     public const int TrayPreEffectFieldNumber = 15;
     private global::Webcast.Opendata.TrayPreEffect trayPreEffect_;
     public global::Webcast.Opendata.TrayPreEffect TrayPreEffect {
@@ -9881,8 +9354,6 @@ namespace Webcast.Opendata {
         trayPreEffect_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_post_effect" field.</summary>
     public const int TrayPostEffectFieldNumber = 16;
     private global::Webcast.Opendata.TrayPostEffect trayPostEffect_;
     public global::Webcast.Opendata.TrayPostEffect TrayPostEffect {
@@ -9891,8 +9362,6 @@ namespace Webcast.Opendata {
         trayPostEffect_ = value;
       }
     }
-
-    /// <summary>Field number for the "origin_gift_id" field.</summary>
     public const int OriginGiftIdFieldNumber = 17;
     private long originGiftId_;
     public long OriginGiftId {
@@ -9901,8 +9370,6 @@ namespace Webcast.Opendata {
         originGiftId_ = value;
       }
     }
-
-    /// <summary>Field number for the "buff_level" field.</summary>
     public const int BuffLevelFieldNumber = 18;
     private long buffLevel_;
     public long BuffLevel {
@@ -9911,8 +9378,6 @@ namespace Webcast.Opendata {
         buffLevel_ = value;
       }
     }
-
-    /// <summary>Field number for the "toolbar_card_name" field.</summary>
     public const int ToolbarCardNameFieldNumber = 19;
     private string toolbarCardName_ = "";
     public string ToolbarCardName {
@@ -9921,8 +9386,6 @@ namespace Webcast.Opendata {
         toolbarCardName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "tray_base_webp_img" field.</summary>
     public const int TrayBaseWebpImgFieldNumber = 20;
     private global::Webcast.Opendata.Image trayBaseWebpImg_;
     public global::Webcast.Opendata.Image TrayBaseWebpImg {
@@ -9931,8 +9394,6 @@ namespace Webcast.Opendata {
         trayBaseWebpImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_group_mode" field.</summary>
     public const int TrayGroupModeFieldNumber = 21;
     private global::Webcast.Opendata.TrayGroupMode trayGroupMode_ = global::Webcast.Opendata.TrayGroupMode.Approximate;
     public global::Webcast.Opendata.TrayGroupMode TrayGroupMode {
@@ -10426,8 +9887,6 @@ namespace Webcast.Opendata {
     public TrayPreEffect Clone() {
       return new TrayPreEffect(this);
     }
-
-    /// <summary>Field number for the "pre_effect_img" field.</summary>
     public const int PreEffectImgFieldNumber = 1;
     private global::Webcast.Opendata.Image preEffectImg_;
     public global::Webcast.Opendata.Image PreEffectImg {
@@ -10436,8 +9895,6 @@ namespace Webcast.Opendata {
         preEffectImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_start_time" field.</summary>
     public const int TrayStartTimeFieldNumber = 2;
     private long trayStartTime_;
     public long TrayStartTime {
@@ -10446,8 +9903,6 @@ namespace Webcast.Opendata {
         trayStartTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_ripple" field.</summary>
     public const int TrayRippleFieldNumber = 3;
     private global::Webcast.Opendata.Image trayRipple_;
     public global::Webcast.Opendata.Image TrayRipple {
@@ -10456,8 +9911,6 @@ namespace Webcast.Opendata {
         trayRipple_ = value;
       }
     }
-
-    /// <summary>Field number for the "pre_schema" field.</summary>
     public const int PreSchemaFieldNumber = 4;
     private string preSchema_ = "";
     public string PreSchema {
@@ -10466,8 +9919,6 @@ namespace Webcast.Opendata {
         preSchema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "pre_duration" field.</summary>
     public const int PreDurationFieldNumber = 5;
     private long preDuration_;
     public long PreDuration {
@@ -10476,8 +9927,6 @@ namespace Webcast.Opendata {
         preDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "pre_effect_source" field.</summary>
     public const int PreEffectSourceFieldNumber = 6;
     private int preEffectSource_;
     public int PreEffectSource {
@@ -10486,8 +9935,6 @@ namespace Webcast.Opendata {
         preEffectSource_ = value;
       }
     }
-
-    /// <summary>Field number for the "extra" field.</summary>
     public const int ExtraFieldNumber = 7;
     private string extra_ = "";
     public string Extra {
@@ -10709,8 +10156,6 @@ namespace Webcast.Opendata {
     public TrayPostEffect Clone() {
       return new TrayPostEffect(this);
     }
-
-    /// <summary>Field number for the "post_effect_img" field.</summary>
     public const int PostEffectImgFieldNumber = 1;
     private global::Webcast.Opendata.Image postEffectImg_;
     public global::Webcast.Opendata.Image PostEffectImg {
@@ -10719,8 +10164,6 @@ namespace Webcast.Opendata {
         postEffectImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "post_schema" field.</summary>
     public const int PostSchemaFieldNumber = 2;
     private string postSchema_ = "";
     public string PostSchema {
@@ -10729,8 +10172,6 @@ namespace Webcast.Opendata {
         postSchema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "post_duration" field.</summary>
     public const int PostDurationFieldNumber = 3;
     private long postDuration_;
     public long PostDuration {
@@ -10739,8 +10180,6 @@ namespace Webcast.Opendata {
         postDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "post_effect_source" field.</summary>
     public const int PostEffectSourceFieldNumber = 4;
     private int postEffectSource_;
     public int PostEffectSource {
@@ -10749,8 +10188,6 @@ namespace Webcast.Opendata {
         postEffectSource_ = value;
       }
     }
-
-    /// <summary>Field number for the "event_tracking" field.</summary>
     public const int EventTrackingFieldNumber = 10;
     private static readonly pbc::MapField<string, string>.Codec _map_eventTracking_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 82);
@@ -10758,8 +10195,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, string> EventTracking {
       get { return eventTracking_; }
     }
-
-    /// <summary>Field number for the "sub_title" field.</summary>
     public const int SubTitleFieldNumber = 5;
     private global::Webcast.Opendata.Text subTitle_;
     public global::Webcast.Opendata.Text SubTitle {
@@ -10768,8 +10203,6 @@ namespace Webcast.Opendata {
         subTitle_ = value;
       }
     }
-
-    /// <summary>Field number for the "show_type" field.</summary>
     public const int ShowTypeFieldNumber = 6;
     private global::Webcast.Opendata.TrayPostEffectShowEnum showType_ = global::Webcast.Opendata.TrayPostEffectShowEnum.PostEffectShowDefault;
     public global::Webcast.Opendata.TrayPostEffectShowEnum ShowType {
@@ -10980,8 +10413,6 @@ namespace Webcast.Opendata {
     public SendTogether Clone() {
       return new SendTogether(this);
     }
-
-    /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     private string id_ = "";
     public string Id {
@@ -10990,8 +10421,6 @@ namespace Webcast.Opendata {
         id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "start_time" field.</summary>
     public const int StartTimeFieldNumber = 2;
     private long startTime_;
     public long StartTime {
@@ -11000,8 +10429,6 @@ namespace Webcast.Opendata {
         startTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "end_time" field.</summary>
     public const int EndTimeFieldNumber = 3;
     private long endTime_;
     public long EndTime {
@@ -11142,8 +10569,6 @@ namespace Webcast.Opendata {
     public ExtraEffect Clone() {
       return new ExtraEffect(this);
     }
-
-    /// <summary>Field number for the "asset_id" field.</summary>
     public const int AssetIdFieldNumber = 1;
     private long assetId_;
     public long AssetId {
@@ -11152,8 +10577,6 @@ namespace Webcast.Opendata {
         assetId_ = value;
       }
     }
-
-    /// <summary>Field number for the "display_form" field.</summary>
     public const int DisplayFormFieldNumber = 2;
     private global::Webcast.Opendata.ExtraEffectDisplayForm displayForm_ = global::Webcast.Opendata.ExtraEffectDisplayForm.DisplayFormDefault;
     public global::Webcast.Opendata.ExtraEffectDisplayForm DisplayForm {
@@ -11278,8 +10701,6 @@ namespace Webcast.Opendata {
     public EffectMixImageInfo Clone() {
       return new EffectMixImageInfo(this);
     }
-
-    /// <summary>Field number for the "image_key" field.</summary>
     public const int ImageKeyFieldNumber = 1;
     private string imageKey_ = "";
     public string ImageKey {
@@ -11288,8 +10709,6 @@ namespace Webcast.Opendata {
         imageKey_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "mix_image" field.</summary>
     public const int MixImageFieldNumber = 2;
     private global::Webcast.Opendata.Image mixImage_;
     public global::Webcast.Opendata.Image MixImage {
@@ -11422,8 +10841,6 @@ namespace Webcast.Opendata {
     public EffectMixTextInfo Clone() {
       return new EffectMixTextInfo(this);
     }
-
-    /// <summary>Field number for the "text_key" field.</summary>
     public const int TextKeyFieldNumber = 1;
     private string textKey_ = "";
     public string TextKey {
@@ -11432,8 +10849,6 @@ namespace Webcast.Opendata {
         textKey_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 2;
     private string content_ = "";
     public string Content {
@@ -11442,8 +10857,6 @@ namespace Webcast.Opendata {
         content_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "font_size" field.</summary>
     public const int FontSizeFieldNumber = 3;
     private long fontSize_;
     public long FontSize {
@@ -11452,8 +10865,6 @@ namespace Webcast.Opendata {
         fontSize_ = value;
       }
     }
-
-    /// <summary>Field number for the "font_color" field.</summary>
     public const int FontColorFieldNumber = 4;
     private string fontColor_ = "";
     public string FontColor {
@@ -11610,8 +11021,6 @@ namespace Webcast.Opendata {
     public AssetEffectMixInfo Clone() {
       return new AssetEffectMixInfo(this);
     }
-
-    /// <summary>Field number for the "effect_mix_image_infos" field.</summary>
     public const int EffectMixImageInfosFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.EffectMixImageInfo> _repeated_effectMixImageInfos_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.EffectMixImageInfo.Parser);
@@ -11619,8 +11028,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.EffectMixImageInfo> EffectMixImageInfos {
       get { return effectMixImageInfos_; }
     }
-
-    /// <summary>Field number for the "effect_mix_text_infos" field.</summary>
     public const int EffectMixTextInfosFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.EffectMixTextInfo> _repeated_effectMixTextInfos_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.EffectMixTextInfo.Parser);
@@ -11730,8 +11137,6 @@ namespace Webcast.Opendata {
     public ComboHintInfo Clone() {
       return new ComboHintInfo(this);
     }
-
-    /// <summary>Field number for the "combo_hint" field.</summary>
     public const int ComboHintFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.ComboHint> _repeated_comboHint_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.ComboHint.Parser);
@@ -11739,8 +11144,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.ComboHint> ComboHint {
       get { return comboHint_; }
     }
-
-    /// <summary>Field number for the "button_style" field.</summary>
     public const int ButtonStyleFieldNumber = 2;
     private global::Webcast.Opendata.ComboHintButtonStyle buttonStyle_ = global::Webcast.Opendata.ComboHintButtonStyle.Default;
     public global::Webcast.Opendata.ComboHintButtonStyle ButtonStyle {
@@ -11858,8 +11261,6 @@ namespace Webcast.Opendata {
     public ComboHint Clone() {
       return new ComboHint(this);
     }
-
-    /// <summary>Field number for the "combo_hint_scene" field.</summary>
     public const int ComboHintSceneFieldNumber = 1;
     private global::Webcast.Opendata.ComboHintScene comboHintScene_ = global::Webcast.Opendata.ComboHintScene.Unknown;
     public global::Webcast.Opendata.ComboHintScene ComboHintScene {
@@ -11868,8 +11269,6 @@ namespace Webcast.Opendata {
         comboHintScene_ = value;
       }
     }
-
-    /// <summary>Field number for the "combo_hint_data" field.</summary>
     public const int ComboHintDataFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.ComboHintData> _repeated_comboHintData_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.ComboHintData.Parser);
@@ -11988,8 +11387,6 @@ namespace Webcast.Opendata {
     public ComboHintData Clone() {
       return new ComboHintData(this);
     }
-
-    /// <summary>Field number for the "count" field.</summary>
     public const int CountFieldNumber = 1;
     private long count_;
     public long Count {
@@ -11998,8 +11395,6 @@ namespace Webcast.Opendata {
         count_ = value;
       }
     }
-
-    /// <summary>Field number for the "hint_img" field.</summary>
     public const int HintImgFieldNumber = 2;
     private global::Webcast.Opendata.Image hintImg_;
     public global::Webcast.Opendata.Image HintImg {
@@ -12008,8 +11403,6 @@ namespace Webcast.Opendata {
         hintImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "combo_hint_type" field.</summary>
     public const int ComboHintTypeFieldNumber = 3;
     private global::Webcast.Opendata.ComboHintType comboHintType_ = global::Webcast.Opendata.ComboHintType.UnknownComboHint;
     public global::Webcast.Opendata.ComboHintType ComboHintType {
@@ -12018,8 +11411,6 @@ namespace Webcast.Opendata {
         comboHintType_ = value;
       }
     }
-
-    /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 4;
     private string name_ = "";
     public string Name {
@@ -12186,8 +11577,6 @@ namespace Webcast.Opendata {
     public DIYItemInfo Clone() {
       return new DIYItemInfo(this);
     }
-
-    /// <summary>Field number for the "diy_item_id" field.</summary>
     public const int DiyItemIdFieldNumber = 1;
     private long diyItemId_;
     public long DiyItemId {
@@ -12196,8 +11585,6 @@ namespace Webcast.Opendata {
         diyItemId_ = value;
       }
     }
-
-    /// <summary>Field number for the "local_item" field.</summary>
     public const int LocalItemFieldNumber = 2;
     private string localItem_ = "";
     public string LocalItem {
@@ -12206,8 +11593,6 @@ namespace Webcast.Opendata {
         localItem_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "values" field.</summary>
     public const int ValuesFieldNumber = 3;
     private static readonly pbc::MapField<string, string>.Codec _map_values_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 26);
@@ -12215,8 +11600,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, string> Values {
       get { return values_; }
     }
-
-    /// <summary>Field number for the "font_asset" field.</summary>
     public const int FontAssetFieldNumber = 4;
     private long fontAsset_;
     public long FontAsset {
@@ -12225,8 +11608,6 @@ namespace Webcast.Opendata {
         fontAsset_ = value;
       }
     }
-
-    /// <summary>Field number for the "parent_asset" field.</summary>
     public const int ParentAssetFieldNumber = 5;
     private long parentAsset_;
     public long ParentAsset {
@@ -12235,8 +11616,6 @@ namespace Webcast.Opendata {
         parentAsset_ = value;
       }
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 6;
     private int type_;
     public int Type {
@@ -12426,8 +11805,6 @@ namespace Webcast.Opendata {
     public DSAlertInfo Clone() {
       return new DSAlertInfo(this);
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 1;
     private string icon_ = "";
     public string Icon {
@@ -12436,8 +11813,6 @@ namespace Webcast.Opendata {
         icon_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "slogan" field.</summary>
     public const int SloganFieldNumber = 2;
     private string slogan_ = "";
     public string Slogan {
@@ -12446,8 +11821,6 @@ namespace Webcast.Opendata {
         slogan_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "background" field.</summary>
     public const int BackgroundFieldNumber = 3;
     private string background_ = "";
     public string Background {
@@ -12456,8 +11829,6 @@ namespace Webcast.Opendata {
         background_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 4;
     private string title_ = "";
     public string Title {
@@ -12466,8 +11837,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 5;
     private string text_ = "";
     public string Text {
@@ -12476,8 +11845,6 @@ namespace Webcast.Opendata {
         text_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "left_button_text" field.</summary>
     public const int LeftButtonTextFieldNumber = 6;
     private string leftButtonText_ = "";
     public string LeftButtonText {
@@ -12486,8 +11853,6 @@ namespace Webcast.Opendata {
         leftButtonText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "right_button_text" field.</summary>
     public const int RightButtonTextFieldNumber = 7;
     private string rightButtonText_ = "";
     public string RightButtonText {
@@ -12496,8 +11861,6 @@ namespace Webcast.Opendata {
         rightButtonText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "schema_url" field.</summary>
     public const int SchemaUrlFieldNumber = 8;
     private string schemaUrl_ = "";
     public string SchemaUrl {
@@ -12506,8 +11869,6 @@ namespace Webcast.Opendata {
         schemaUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "limit_scene" field.</summary>
     public const int LimitSceneFieldNumber = 9;
     private string limitScene_ = "";
     public string LimitScene {
@@ -12516,8 +11877,6 @@ namespace Webcast.Opendata {
         limitScene_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "err_code" field.</summary>
     public const int ErrCodeFieldNumber = 10;
     private int errCode_;
     public int ErrCode {
@@ -12772,8 +12131,6 @@ namespace Webcast.Opendata {
     public GiftMarketingBtn Clone() {
       return new GiftMarketingBtn(this);
     }
-
-    /// <summary>Field number for the "button_type" field.</summary>
     public const int ButtonTypeFieldNumber = 1;
     private int buttonType_;
     public int ButtonType {
@@ -12782,8 +12139,6 @@ namespace Webcast.Opendata {
         buttonType_ = value;
       }
     }
-
-    /// <summary>Field number for the "send_gift_count" field.</summary>
     public const int SendGiftCountFieldNumber = 2;
     private int sendGiftCount_;
     public int SendGiftCount {
@@ -12792,8 +12147,6 @@ namespace Webcast.Opendata {
         sendGiftCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "text_before_mission" field.</summary>
     public const int TextBeforeMissionFieldNumber = 3;
     private string textBeforeMission_ = "";
     public string TextBeforeMission {
@@ -12802,8 +12155,6 @@ namespace Webcast.Opendata {
         textBeforeMission_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "text_after_mission" field.</summary>
     public const int TextAfterMissionFieldNumber = 4;
     private string textAfterMission_ = "";
     public string TextAfterMission {
@@ -12971,8 +12322,6 @@ namespace Webcast.Opendata {
     public GiftMarketingInfo Clone() {
       return new GiftMarketingInfo(this);
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 1;
     private global::Webcast.Opendata.Image icon_;
     public global::Webcast.Opendata.Image Icon {
@@ -12981,8 +12330,6 @@ namespace Webcast.Opendata {
         icon_ = value;
       }
     }
-
-    /// <summary>Field number for the "main_title" field.</summary>
     public const int MainTitleFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RichText> _repeated_mainTitle_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.RichText.Parser);
@@ -12990,8 +12337,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.RichText> MainTitle {
       get { return mainTitle_; }
     }
-
-    /// <summary>Field number for the "sub_title" field.</summary>
     public const int SubTitleFieldNumber = 3;
     private string subTitle_ = "";
     public string SubTitle {
@@ -13000,8 +12345,6 @@ namespace Webcast.Opendata {
         subTitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "sub_title_schema" field.</summary>
     public const int SubTitleSchemaFieldNumber = 4;
     private string subTitleSchema_ = "";
     public string SubTitleSchema {
@@ -13010,8 +12353,6 @@ namespace Webcast.Opendata {
         subTitleSchema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "left_count" field.</summary>
     public const int LeftCountFieldNumber = 5;
     private int leftCount_;
     public int LeftCount {
@@ -13020,8 +12361,6 @@ namespace Webcast.Opendata {
         leftCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_marketing_button" field.</summary>
     public const int GiftMarketingButtonFieldNumber = 6;
     private global::Webcast.Opendata.GiftMarketingBtn giftMarketingButton_;
     public global::Webcast.Opendata.GiftMarketingBtn GiftMarketingButton {
@@ -13030,8 +12369,6 @@ namespace Webcast.Opendata {
         giftMarketingButton_ = value;
       }
     }
-
-    /// <summary>Field number for the "buff_merge_type" field.</summary>
     public const int BuffMergeTypeFieldNumber = 7;
     private int buffMergeType_;
     public int BuffMergeType {
@@ -13040,8 +12377,6 @@ namespace Webcast.Opendata {
         buffMergeType_ = value;
       }
     }
-
-    /// <summary>Field number for the "marketing_type" field.</summary>
     public const int MarketingTypeFieldNumber = 8;
     private string marketingType_ = "";
     public string MarketingType {
@@ -13050,8 +12385,6 @@ namespace Webcast.Opendata {
         marketingType_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "main_title_img" field.</summary>
     public const int MainTitleImgFieldNumber = 9;
     private global::Webcast.Opendata.Image mainTitleImg_;
     public global::Webcast.Opendata.Image MainTitleImg {
@@ -13060,8 +12393,6 @@ namespace Webcast.Opendata {
         mainTitleImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "jump_icon" field.</summary>
     public const int JumpIconFieldNumber = 10;
     private global::Webcast.Opendata.Image jumpIcon_;
     public global::Webcast.Opendata.Image JumpIcon {
@@ -13070,8 +12401,6 @@ namespace Webcast.Opendata {
         jumpIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "main_title_after_mission" field.</summary>
     public const int MainTitleAfterMissionFieldNumber = 11;
     private string mainTitleAfterMission_ = "";
     public string MainTitleAfterMission {
@@ -13080,8 +12409,6 @@ namespace Webcast.Opendata {
         mainTitleAfterMission_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "sub_marketing_type" field.</summary>
     public const int SubMarketingTypeFieldNumber = 12;
     private string subMarketingType_ = "";
     public string SubMarketingType {
@@ -13090,8 +12417,6 @@ namespace Webcast.Opendata {
         subMarketingType_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "related_gift_ids" field.</summary>
     public const int RelatedGiftIdsFieldNumber = 13;
     private static readonly pb::FieldCodec<long> _repeated_relatedGiftIds_codec
         = pb::FieldCodec.ForInt64(106);
@@ -13406,8 +12731,6 @@ namespace Webcast.Opendata {
     public GiftBaseStruct Clone() {
       return new GiftBaseStruct(this);
     }
-
-    /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     private long id_;
     public long Id {
@@ -13416,8 +12739,6 @@ namespace Webcast.Opendata {
         id_ = value;
       }
     }
-
-    /// <summary>Field number for the "diamond_count" field.</summary>
     public const int DiamondCountFieldNumber = 2;
     private int diamondCount_;
     public int DiamondCount {
@@ -13426,8 +12747,6 @@ namespace Webcast.Opendata {
         diamondCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 3;
     private string name_ = "";
     public string Name {
@@ -13436,8 +12755,6 @@ namespace Webcast.Opendata {
         name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "biz_type" field.</summary>
     public const int BizTypeFieldNumber = 4;
     private global::Webcast.Opendata.GoodsBizType bizType_ = global::Webcast.Opendata.GoodsBizType.BizTypeGift;
     public global::Webcast.Opendata.GoodsBizType BizType {
@@ -13446,8 +12763,6 @@ namespace Webcast.Opendata {
         bizType_ = value;
       }
     }
-
-    /// <summary>Field number for the "image_group_map" field.</summary>
     public const int ImageGroupMapFieldNumber = 5;
     private static readonly pbc::MapField<int, global::Webcast.Opendata.GiftImageGroup>.Codec _map_imageGroupMap_codec
         = new pbc::MapField<int, global::Webcast.Opendata.GiftImageGroup>.Codec(pb::FieldCodec.ForInt32(8, 0), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.GiftImageGroup.Parser), 42);
@@ -13455,8 +12770,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<int, global::Webcast.Opendata.GiftImageGroup> ImageGroupMap {
       get { return imageGroupMap_; }
     }
-
-    /// <summary>Field number for the "topic_id" field.</summary>
     public const int TopicIdFieldNumber = 6;
     private long topicId_;
     public long TopicId {
@@ -13640,8 +12953,6 @@ namespace Webcast.Opendata {
     public GiftImage Clone() {
       return new GiftImage(this);
     }
-
-    /// <summary>Field number for the "fetch_from" field.</summary>
     public const int FetchFromFieldNumber = 1;
     private global::Webcast.Opendata.ImageFetchFrom fetchFrom_ = global::Webcast.Opendata.ImageFetchFrom.Unknown;
     public global::Webcast.Opendata.ImageFetchFrom FetchFrom {
@@ -13650,8 +12961,6 @@ namespace Webcast.Opendata {
         fetchFrom_ = value;
       }
     }
-
-    /// <summary>Field number for the "group_id" field.</summary>
     public const int GroupIdFieldNumber = 2;
     private int groupId_;
     public int GroupId {
@@ -13660,8 +12969,6 @@ namespace Webcast.Opendata {
         groupId_ = value;
       }
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 3;
     private global::Webcast.Opendata.GiftImageType type_ = global::Webcast.Opendata.GiftImageType.Unknown;
     public global::Webcast.Opendata.GiftImageType Type {
@@ -13670,8 +12977,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "image" field.</summary>
     public const int ImageFieldNumber = 4;
     private global::Webcast.Opendata.Image image_;
     public global::Webcast.Opendata.Image Image {
@@ -13834,8 +13139,6 @@ namespace Webcast.Opendata {
     public GiftMsgBoard Clone() {
       return new GiftMsgBoard(this);
     }
-
-    /// <summary>Field number for the "for_msg_board" field.</summary>
     public const int ForMsgBoardFieldNumber = 1;
     private bool forMsgBoard_;
     public bool ForMsgBoard {
@@ -13844,8 +13147,6 @@ namespace Webcast.Opendata {
         forMsgBoard_ = value;
       }
     }
-
-    /// <summary>Field number for the "prompt_text" field.</summary>
     public const int PromptTextFieldNumber = 2;
     private string promptText_ = "";
     public string PromptText {
@@ -14001,8 +13302,6 @@ namespace Webcast.Opendata {
     public GiftLiteStruct Clone() {
       return new GiftLiteStruct(this);
     }
-
-    /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     private long id_;
     public long Id {
@@ -14011,8 +13310,6 @@ namespace Webcast.Opendata {
         id_ = value;
       }
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 2;
     private int type_;
     public int Type {
@@ -14021,8 +13318,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "image" field.</summary>
     public const int ImageFieldNumber = 3;
     private global::Webcast.Opendata.GiftImage image_;
     public global::Webcast.Opendata.GiftImage Image {
@@ -14031,8 +13326,6 @@ namespace Webcast.Opendata {
         image_ = value;
       }
     }
-
-    /// <summary>Field number for the "webp_image" field.</summary>
     public const int WebpImageFieldNumber = 4;
     private global::Webcast.Opendata.GiftImage webpImage_;
     public global::Webcast.Opendata.GiftImage WebpImage {
@@ -14041,8 +13334,6 @@ namespace Webcast.Opendata {
         webpImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_label_icon" field.</summary>
     public const int GiftLabelIconFieldNumber = 5;
     private global::Webcast.Opendata.GiftImage giftLabelIcon_;
     public global::Webcast.Opendata.GiftImage GiftLabelIcon {
@@ -14051,8 +13342,6 @@ namespace Webcast.Opendata {
         giftLabelIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "primary_effect_id" field.</summary>
     public const int PrimaryEffectIdFieldNumber = 6;
     private long primaryEffectId_;
     public long PrimaryEffectId {
@@ -14061,8 +13350,6 @@ namespace Webcast.Opendata {
         primaryEffectId_ = value;
       }
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 7;
     private long duration_;
     public long Duration {
@@ -14071,8 +13358,6 @@ namespace Webcast.Opendata {
         duration_ = value;
       }
     }
-
-    /// <summary>Field number for the "describe" field.</summary>
     public const int DescribeFieldNumber = 8;
     private string describe_ = "";
     public string Describe {
@@ -14081,8 +13366,6 @@ namespace Webcast.Opendata {
         describe_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "msg_board" field.</summary>
     public const int MsgBoardFieldNumber = 9;
     private global::Webcast.Opendata.GiftMsgBoard msgBoard_;
     public global::Webcast.Opendata.GiftMsgBoard MsgBoard {
@@ -14091,8 +13374,6 @@ namespace Webcast.Opendata {
         msgBoard_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_preview_info" field.</summary>
     public const int GiftPreviewInfoFieldNumber = 10;
     private global::Webcast.Opendata.GiftPreviewInfo giftPreviewInfo_;
     public global::Webcast.Opendata.GiftPreviewInfo GiftPreviewInfo {
@@ -14101,8 +13382,6 @@ namespace Webcast.Opendata {
         giftPreviewInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "for_portal" field.</summary>
     public const int ForPortalFieldNumber = 11;
     private bool forPortal_;
     public bool ForPortal {
@@ -14111,8 +13390,6 @@ namespace Webcast.Opendata {
         forPortal_ = value;
       }
     }
-
-    /// <summary>Field number for the "asset_ids" field.</summary>
     public const int AssetIdsFieldNumber = 12;
     private static readonly pb::FieldCodec<long> _repeated_assetIds_codec
         = pb::FieldCodec.ForInt64(98);
@@ -14120,8 +13397,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> AssetIds {
       get { return assetIds_; }
     }
-
-    /// <summary>Field number for the "optional_asset_ids" field.</summary>
     public const int OptionalAssetIdsFieldNumber = 13;
     private static readonly pb::FieldCodec<long> _repeated_optionalAssetIds_codec
         = pb::FieldCodec.ForInt64(106);
@@ -14129,8 +13404,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> OptionalAssetIds {
       get { return optionalAssetIds_; }
     }
-
-    /// <summary>Field number for the "for_fansclub" field.</summary>
     public const int ForFansclubFieldNumber = 14;
     private bool forFansclub_;
     public bool ForFansclub {
@@ -14139,8 +13412,6 @@ namespace Webcast.Opendata {
         forFansclub_ = value;
       }
     }
-
-    /// <summary>Field number for the "selected_dynamic_effect" field.</summary>
     public const int SelectedDynamicEffectFieldNumber = 15;
     private long selectedDynamicEffect_;
     public long SelectedDynamicEffect {
@@ -14149,8 +13420,6 @@ namespace Webcast.Opendata {
         selectedDynamicEffect_ = value;
       }
     }
-
-    /// <summary>Field number for the "after_send_action" field.</summary>
     public const int AfterSendActionFieldNumber = 16;
     private global::Webcast.Opendata.AfterSendAction afterSendAction_ = global::Webcast.Opendata.AfterSendAction.ActionDefault;
     public global::Webcast.Opendata.AfterSendAction AfterSendAction {
@@ -14159,8 +13428,6 @@ namespace Webcast.Opendata {
         afterSendAction_ = value;
       }
     }
-
-    /// <summary>Field number for the "group_info" field.</summary>
     public const int GroupInfoFieldNumber = 17;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.GiftGroupInfo> _repeated_groupInfo_codec
         = pb::FieldCodec.ForMessage(138, global::Webcast.Opendata.GiftGroupInfo.Parser);
@@ -14168,8 +13435,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.GiftGroupInfo> GroupInfo {
       get { return groupInfo_; }
     }
-
-    /// <summary>Field number for the "disable_wish_list" field.</summary>
     public const int DisableWishListFieldNumber = 18;
     private bool disableWishList_;
     public bool DisableWishList {
@@ -14178,8 +13443,6 @@ namespace Webcast.Opendata {
         disableWishList_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_offline_time" field.</summary>
     public const int GiftOfflineTimeFieldNumber = 19;
     private long giftOfflineTime_;
     public long GiftOfflineTime {
@@ -14188,8 +13451,6 @@ namespace Webcast.Opendata {
         giftOfflineTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "req_extra_type" field.</summary>
     public const int ReqExtraTypeFieldNumber = 20;
     private long reqExtraType_;
     public long ReqExtraType {
@@ -14198,8 +13459,6 @@ namespace Webcast.Opendata {
         reqExtraType_ = value;
       }
     }
-
-    /// <summary>Field number for the "banner_scheme_url" field.</summary>
     public const int BannerSchemeUrlFieldNumber = 21;
     private string bannerSchemeUrl_ = "";
     public string BannerSchemeUrl {
@@ -14208,8 +13467,6 @@ namespace Webcast.Opendata {
         bannerSchemeUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "special_effects" field.</summary>
     public const int SpecialEffectsFieldNumber = 22;
     private static readonly pbc::MapField<string, long>.Codec _map_specialEffects_codec
         = new pbc::MapField<string, long>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForInt64(16, 0L), 178);
@@ -14217,8 +13474,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, long> SpecialEffects {
       get { return specialEffects_; }
     }
-
-    /// <summary>Field number for the "is_displayed_on_panel" field.</summary>
     public const int IsDisplayedOnPanelFieldNumber = 23;
     private bool isDisplayedOnPanel_;
     public bool IsDisplayedOnPanel {
@@ -14227,8 +13482,6 @@ namespace Webcast.Opendata {
         isDisplayedOnPanel_ = value;
       }
     }
-
-    /// <summary>Field number for the "trigger_words" field.</summary>
     public const int TriggerWordsFieldNumber = 24;
     private static readonly pb::FieldCodec<string> _repeated_triggerWords_codec
         = pb::FieldCodec.ForString(194);
@@ -14236,8 +13489,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> TriggerWords {
       get { return triggerWords_; }
     }
-
-    /// <summary>Field number for the "event_name" field.</summary>
     public const int EventNameFieldNumber = 25;
     private string eventName_ = "";
     public string EventName {
@@ -14246,8 +13497,6 @@ namespace Webcast.Opendata {
         eventName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "gift_source" field.</summary>
     public const int GiftSourceFieldNumber = 26;
     private global::Webcast.Opendata.GiftSource giftSource_ = global::Webcast.Opendata.GiftSource.Platform;
     public global::Webcast.Opendata.GiftSource GiftSource {
@@ -14256,8 +13505,6 @@ namespace Webcast.Opendata {
         giftSource_ = value;
       }
     }
-
-    /// <summary>Field number for the "combo" field.</summary>
     public const int ComboFieldNumber = 27;
     private bool combo_;
     public bool Combo {
@@ -14266,8 +13513,6 @@ namespace Webcast.Opendata {
         combo_ = value;
       }
     }
-
-    /// <summary>Field number for the "for_first_recharge" field.</summary>
     public const int ForFirstRechargeFieldNumber = 28;
     private bool forFirstRecharge_;
     public bool ForFirstRecharge {
@@ -14276,8 +13521,6 @@ namespace Webcast.Opendata {
         forFirstRecharge_ = value;
       }
     }
-
-    /// <summary>Field number for the "dynamic_img_for_selected" field.</summary>
     public const int DynamicImgForSelectedFieldNumber = 29;
     private global::Webcast.Opendata.Image dynamicImgForSelected_;
     public global::Webcast.Opendata.Image DynamicImgForSelected {
@@ -14286,8 +13529,6 @@ namespace Webcast.Opendata {
         dynamicImgForSelected_ = value;
       }
     }
-
-    /// <summary>Field number for the "diamond_count" field.</summary>
     public const int DiamondCountFieldNumber = 30;
     private int diamondCount_;
     public int DiamondCount {
@@ -14296,8 +13537,6 @@ namespace Webcast.Opendata {
         diamondCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 31;
     private string name_ = "";
     public string Name {
@@ -14306,8 +13545,6 @@ namespace Webcast.Opendata {
         name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "biz_type" field.</summary>
     public const int BizTypeFieldNumber = 32;
     private global::Webcast.Opendata.GoodsBizType bizType_ = global::Webcast.Opendata.GoodsBizType.BizTypeGift;
     public global::Webcast.Opendata.GoodsBizType BizType {
@@ -14316,8 +13553,6 @@ namespace Webcast.Opendata {
         bizType_ = value;
       }
     }
-
-    /// <summary>Field number for the "sort_extra" field.</summary>
     public const int SortExtraFieldNumber = 33;
     private string sortExtra_ = "";
     public string SortExtra {
@@ -14941,8 +14176,6 @@ namespace Webcast.Opendata {
     public GiftImageGroup Clone() {
       return new GiftImageGroup(this);
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
     private global::Webcast.Opendata.GiftImageType type_ = global::Webcast.Opendata.GiftImageType.Unknown;
     public global::Webcast.Opendata.GiftImageType Type {
@@ -14951,8 +14184,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "image_group" field.</summary>
     public const int ImageGroupFieldNumber = 2;
     private static readonly pbc::MapField<int, global::Webcast.Opendata.Image>.Codec _map_imageGroup_codec
         = new pbc::MapField<int, global::Webcast.Opendata.Image>.Codec(pb::FieldCodec.ForInt32(8, 0), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.Image.Parser), 18);

@@ -40,8 +40,6 @@ namespace Webcast.Opendata {
     public RichText Clone() {
       return new RichText(this);
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
     private global::Webcast.Opendata.RichTextType type_ = global::Webcast.Opendata.RichTextType.Unknown;
     public global::Webcast.Opendata.RichTextType Type {
@@ -50,8 +48,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 2;
     private string text_ = "";
     public string Text {
@@ -60,8 +56,6 @@ namespace Webcast.Opendata {
         text_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "img" field.</summary>
     public const int ImgFieldNumber = 3;
     private global::Webcast.Opendata.Image img_;
     public global::Webcast.Opendata.Image Img {
@@ -70,8 +64,6 @@ namespace Webcast.Opendata {
         img_ = value;
       }
     }
-
-    /// <summary>Field number for the "font_size" field.</summary>
     public const int FontSizeFieldNumber = 4;
     private long fontSize_;
     public long FontSize {
@@ -80,8 +72,6 @@ namespace Webcast.Opendata {
         fontSize_ = value;
       }
     }
-
-    /// <summary>Field number for the "font_color" field.</summary>
     public const int FontColorFieldNumber = 5;
     private string fontColor_ = "";
     public string FontColor {
@@ -90,8 +80,6 @@ namespace Webcast.Opendata {
         fontColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "weight" field.</summary>
     public const int WeightFieldNumber = 6;
     private long weight_;
     public long Weight {
@@ -288,8 +276,6 @@ namespace Webcast.Opendata {
     public ProgressBar Clone() {
       return new ProgressBar(this);
     }
-
-    /// <summary>Field number for the "current_value" field.</summary>
     public const int CurrentValueFieldNumber = 1;
     private string currentValue_ = "";
     public string CurrentValue {
@@ -298,8 +284,6 @@ namespace Webcast.Opendata {
         currentValue_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "target_value" field.</summary>
     public const int TargetValueFieldNumber = 2;
     private string targetValue_ = "";
     public string TargetValue {
@@ -308,8 +292,6 @@ namespace Webcast.Opendata {
         targetValue_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "progress_rate" field.</summary>
     public const int ProgressRateFieldNumber = 3;
     private long progressRate_;
     public long ProgressRate {
@@ -318,8 +300,6 @@ namespace Webcast.Opendata {
         progressRate_ = value;
       }
     }
-
-    /// <summary>Field number for the "color" field.</summary>
     public const int ColorFieldNumber = 4;
     private string color_ = "";
     public string Color {
@@ -481,8 +461,6 @@ namespace Webcast.Opendata {
     public ProgressBarStage Clone() {
       return new ProgressBarStage(this);
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 1;
     private global::Webcast.Opendata.Image icon_;
     public global::Webcast.Opendata.Image Icon {
@@ -491,8 +469,6 @@ namespace Webcast.Opendata {
         icon_ = value;
       }
     }
-
-    /// <summary>Field number for the "icon_text" field.</summary>
     public const int IconTextFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RichText> _repeated_iconText_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.RichText.Parser);
@@ -500,8 +476,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.RichText> IconText {
       get { return iconText_; }
     }
-
-    /// <summary>Field number for the "bottom_text" field.</summary>
     public const int BottomTextFieldNumber = 3;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RichText> _repeated_bottomText_codec
         = pb::FieldCodec.ForMessage(26, global::Webcast.Opendata.RichText.Parser);
@@ -509,8 +483,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.RichText> BottomText {
       get { return bottomText_; }
     }
-
-    /// <summary>Field number for the "reward_status" field.</summary>
     public const int RewardStatusFieldNumber = 4;
     private global::Webcast.Opendata.TouchRewardStatus rewardStatus_ = global::Webcast.Opendata.TouchRewardStatus.Unknown;
     public global::Webcast.Opendata.TouchRewardStatus RewardStatus {
@@ -519,8 +491,6 @@ namespace Webcast.Opendata {
         rewardStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "current_value" field.</summary>
     public const int CurrentValueFieldNumber = 5;
     private long currentValue_;
     public long CurrentValue {
@@ -529,8 +499,6 @@ namespace Webcast.Opendata {
         currentValue_ = value;
       }
     }
-
-    /// <summary>Field number for the "target_value" field.</summary>
     public const int TargetValueFieldNumber = 6;
     private long targetValue_;
     public long TargetValue {
@@ -539,8 +507,6 @@ namespace Webcast.Opendata {
         targetValue_ = value;
       }
     }
-
-    /// <summary>Field number for the "jump_schema" field.</summary>
     public const int JumpSchemaFieldNumber = 7;
     private string jumpSchema_ = "";
     public string JumpSchema {
@@ -741,8 +707,6 @@ namespace Webcast.Opendata {
     public MultiStageProgressBar Clone() {
       return new MultiStageProgressBar(this);
     }
-
-    /// <summary>Field number for the "progress_color" field.</summary>
     public const int ProgressColorFieldNumber = 1;
     private string progressColor_ = "";
     public string ProgressColor {
@@ -751,8 +715,6 @@ namespace Webcast.Opendata {
         progressColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "progress_background_color" field.</summary>
     public const int ProgressBackgroundColorFieldNumber = 2;
     private string progressBackgroundColor_ = "";
     public string ProgressBackgroundColor {
@@ -761,8 +723,6 @@ namespace Webcast.Opendata {
         progressBackgroundColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "stage_list" field.</summary>
     public const int StageListFieldNumber = 3;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.ProgressBarStage> _repeated_stageList_codec
         = pb::FieldCodec.ForMessage(26, global::Webcast.Opendata.ProgressBarStage.Parser);
@@ -770,8 +730,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.ProgressBarStage> StageList {
       get { return stageList_; }
     }
-
-    /// <summary>Field number for the "card_background_color" field.</summary>
     public const int CardBackgroundColorFieldNumber = 4;
     private string cardBackgroundColor_ = "";
     public string CardBackgroundColor {
@@ -780,8 +738,6 @@ namespace Webcast.Opendata {
         cardBackgroundColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "card_background_icon" field.</summary>
     public const int CardBackgroundIconFieldNumber = 5;
     private global::Webcast.Opendata.Image cardBackgroundIcon_;
     public global::Webcast.Opendata.Image CardBackgroundIcon {
@@ -790,8 +746,6 @@ namespace Webcast.Opendata {
         cardBackgroundIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "completed_stage" field.</summary>
     public const int CompletedStageFieldNumber = 6;
     private long completedStage_;
     public long CompletedStage {
@@ -981,8 +935,6 @@ namespace Webcast.Opendata {
     public TouchButton Clone() {
       return new TouchButton(this);
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RichText> _repeated_text_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.RichText.Parser);
@@ -990,8 +942,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.RichText> Text {
       get { return text_; }
     }
-
-    /// <summary>Field number for the "bg_img" field.</summary>
     public const int BgImgFieldNumber = 2;
     private global::Webcast.Opendata.Image bgImg_;
     public global::Webcast.Opendata.Image BgImg {
@@ -1000,8 +950,6 @@ namespace Webcast.Opendata {
         bgImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "jump_url" field.</summary>
     public const int JumpUrlFieldNumber = 3;
     private string jumpUrl_ = "";
     public string JumpUrl {
@@ -1010,8 +958,6 @@ namespace Webcast.Opendata {
         jumpUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "button_type" field.</summary>
     public const int ButtonTypeFieldNumber = 4;
     private long buttonType_;
     public long ButtonType {
@@ -1172,8 +1118,6 @@ namespace Webcast.Opendata {
     public GiftPanelTopDetail Clone() {
       return new GiftPanelTopDetail(this);
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 1;
     private global::Webcast.Opendata.Image icon_;
     public global::Webcast.Opendata.Image Icon {
@@ -1182,8 +1126,6 @@ namespace Webcast.Opendata {
         icon_ = value;
       }
     }
-
-    /// <summary>Field number for the "main_text" field.</summary>
     public const int MainTextFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RichText> _repeated_mainText_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.RichText.Parser);
@@ -1191,8 +1133,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.RichText> MainText {
       get { return mainText_; }
     }
-
-    /// <summary>Field number for the "deputy_text" field.</summary>
     public const int DeputyTextFieldNumber = 3;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RichText> _repeated_deputyText_codec
         = pb::FieldCodec.ForMessage(26, global::Webcast.Opendata.RichText.Parser);
@@ -1200,8 +1140,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.RichText> DeputyText {
       get { return deputyText_; }
     }
-
-    /// <summary>Field number for the "progress_bar" field.</summary>
     public const int ProgressBarFieldNumber = 4;
     private global::Webcast.Opendata.ProgressBar progressBar_;
     public global::Webcast.Opendata.ProgressBar ProgressBar {
@@ -1210,8 +1148,6 @@ namespace Webcast.Opendata {
         progressBar_ = value;
       }
     }
-
-    /// <summary>Field number for the "button" field.</summary>
     public const int ButtonFieldNumber = 5;
     private global::Webcast.Opendata.TouchButton button_;
     public global::Webcast.Opendata.TouchButton Button {
@@ -1220,8 +1156,6 @@ namespace Webcast.Opendata {
         button_ = value;
       }
     }
-
-    /// <summary>Field number for the "bg_img" field.</summary>
     public const int BgImgFieldNumber = 6;
     private global::Webcast.Opendata.Image bgImg_;
     public global::Webcast.Opendata.Image BgImg {
@@ -1230,8 +1164,6 @@ namespace Webcast.Opendata {
         bgImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "main_text_bg_attr" field.</summary>
     public const int MainTextBgAttrFieldNumber = 7;
     private string mainTextBgAttr_ = "";
     public string MainTextBgAttr {
@@ -1450,8 +1382,6 @@ namespace Webcast.Opendata {
     public DiamondListBannerDetail Clone() {
       return new DiamondListBannerDetail(this);
     }
-
-    /// <summary>Field number for the "main_text" field.</summary>
     public const int MainTextFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RichText> _repeated_mainText_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.RichText.Parser);
@@ -1459,8 +1389,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.RichText> MainText {
       get { return mainText_; }
     }
-
-    /// <summary>Field number for the "main_text_button" field.</summary>
     public const int MainTextButtonFieldNumber = 2;
     private global::Webcast.Opendata.TouchButton mainTextButton_;
     public global::Webcast.Opendata.TouchButton MainTextButton {
@@ -1469,8 +1397,6 @@ namespace Webcast.Opendata {
         mainTextButton_ = value;
       }
     }
-
-    /// <summary>Field number for the "deputy_text" field.</summary>
     public const int DeputyTextFieldNumber = 3;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RichText> _repeated_deputyText_codec
         = pb::FieldCodec.ForMessage(26, global::Webcast.Opendata.RichText.Parser);
@@ -1478,8 +1404,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.RichText> DeputyText {
       get { return deputyText_; }
     }
-
-    /// <summary>Field number for the "bg_img" field.</summary>
     public const int BgImgFieldNumber = 4;
     private global::Webcast.Opendata.Image bgImg_;
     public global::Webcast.Opendata.Image BgImg {
@@ -1488,8 +1412,6 @@ namespace Webcast.Opendata {
         bgImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "progress_bar" field.</summary>
     public const int ProgressBarFieldNumber = 5;
     private global::Webcast.Opendata.ProgressBar progressBar_;
     public global::Webcast.Opendata.ProgressBar ProgressBar {
@@ -1498,8 +1420,6 @@ namespace Webcast.Opendata {
         progressBar_ = value;
       }
     }
-
-    /// <summary>Field number for the "upper_right_text" field.</summary>
     public const int UpperRightTextFieldNumber = 6;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RichText> _repeated_upperRightText_codec
         = pb::FieldCodec.ForMessage(50, global::Webcast.Opendata.RichText.Parser);
@@ -1691,8 +1611,6 @@ namespace Webcast.Opendata {
     public CommonDetail Clone() {
       return new CommonDetail(this);
     }
-
-    /// <summary>Field number for the "left_icon" field.</summary>
     public const int LeftIconFieldNumber = 1;
     private global::Webcast.Opendata.Image leftIcon_;
     public global::Webcast.Opendata.Image LeftIcon {
@@ -1701,8 +1619,6 @@ namespace Webcast.Opendata {
         leftIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "main_text" field.</summary>
     public const int MainTextFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RichText> _repeated_mainText_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.RichText.Parser);
@@ -1710,8 +1626,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.RichText> MainText {
       get { return mainText_; }
     }
-
-    /// <summary>Field number for the "deputy_text" field.</summary>
     public const int DeputyTextFieldNumber = 3;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RichText> _repeated_deputyText_codec
         = pb::FieldCodec.ForMessage(26, global::Webcast.Opendata.RichText.Parser);
@@ -1719,8 +1633,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.RichText> DeputyText {
       get { return deputyText_; }
     }
-
-    /// <summary>Field number for the "right_button" field.</summary>
     public const int RightButtonFieldNumber = 4;
     private global::Webcast.Opendata.TouchButton rightButton_;
     public global::Webcast.Opendata.TouchButton RightButton {
@@ -1729,8 +1641,6 @@ namespace Webcast.Opendata {
         rightButton_ = value;
       }
     }
-
-    /// <summary>Field number for the "upper_left_text" field.</summary>
     public const int UpperLeftTextFieldNumber = 5;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RichText> _repeated_upperLeftText_codec
         = pb::FieldCodec.ForMessage(42, global::Webcast.Opendata.RichText.Parser);
@@ -1738,8 +1648,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.RichText> UpperLeftText {
       get { return upperLeftText_; }
     }
-
-    /// <summary>Field number for the "main_text_desc" field.</summary>
     public const int MainTextDescFieldNumber = 6;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RichText> _repeated_mainTextDesc_codec
         = pb::FieldCodec.ForMessage(50, global::Webcast.Opendata.RichText.Parser);
@@ -1747,8 +1655,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.RichText> MainTextDesc {
       get { return mainTextDesc_; }
     }
-
-    /// <summary>Field number for the "progress_bar" field.</summary>
     public const int ProgressBarFieldNumber = 255;
     private global::Webcast.Opendata.ProgressBar progressBar_;
     public global::Webcast.Opendata.ProgressBar ProgressBar {
@@ -1757,8 +1663,6 @@ namespace Webcast.Opendata {
         progressBar_ = value;
       }
     }
-
-    /// <summary>Field number for the "bg_img" field.</summary>
     public const int BgImgFieldNumber = 256;
     private global::Webcast.Opendata.Image bgImg_;
     public global::Webcast.Opendata.Image BgImg {
@@ -1767,8 +1671,6 @@ namespace Webcast.Opendata {
         bgImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "multi_stage_progress_bar" field.</summary>
     public const int MultiStageProgressBarFieldNumber = 257;
     private global::Webcast.Opendata.MultiStageProgressBar multiStageProgressBar_;
     public global::Webcast.Opendata.MultiStageProgressBar MultiStageProgressBar {
@@ -2010,8 +1912,6 @@ namespace Webcast.Opendata {
     public TreasureDetail Clone() {
       return new TreasureDetail(this);
     }
-
-    /// <summary>Field number for the "key" field.</summary>
     public const int KeyFieldNumber = 1;
     private string key_ = "";
     public string Key {
@@ -2020,8 +1920,6 @@ namespace Webcast.Opendata {
         key_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 2;
     private string content_ = "";
     public string Content {
@@ -2030,8 +1928,6 @@ namespace Webcast.Opendata {
         content_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "count_down" field.</summary>
     public const int CountDownFieldNumber = 3;
     private long countDown_;
     public long CountDown {
@@ -2040,8 +1936,6 @@ namespace Webcast.Opendata {
         countDown_ = value;
       }
     }
-
-    /// <summary>Field number for the "trigger_timing" field.</summary>
     public const int TriggerTimingFieldNumber = 4;
     private global::Webcast.Opendata.TreasureDetail.Types.TriggerTiming triggerTiming_ = global::Webcast.Opendata.TreasureDetail.Types.TriggerTiming.Default;
     public global::Webcast.Opendata.TreasureDetail.Types.TriggerTiming TriggerTiming {
@@ -2050,8 +1944,6 @@ namespace Webcast.Opendata {
         triggerTiming_ = value;
       }
     }
-
-    /// <summary>Field number for the "count_down_key" field.</summary>
     public const int CountDownKeyFieldNumber = 5;
     private string countDownKey_ = "";
     public string CountDownKey {
@@ -2198,7 +2090,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the TreasureDetail message type.</summary>
     public static partial class Types {
       public enum TriggerTiming {
         [pbr::OriginalName("Default")] Default = 0,
@@ -2240,8 +2131,6 @@ namespace Webcast.Opendata {
     public LightInfo Clone() {
       return new LightInfo(this);
     }
-
-    /// <summary>Field number for the "is_on" field.</summary>
     public const int IsOnFieldNumber = 1;
     private bool isOn_;
     public bool IsOn {
@@ -2250,8 +2139,6 @@ namespace Webcast.Opendata {
         isOn_ = value;
       }
     }
-
-    /// <summary>Field number for the "image" field.</summary>
     public const int ImageFieldNumber = 2;
     private global::Webcast.Opendata.Image image_;
     public global::Webcast.Opendata.Image Image {
@@ -2383,8 +2270,6 @@ namespace Webcast.Opendata {
     public DynamicInfo Clone() {
       return new DynamicInfo(this);
     }
-
-    /// <summary>Field number for the "show_after_time_ms" field.</summary>
     public const int ShowAfterTimeMsFieldNumber = 1;
     private long showAfterTimeMs_;
     public long ShowAfterTimeMs {
@@ -2393,8 +2278,6 @@ namespace Webcast.Opendata {
         showAfterTimeMs_ = value;
       }
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RichText> _repeated_text_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.RichText.Parser);
@@ -2402,8 +2285,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.RichText> Text {
       get { return text_; }
     }
-
-    /// <summary>Field number for the "duration_ms" field.</summary>
     public const int DurationMsFieldNumber = 3;
     private long durationMs_;
     public long DurationMs {
@@ -2537,8 +2418,6 @@ namespace Webcast.Opendata {
     public RefreshParams Clone() {
       return new RefreshParams(this);
     }
-
-    /// <summary>Field number for the "refresh_mechanism" field.</summary>
     public const int RefreshMechanismFieldNumber = 1;
     private global::Webcast.Opendata.RefreshMechanism refreshMechanism_ = global::Webcast.Opendata.RefreshMechanism.MechanismUnknown;
     public global::Webcast.Opendata.RefreshMechanism RefreshMechanism {
@@ -2547,8 +2426,6 @@ namespace Webcast.Opendata {
         refreshMechanism_ = value;
       }
     }
-
-    /// <summary>Field number for the "polling_interval" field.</summary>
     public const int PollingIntervalFieldNumber = 2;
     private long pollingInterval_;
     public long PollingInterval {
@@ -2679,8 +2556,6 @@ namespace Webcast.Opendata {
     public TouchPositionMeta Clone() {
       return new TouchPositionMeta(this);
     }
-
-    /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     private long id_;
     public long Id {
@@ -2689,8 +2564,6 @@ namespace Webcast.Opendata {
         id_ = value;
       }
     }
-
-    /// <summary>Field number for the "meta_id" field.</summary>
     public const int MetaIdFieldNumber = 2;
     private long metaId_;
     public long MetaId {
@@ -2699,8 +2572,6 @@ namespace Webcast.Opendata {
         metaId_ = value;
       }
     }
-
-    /// <summary>Field number for the "position" field.</summary>
     public const int PositionFieldNumber = 3;
     private global::Webcast.Opendata.Position position_ = global::Webcast.Opendata.Position.Unknown;
     public global::Webcast.Opendata.Position Position {
@@ -2709,8 +2580,6 @@ namespace Webcast.Opendata {
         position_ = value;
       }
     }
-
-    /// <summary>Field number for the "template" field.</summary>
     public const int TemplateFieldNumber = 4;
     private long template_;
     public long Template {
@@ -2719,8 +2588,6 @@ namespace Webcast.Opendata {
         template_ = value;
       }
     }
-
-    /// <summary>Field number for the "freq_ctrl_params_list" field.</summary>
     public const int FreqCtrlParamsListFieldNumber = 5;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.FreqCtrlParams> _repeated_freqCtrlParamsList_codec
         = pb::FieldCodec.ForMessage(42, global::Webcast.Opendata.FreqCtrlParams.Parser);
@@ -2728,8 +2595,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.FreqCtrlParams> FreqCtrlParamsList {
       get { return freqCtrlParamsList_; }
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 6;
     private long duration_;
     public long Duration {
@@ -2738,8 +2603,6 @@ namespace Webcast.Opendata {
         duration_ = value;
       }
     }
-
-    /// <summary>Field number for the "refresh_params_list" field.</summary>
     public const int RefreshParamsListFieldNumber = 7;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RefreshParams> _repeated_refreshParamsList_codec
         = pb::FieldCodec.ForMessage(58, global::Webcast.Opendata.RefreshParams.Parser);
@@ -2747,8 +2610,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.RefreshParams> RefreshParamsList {
       get { return refreshParamsList_; }
     }
-
-    /// <summary>Field number for the "priority" field.</summary>
     public const int PriorityFieldNumber = 8;
     private long priority_;
     public long Priority {
@@ -2958,8 +2819,6 @@ namespace Webcast.Opendata {
     public TouchPositionDetail Clone() {
       return new TouchPositionDetail(this);
     }
-
-    /// <summary>Field number for the "gift_panel_top_detail" field.</summary>
     public const int GiftPanelTopDetailFieldNumber = 1;
     private global::Webcast.Opendata.GiftPanelTopDetail giftPanelTopDetail_;
     public global::Webcast.Opendata.GiftPanelTopDetail GiftPanelTopDetail {
@@ -2968,8 +2827,6 @@ namespace Webcast.Opendata {
         giftPanelTopDetail_ = value;
       }
     }
-
-    /// <summary>Field number for the "diamond_list_banner_detail" field.</summary>
     public const int DiamondListBannerDetailFieldNumber = 2;
     private global::Webcast.Opendata.DiamondListBannerDetail diamondListBannerDetail_;
     public global::Webcast.Opendata.DiamondListBannerDetail DiamondListBannerDetail {
@@ -2978,8 +2835,6 @@ namespace Webcast.Opendata {
         diamondListBannerDetail_ = value;
       }
     }
-
-    /// <summary>Field number for the "common_detail" field.</summary>
     public const int CommonDetailFieldNumber = 3;
     private global::Webcast.Opendata.CommonDetail commonDetail_;
     public global::Webcast.Opendata.CommonDetail CommonDetail {
@@ -2988,8 +2843,6 @@ namespace Webcast.Opendata {
         commonDetail_ = value;
       }
     }
-
-    /// <summary>Field number for the "banner_detail" field.</summary>
     public const int BannerDetailFieldNumber = 4;
     private global::Webcast.Opendata.BannerDetail bannerDetail_;
     public global::Webcast.Opendata.BannerDetail BannerDetail {
@@ -2998,8 +2851,6 @@ namespace Webcast.Opendata {
         bannerDetail_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_panel_entrance_detail" field.</summary>
     public const int GiftPanelEntranceDetailFieldNumber = 5;
     private global::Webcast.Opendata.GiftPanelEntranceDetail giftPanelEntranceDetail_;
     public global::Webcast.Opendata.GiftPanelEntranceDetail GiftPanelEntranceDetail {
@@ -3203,8 +3054,6 @@ namespace Webcast.Opendata {
     public BannerDetail Clone() {
       return new BannerDetail(this);
     }
-
-    /// <summary>Field number for the "role" field.</summary>
     public const int RoleFieldNumber = 1;
     private string role_ = "";
     public string Role {
@@ -3213,8 +3062,6 @@ namespace Webcast.Opendata {
         role_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "role2views" field.</summary>
     public const int Role2ViewsFieldNumber = 2;
     private static readonly pbc::MapField<string, global::Webcast.Opendata.View>.Codec _map_role2Views_codec
         = new pbc::MapField<string, global::Webcast.Opendata.View>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.View.Parser), 18);
@@ -3222,8 +3069,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, global::Webcast.Opendata.View> Role2Views {
       get { return role2Views_; }
     }
-
-    /// <summary>Field number for the "time2picture" field.</summary>
     public const int Time2PictureFieldNumber = 3;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.Time2Picture> _repeated_time2Picture_codec
         = pb::FieldCodec.ForMessage(26, global::Webcast.Opendata.Time2Picture.Parser);
@@ -3350,8 +3195,6 @@ namespace Webcast.Opendata {
     public Time2Picture Clone() {
       return new Time2Picture(this);
     }
-
-    /// <summary>Field number for the "start_time" field.</summary>
     public const int StartTimeFieldNumber = 1;
     private long startTime_;
     public long StartTime {
@@ -3360,8 +3203,6 @@ namespace Webcast.Opendata {
         startTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "end_time" field.</summary>
     public const int EndTimeFieldNumber = 2;
     private long endTime_;
     public long EndTime {
@@ -3370,8 +3211,6 @@ namespace Webcast.Opendata {
         endTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "picture_url" field.</summary>
     public const int PictureUrlFieldNumber = 3;
     private string pictureUrl_ = "";
     public string PictureUrl {
@@ -3513,8 +3352,6 @@ namespace Webcast.Opendata {
     public View Clone() {
       return new View(this);
     }
-
-    /// <summary>Field number for the "banners" field.</summary>
     public const int BannersFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.BannerView> _repeated_banners_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.BannerView.Parser);
@@ -3522,8 +3359,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.BannerView> Banners {
       get { return banners_; }
     }
-
-    /// <summary>Field number for the "feedbacks" field.</summary>
     public const int FeedbacksFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.BannerFeedbackView> _repeated_feedbacks_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.BannerFeedbackView.Parser);
@@ -3531,8 +3366,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.BannerFeedbackView> Feedbacks {
       get { return feedbacks_; }
     }
-
-    /// <summary>Field number for the "expire_time" field.</summary>
     public const int ExpireTimeFieldNumber = 3;
     private long expireTime_;
     public long ExpireTime {
@@ -3662,8 +3495,6 @@ namespace Webcast.Opendata {
     public BannerFeedbackView Clone() {
       return new BannerFeedbackView(this);
     }
-
-    /// <summary>Field number for the "component" field.</summary>
     public const int ComponentFieldNumber = 1;
     private string component_ = "";
     public string Component {
@@ -3672,8 +3503,6 @@ namespace Webcast.Opendata {
         component_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "schema_url" field.</summary>
     public const int SchemaUrlFieldNumber = 2;
     private string schemaUrl_ = "";
     public string SchemaUrl {
@@ -3682,8 +3511,6 @@ namespace Webcast.Opendata {
         schemaUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "is_keep_last" field.</summary>
     public const int IsKeepLastFieldNumber = 3;
     private bool isKeepLast_;
     public bool IsKeepLast {
@@ -3692,8 +3519,6 @@ namespace Webcast.Opendata {
         isKeepLast_ = value;
       }
     }
-
-    /// <summary>Field number for the "unique_id" field.</summary>
     public const int UniqueIdFieldNumber = 4;
     private string uniqueId_ = "";
     public string UniqueId {
@@ -3702,8 +3527,6 @@ namespace Webcast.Opendata {
         uniqueId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "feedback_props" field.</summary>
     public const int FeedbackPropsFieldNumber = 100;
     private global::Webcast.Opendata.FeedbackProps feedbackProps_;
     public global::Webcast.Opendata.FeedbackProps FeedbackProps {
@@ -3882,8 +3705,6 @@ namespace Webcast.Opendata {
     public FeedbackProps Clone() {
       return new FeedbackProps(this);
     }
-
-    /// <summary>Field number for the "feedback_image" field.</summary>
     public const int FeedbackImageFieldNumber = 1;
     private string feedbackImage_ = "";
     public string FeedbackImage {
@@ -3892,8 +3713,6 @@ namespace Webcast.Opendata {
         feedbackImage_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "height" field.</summary>
     public const int HeightFieldNumber = 2;
     private long height_;
     public long Height {
@@ -4024,8 +3843,6 @@ namespace Webcast.Opendata {
     public BannerView Clone() {
       return new BannerView(this);
     }
-
-    /// <summary>Field number for the "component" field.</summary>
     public const int ComponentFieldNumber = 1;
     private string component_ = "";
     public string Component {
@@ -4034,8 +3851,6 @@ namespace Webcast.Opendata {
         component_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "schema_url" field.</summary>
     public const int SchemaUrlFieldNumber = 2;
     private string schemaUrl_ = "";
     public string SchemaUrl {
@@ -4044,8 +3859,6 @@ namespace Webcast.Opendata {
         schemaUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "is_keep_last" field.</summary>
     public const int IsKeepLastFieldNumber = 3;
     private bool isKeepLast_;
     public bool IsKeepLast {
@@ -4054,8 +3867,6 @@ namespace Webcast.Opendata {
         isKeepLast_ = value;
       }
     }
-
-    /// <summary>Field number for the "sub_banner_id" field.</summary>
     public const int SubBannerIdFieldNumber = 4;
     private long subBannerId_;
     public long SubBannerId {
@@ -4064,8 +3875,6 @@ namespace Webcast.Opendata {
         subBannerId_ = value;
       }
     }
-
-    /// <summary>Field number for the "ear_image" field.</summary>
     public const int EarImageFieldNumber = 5;
     private string earImage_ = "";
     public string EarImage {
@@ -4074,8 +3883,6 @@ namespace Webcast.Opendata {
         earImage_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "task_props" field.</summary>
     public const int TaskPropsFieldNumber = 100;
     private global::Webcast.Opendata.TaskProps taskProps_;
     public global::Webcast.Opendata.TaskProps TaskProps {
@@ -4084,8 +3891,6 @@ namespace Webcast.Opendata {
         taskProps_ = value;
       }
     }
-
-    /// <summary>Field number for the "image_props" field.</summary>
     public const int ImagePropsFieldNumber = 101;
     private global::Webcast.Opendata.ImageProps imageProps_;
     public global::Webcast.Opendata.ImageProps ImageProps {
@@ -4094,8 +3899,6 @@ namespace Webcast.Opendata {
         imageProps_ = value;
       }
     }
-
-    /// <summary>Field number for the "basic_props" field.</summary>
     public const int BasicPropsFieldNumber = 102;
     private global::Webcast.Opendata.BasicProps basicProps_;
     public global::Webcast.Opendata.BasicProps BasicProps {
@@ -4334,8 +4137,6 @@ namespace Webcast.Opendata {
     public ImageProps Clone() {
       return new ImageProps(this);
     }
-
-    /// <summary>Field number for the "src" field.</summary>
     public const int SrcFieldNumber = 1;
     private string src_ = "";
     public string Src {
@@ -4344,8 +4145,6 @@ namespace Webcast.Opendata {
         src_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "hide_ear" field.</summary>
     public const int HideEarFieldNumber = 2;
     private bool hideEar_;
     public bool HideEar {
@@ -4472,8 +4271,6 @@ namespace Webcast.Opendata {
     public BasicProps Clone() {
       return new BasicProps(this);
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 1;
     private static readonly pb::FieldCodec<string> _repeated_title_codec
         = pb::FieldCodec.ForString(10);
@@ -4481,8 +4278,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> Title {
       get { return title_; }
     }
-
-    /// <summary>Field number for the "desc" field.</summary>
     public const int DescFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _repeated_desc_codec
         = pb::FieldCodec.ForString(18);
@@ -4490,8 +4285,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> Desc {
       get { return desc_; }
     }
-
-    /// <summary>Field number for the "icon_src" field.</summary>
     public const int IconSrcFieldNumber = 3;
     private static readonly pb::FieldCodec<string> _repeated_iconSrc_codec
         = pb::FieldCodec.ForString(26);
@@ -4499,8 +4292,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> IconSrc {
       get { return iconSrc_; }
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 4;
     private long duration_;
     public long Duration {
@@ -4638,8 +4429,6 @@ namespace Webcast.Opendata {
     public TaskProps Clone() {
       return new TaskProps(this);
     }
-
-    /// <summary>Field number for the "elementlist_props" field.</summary>
     public const int ElementlistPropsFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.ElementListProps> _repeated_elementlistProps_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.ElementListProps.Parser);
@@ -4647,8 +4436,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.ElementListProps> ElementlistProps {
       get { return elementlistProps_; }
     }
-
-    /// <summary>Field number for the "class_name" field.</summary>
     public const int ClassNameFieldNumber = 2;
     private string className_ = "";
     public string ClassName {
@@ -4657,8 +4444,6 @@ namespace Webcast.Opendata {
         className_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "current_bg_color" field.</summary>
     public const int CurrentBgColorFieldNumber = 3;
     private string currentBgColor_ = "";
     public string CurrentBgColor {
@@ -4667,8 +4452,6 @@ namespace Webcast.Opendata {
         currentBgColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "back_ground_color" field.</summary>
     public const int BackGroundColorFieldNumber = 4;
     private string backGroundColor_ = "";
     public string BackGroundColor {
@@ -4820,8 +4603,6 @@ namespace Webcast.Opendata {
     public ElementListProps Clone() {
       return new ElementListProps(this);
     }
-
-    /// <summary>Field number for the "condition_text" field.</summary>
     public const int ConditionTextFieldNumber = 1;
     private static readonly pb::FieldCodec<string> _repeated_conditionText_codec
         = pb::FieldCodec.ForString(10);
@@ -4829,8 +4610,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> ConditionText {
       get { return conditionText_; }
     }
-
-    /// <summary>Field number for the "pro_conf" field.</summary>
     public const int ProConfFieldNumber = 2;
     private global::Webcast.Opendata.ProConfProps proConf_;
     public global::Webcast.Opendata.ProConfProps ProConf {
@@ -4839,8 +4618,6 @@ namespace Webcast.Opendata {
         proConf_ = value;
       }
     }
-
-    /// <summary>Field number for the "level_text" field.</summary>
     public const int LevelTextFieldNumber = 3;
     private string levelText_ = "";
     public string LevelText {
@@ -4849,8 +4626,6 @@ namespace Webcast.Opendata {
         levelText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "award_icon" field.</summary>
     public const int AwardIconFieldNumber = 4;
     private string awardIcon_ = "";
     public string AwardIcon {
@@ -5009,8 +4784,6 @@ namespace Webcast.Opendata {
     public ProConfProps Clone() {
       return new ProConfProps(this);
     }
-
-    /// <summary>Field number for the "current" field.</summary>
     public const int CurrentFieldNumber = 1;
     private long current_;
     public long Current {
@@ -5019,8 +4792,6 @@ namespace Webcast.Opendata {
         current_ = value;
       }
     }
-
-    /// <summary>Field number for the "target" field.</summary>
     public const int TargetFieldNumber = 2;
     private long target_;
     public long Target {
@@ -5029,8 +4800,6 @@ namespace Webcast.Opendata {
         target_ = value;
       }
     }
-
-    /// <summary>Field number for the "unit_text" field.</summary>
     public const int UnitTextFieldNumber = 3;
     private string unitText_ = "";
     public string UnitText {
@@ -5039,8 +4808,6 @@ namespace Webcast.Opendata {
         unitText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "show_float" field.</summary>
     public const int ShowFloatFieldNumber = 4;
     private bool showFloat_;
     public bool ShowFloat {
@@ -5049,8 +4816,6 @@ namespace Webcast.Opendata {
         showFloat_ = value;
       }
     }
-
-    /// <summary>Field number for the "format_fixed" field.</summary>
     public const int FormatFixedFieldNumber = 5;
     private long formatFixed_;
     public long FormatFixed {
@@ -5224,8 +4989,6 @@ namespace Webcast.Opendata {
     public TouchPosition Clone() {
       return new TouchPosition(this);
     }
-
-    /// <summary>Field number for the "meta" field.</summary>
     public const int MetaFieldNumber = 1;
     private global::Webcast.Opendata.TouchPositionMeta meta_;
     public global::Webcast.Opendata.TouchPositionMeta Meta {
@@ -5234,8 +4997,6 @@ namespace Webcast.Opendata {
         meta_ = value;
       }
     }
-
-    /// <summary>Field number for the "detail" field.</summary>
     public const int DetailFieldNumber = 2;
     private global::Webcast.Opendata.TouchPositionDetail detail_;
     public global::Webcast.Opendata.TouchPositionDetail Detail {
@@ -5244,8 +5005,6 @@ namespace Webcast.Opendata {
         detail_ = value;
       }
     }
-
-    /// <summary>Field number for the "biz_extra" field.</summary>
     public const int BizExtraFieldNumber = 3;
     private static readonly pbc::MapField<string, string>.Codec _map_bizExtra_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 26);
@@ -5389,8 +5148,6 @@ namespace Webcast.Opendata {
     public TouchPositions Clone() {
       return new TouchPositions(this);
     }
-
-    /// <summary>Field number for the "data" field.</summary>
     public const int DataFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.TouchPosition> _repeated_data_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.TouchPosition.Parser);

@@ -37,8 +37,6 @@ namespace Webcast.Opendata {
     public UserHighScoreSongTag Clone() {
       return new UserHighScoreSongTag(this);
     }
-
-    /// <summary>Field number for the "high_score_song_count" field.</summary>
     public const int HighScoreSongCountFieldNumber = 1;
     private string highScoreSongCount_ = "";
     public string HighScoreSongCount {
@@ -47,8 +45,6 @@ namespace Webcast.Opendata {
         highScoreSongCount_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 2;
     private string icon_ = "";
     public string Icon {
@@ -57,8 +53,6 @@ namespace Webcast.Opendata {
         icon_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "bg_color" field.</summary>
     public const int BgColorFieldNumber = 3;
     private static readonly pb::FieldCodec<string> _repeated_bgColor_codec
         = pb::FieldCodec.ForString(26);
@@ -233,8 +227,6 @@ namespace Webcast.Opendata {
     public KtvSongStruct Clone() {
       return new KtvSongStruct(this);
     }
-
-    /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     private long id_;
     public long Id {
@@ -243,8 +235,6 @@ namespace Webcast.Opendata {
         id_ = value;
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 2;
     private string title_ = "";
     public string Title {
@@ -253,8 +243,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "author" field.</summary>
     public const int AuthorFieldNumber = 3;
     private string author_ = "";
     public string Author {
@@ -263,8 +251,6 @@ namespace Webcast.Opendata {
         author_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "lyric_type" field.</summary>
     public const int LyricTypeFieldNumber = 4;
     private long lyricType_;
     public long LyricType {
@@ -273,8 +259,6 @@ namespace Webcast.Opendata {
         lyricType_ = value;
       }
     }
-
-    /// <summary>Field number for the "song_url" field.</summary>
     public const int SongUrlFieldNumber = 5;
     private string songUrl_ = "";
     public string SongUrl {
@@ -283,8 +267,6 @@ namespace Webcast.Opendata {
         songUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "lyric_url_list" field.</summary>
     public const int LyricUrlListFieldNumber = 6;
     private static readonly pb::FieldCodec<string> _repeated_lyricUrlList_codec
         = pb::FieldCodec.ForString(50);
@@ -292,8 +274,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> LyricUrlList {
       get { return lyricUrlList_; }
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 7;
     private long duration_;
     public long Duration {
@@ -302,8 +282,6 @@ namespace Webcast.Opendata {
         duration_ = value;
       }
     }
-
-    /// <summary>Field number for the "cover_url" field.</summary>
     public const int CoverUrlFieldNumber = 8;
     private string coverUrl_ = "";
     public string CoverUrl {
@@ -312,8 +290,6 @@ namespace Webcast.Opendata {
         coverUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "song_pattern" field.</summary>
     public const int SongPatternFieldNumber = 9;
     private long songPattern_;
     public long SongPattern {
@@ -322,8 +298,6 @@ namespace Webcast.Opendata {
         songPattern_ = value;
       }
     }
-
-    /// <summary>Field number for the "preview_start_time" field.</summary>
     public const int PreviewStartTimeFieldNumber = 10;
     private double previewStartTime_;
     public double PreviewStartTime {
@@ -332,8 +306,6 @@ namespace Webcast.Opendata {
         previewStartTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "full_track" field.</summary>
     public const int FullTrackFieldNumber = 11;
     private global::Webcast.Opendata.KtvSongStruct.Types.AudioInfo fullTrack_;
     public global::Webcast.Opendata.KtvSongStruct.Types.AudioInfo FullTrack {
@@ -342,8 +314,6 @@ namespace Webcast.Opendata {
         fullTrack_ = value;
       }
     }
-
-    /// <summary>Field number for the "accompaniment_track" field.</summary>
     public const int AccompanimentTrackFieldNumber = 12;
     private global::Webcast.Opendata.KtvSongStruct.Types.AudioInfo accompanimentTrack_;
     public global::Webcast.Opendata.KtvSongStruct.Types.AudioInfo AccompanimentTrack {
@@ -352,8 +322,6 @@ namespace Webcast.Opendata {
         accompanimentTrack_ = value;
       }
     }
-
-    /// <summary>Field number for the "new_cover_url" field.</summary>
     public const int NewCoverUrlFieldNumber = 13;
     private string newCoverUrl_ = "";
     public string NewCoverUrl {
@@ -362,8 +330,6 @@ namespace Webcast.Opendata {
         newCoverUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "midi_url" field.</summary>
     public const int MidiUrlFieldNumber = 14;
     private string midiUrl_ = "";
     public string MidiUrl {
@@ -372,8 +338,6 @@ namespace Webcast.Opendata {
         midiUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "is_favorite" field.</summary>
     public const int IsFavoriteFieldNumber = 15;
     private bool isFavorite_;
     public bool IsFavorite {
@@ -382,8 +346,6 @@ namespace Webcast.Opendata {
         isFavorite_ = value;
       }
     }
-
-    /// <summary>Field number for the "order_info" field.</summary>
     public const int OrderInfoFieldNumber = 16;
     private global::Webcast.Opendata.KtvSongStruct.Types.OrderInfo orderInfo_;
     public global::Webcast.Opendata.KtvSongStruct.Types.OrderInfo OrderInfo {
@@ -392,8 +354,6 @@ namespace Webcast.Opendata {
         orderInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "tags" field.</summary>
     public const int TagsFieldNumber = 17;
     private static readonly pb::FieldCodec<string> _repeated_tags_codec
         = pb::FieldCodec.ForString(138);
@@ -401,8 +361,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> Tags {
       get { return tags_; }
     }
-
-    /// <summary>Field number for the "ext" field.</summary>
     public const int ExtFieldNumber = 18;
     private static readonly pbc::MapField<string, string>.Codec _map_ext_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 146);
@@ -410,8 +368,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, string> Ext {
       get { return ext_; }
     }
-
-    /// <summary>Field number for the "music_climax" field.</summary>
     public const int MusicClimaxFieldNumber = 19;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.MusicInterval> _repeated_musicClimax_codec
         = pb::FieldCodec.ForMessage(154, global::Webcast.Opendata.MusicInterval.Parser);
@@ -419,8 +375,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.MusicInterval> MusicClimax {
       get { return musicClimax_; }
     }
-
-    /// <summary>Field number for the "preludes" field.</summary>
     public const int PreludesFieldNumber = 20;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.MusicInterval> _repeated_preludes_codec
         = pb::FieldCodec.ForMessage(162, global::Webcast.Opendata.MusicInterval.Parser);
@@ -428,8 +382,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.MusicInterval> Preludes {
       get { return preludes_; }
     }
-
-    /// <summary>Field number for the "interludes" field.</summary>
     public const int InterludesFieldNumber = 21;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.MusicInterval> _repeated_interludes_codec
         = pb::FieldCodec.ForMessage(170, global::Webcast.Opendata.MusicInterval.Parser);
@@ -437,8 +389,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.MusicInterval> Interludes {
       get { return interludes_; }
     }
-
-    /// <summary>Field number for the "segments" field.</summary>
     public const int SegmentsFieldNumber = 22;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.MusicInterval> _repeated_segments_codec
         = pb::FieldCodec.ForMessage(178, global::Webcast.Opendata.MusicInterval.Parser);
@@ -446,8 +396,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.MusicInterval> Segments {
       get { return segments_; }
     }
-
-    /// <summary>Field number for the "pattern_file_url" field.</summary>
     public const int PatternFileUrlFieldNumber = 23;
     private string patternFileUrl_ = "";
     public string PatternFileUrl {
@@ -456,8 +404,6 @@ namespace Webcast.Opendata {
         patternFileUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "bridge_segments" field.</summary>
     public const int BridgeSegmentsFieldNumber = 24;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.MusicInterval> _repeated_bridgeSegments_codec
         = pb::FieldCodec.ForMessage(194, global::Webcast.Opendata.MusicInterval.Parser);
@@ -465,8 +411,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.MusicInterval> BridgeSegments {
       get { return bridgeSegments_; }
     }
-
-    /// <summary>Field number for the "main_segments" field.</summary>
     public const int MainSegmentsFieldNumber = 25;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.MusicInterval> _repeated_mainSegments_codec
         = pb::FieldCodec.ForMessage(202, global::Webcast.Opendata.MusicInterval.Parser);
@@ -474,8 +418,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.MusicInterval> MainSegments {
       get { return mainSegments_; }
     }
-
-    /// <summary>Field number for the "finale_segments" field.</summary>
     public const int FinaleSegmentsFieldNumber = 26;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.MusicInterval> _repeated_finaleSegments_codec
         = pb::FieldCodec.ForMessage(210, global::Webcast.Opendata.MusicInterval.Parser);
@@ -483,8 +425,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.MusicInterval> FinaleSegments {
       get { return finaleSegments_; }
     }
-
-    /// <summary>Field number for the "chorus_info" field.</summary>
     public const int ChorusInfoFieldNumber = 27;
     private global::Webcast.Opendata.ChorusVideoInfo chorusInfo_;
     public global::Webcast.Opendata.ChorusVideoInfo ChorusInfo {
@@ -493,8 +433,6 @@ namespace Webcast.Opendata {
         chorusInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "song_type" field.</summary>
     public const int SongTypeFieldNumber = 28;
     private global::Webcast.Opendata.SongType songType_ = global::Webcast.Opendata.SongType.Normal;
     public global::Webcast.Opendata.SongType SongType {
@@ -503,8 +441,6 @@ namespace Webcast.Opendata {
         songType_ = value;
       }
     }
-
-    /// <summary>Field number for the "add_song_source" field.</summary>
     public const int AddSongSourceFieldNumber = 29;
     private string addSongSource_ = "";
     public string AddSongSource {
@@ -513,8 +449,6 @@ namespace Webcast.Opendata {
         addSongSource_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "total_order_with_cur_anchor" field.</summary>
     public const int TotalOrderWithCurAnchorFieldNumber = 30;
     private long totalOrderWithCurAnchor_;
     public long TotalOrderWithCurAnchor {
@@ -523,8 +457,6 @@ namespace Webcast.Opendata {
         totalOrderWithCurAnchor_ = value;
       }
     }
-
-    /// <summary>Field number for the "global_total_order" field.</summary>
     public const int GlobalTotalOrderFieldNumber = 31;
     private long globalTotalOrder_;
     public long GlobalTotalOrder {
@@ -533,8 +465,6 @@ namespace Webcast.Opendata {
         globalTotalOrder_ = value;
       }
     }
-
-    /// <summary>Field number for the "artist_ids" field.</summary>
     public const int ArtistIdsFieldNumber = 32;
     private static readonly pb::FieldCodec<long> _repeated_artistIds_codec
         = pb::FieldCodec.ForInt64(258);
@@ -542,8 +472,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> ArtistIds {
       get { return artistIds_; }
     }
-
-    /// <summary>Field number for the "id_str" field.</summary>
     public const int IdStrFieldNumber = 33;
     private string idStr_ = "";
     public string IdStr {
@@ -552,8 +480,6 @@ namespace Webcast.Opendata {
         idStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "song_copyright" field.</summary>
     public const int SongCopyrightFieldNumber = 34;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.SongCopyRight> _repeated_songCopyright_codec
         = pb::FieldCodec.ForEnum(274, x => (int) x, x => (global::Webcast.Opendata.SongCopyRight) x);
@@ -561,8 +487,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.SongCopyRight> SongCopyright {
       get { return songCopyright_; }
     }
-
-    /// <summary>Field number for the "is_prior_song" field.</summary>
     public const int IsPriorSongFieldNumber = 35;
     private bool isPriorSong_;
     public bool IsPriorSong {
@@ -571,8 +495,6 @@ namespace Webcast.Opendata {
         isPriorSong_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_fragment_song" field.</summary>
     public const int IsFragmentSongFieldNumber = 36;
     private bool isFragmentSong_;
     public bool IsFragmentSong {
@@ -581,8 +503,6 @@ namespace Webcast.Opendata {
         isFragmentSong_ = value;
       }
     }
-
-    /// <summary>Field number for the "fragment_lyric" field.</summary>
     public const int FragmentLyricFieldNumber = 37;
     private string fragmentLyric_ = "";
     public string FragmentLyric {
@@ -591,8 +511,6 @@ namespace Webcast.Opendata {
         fragmentLyric_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "personal_song_info" field.</summary>
     public const int PersonalSongInfoFieldNumber = 38;
     private global::Webcast.Opendata.KtvSongStruct.Types.PersonalSongInfo personalSongInfo_;
     public global::Webcast.Opendata.KtvSongStruct.Types.PersonalSongInfo PersonalSongInfo {
@@ -601,8 +519,6 @@ namespace Webcast.Opendata {
         personalSongInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "lyric_hash" field.</summary>
     public const int LyricHashFieldNumber = 39;
     private string lyricHash_ = "";
     public string LyricHash {
@@ -611,8 +527,6 @@ namespace Webcast.Opendata {
         lyricHash_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "midi_hash" field.</summary>
     public const int MidiHashFieldNumber = 40;
     private string midiHash_ = "";
     public string MidiHash {
@@ -621,8 +535,6 @@ namespace Webcast.Opendata {
         midiHash_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "want_listen_info" field.</summary>
     public const int WantListenInfoFieldNumber = 41;
     private global::Webcast.Opendata.KtvSongStruct.Types.WantListenInfo wantListenInfo_;
     public global::Webcast.Opendata.KtvSongStruct.Types.WantListenInfo WantListenInfo {
@@ -631,8 +543,6 @@ namespace Webcast.Opendata {
         wantListenInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "challenge_info" field.</summary>
     public const int ChallengeInfoFieldNumber = 42;
     private global::Webcast.Opendata.KtvSongStruct.Types.ChallengeInfo challengeInfo_;
     public global::Webcast.Opendata.KtvSongStruct.Types.ChallengeInfo ChallengeInfo {
@@ -641,8 +551,6 @@ namespace Webcast.Opendata {
         challengeInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "real_time_chorus_info" field.</summary>
     public const int RealTimeChorusInfoFieldNumber = 43;
     private global::Webcast.Opendata.KtvSongStruct.Types.RealTimeChorusInfo realTimeChorusInfo_;
     public global::Webcast.Opendata.KtvSongStruct.Types.RealTimeChorusInfo RealTimeChorusInfo {
@@ -651,8 +559,6 @@ namespace Webcast.Opendata {
         realTimeChorusInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "extra_json" field.</summary>
     public const int ExtraJsonFieldNumber = 44;
     private string extraJson_ = "";
     public string ExtraJson {
@@ -1389,7 +1295,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the KtvSongStruct message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class AudioInfo : pb::IMessage<AudioInfo>
@@ -1423,8 +1328,6 @@ namespace Webcast.Opendata {
         public AudioInfo Clone() {
           return new AudioInfo(this);
         }
-
-        /// <summary>Field number for the "url" field.</summary>
         public const int UrlFieldNumber = 1;
         private string url_ = "";
         public string Url {
@@ -1433,8 +1336,6 @@ namespace Webcast.Opendata {
             url_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "song_patten" field.</summary>
         public const int SongPattenFieldNumber = 2;
         private long songPatten_;
         public long SongPatten {
@@ -1443,8 +1344,6 @@ namespace Webcast.Opendata {
             songPatten_ = value;
           }
         }
-
-        /// <summary>Field number for the "audio_id" field.</summary>
         public const int AudioIdFieldNumber = 3;
         private long audioId_;
         public long AudioId {
@@ -1453,8 +1352,6 @@ namespace Webcast.Opendata {
             audioId_ = value;
           }
         }
-
-        /// <summary>Field number for the "volume_lufs" field.</summary>
         public const int VolumeLufsFieldNumber = 4;
         private double volumeLufs_;
         public double VolumeLufs {
@@ -1463,8 +1360,6 @@ namespace Webcast.Opendata {
             volumeLufs_ = value;
           }
         }
-
-        /// <summary>Field number for the "volume_peak" field.</summary>
         public const int VolumePeakFieldNumber = 5;
         private double volumePeak_;
         public double VolumePeak {
@@ -1473,8 +1368,6 @@ namespace Webcast.Opendata {
             volumePeak_ = value;
           }
         }
-
-        /// <summary>Field number for the "bpm" field.</summary>
         public const int BpmFieldNumber = 6;
         private double bpm_;
         public double Bpm {
@@ -1483,8 +1376,6 @@ namespace Webcast.Opendata {
             bpm_ = value;
           }
         }
-
-        /// <summary>Field number for the "beats_point_url" field.</summary>
         public const int BeatsPointUrlFieldNumber = 7;
         private string beatsPointUrl_ = "";
         public string BeatsPointUrl {
@@ -1493,8 +1384,6 @@ namespace Webcast.Opendata {
             beatsPointUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "create_time" field.</summary>
         public const int CreateTimeFieldNumber = 8;
         private long createTime_;
         public long CreateTime {
@@ -1503,8 +1392,6 @@ namespace Webcast.Opendata {
             createTime_ = value;
           }
         }
-
-        /// <summary>Field number for the "file_hash" field.</summary>
         public const int FileHashFieldNumber = 9;
         private string fileHash_ = "";
         public string FileHash {
@@ -1754,8 +1641,6 @@ namespace Webcast.Opendata {
         public UserInfo Clone() {
           return new UserInfo(this);
         }
-
-        /// <summary>Field number for the "id" field.</summary>
         public const int IdFieldNumber = 1;
         private long id_;
         [global::System.ObsoleteAttribute]
@@ -1765,8 +1650,6 @@ namespace Webcast.Opendata {
             id_ = value;
           }
         }
-
-        /// <summary>Field number for the "nickname" field.</summary>
         public const int NicknameFieldNumber = 2;
         private string nickname_ = "";
         public string Nickname {
@@ -1775,8 +1658,6 @@ namespace Webcast.Opendata {
             nickname_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "avatar" field.</summary>
         public const int AvatarFieldNumber = 3;
         private global::Webcast.Opendata.Image avatar_;
         public global::Webcast.Opendata.Image Avatar {
@@ -1785,8 +1666,6 @@ namespace Webcast.Opendata {
             avatar_ = value;
           }
         }
-
-        /// <summary>Field number for the "id_str" field.</summary>
         public const int IdStrFieldNumber = 4;
         private string idStr_ = "";
         public string IdStr {
@@ -1795,8 +1674,6 @@ namespace Webcast.Opendata {
             idStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "high_score_song_count" field.</summary>
         public const int HighScoreSongCountFieldNumber = 5;
         private string highScoreSongCount_ = "";
         public string HighScoreSongCount {
@@ -1805,8 +1682,6 @@ namespace Webcast.Opendata {
             highScoreSongCount_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "ktv_stage_mic_pos_tag_text" field.</summary>
         public const int KtvStageMicPosTagTextFieldNumber = 6;
         private string ktvStageMicPosTagText_ = "";
         public string KtvStageMicPosTagText {
@@ -1815,8 +1690,6 @@ namespace Webcast.Opendata {
             ktvStageMicPosTagText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "ktv_lyric_text" field.</summary>
         public const int KtvLyricTextFieldNumber = 7;
         private global::Webcast.Opendata.KtvLyricText ktvLyricText_ = global::Webcast.Opendata.KtvLyricText.KtvDefault;
         public global::Webcast.Opendata.KtvLyricText KtvLyricText {
@@ -1825,8 +1698,6 @@ namespace Webcast.Opendata {
             ktvLyricText_ = value;
           }
         }
-
-        /// <summary>Field number for the "ktv_component_lyric_text_first_line" field.</summary>
         public const int KtvComponentLyricTextFirstLineFieldNumber = 8;
         private string ktvComponentLyricTextFirstLine_ = "";
         public string KtvComponentLyricTextFirstLine {
@@ -1835,8 +1706,6 @@ namespace Webcast.Opendata {
             ktvComponentLyricTextFirstLine_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "ktv_component_lyric_text_second_line" field.</summary>
         public const int KtvComponentLyricTextSecondLineFieldNumber = 9;
         private global::Webcast.Opendata.KtvComponentLyricText ktvComponentLyricTextSecondLine_ = global::Webcast.Opendata.KtvComponentLyricText.ComponentDefault;
         public global::Webcast.Opendata.KtvComponentLyricText KtvComponentLyricTextSecondLine {
@@ -1845,8 +1714,6 @@ namespace Webcast.Opendata {
             ktvComponentLyricTextSecondLine_ = value;
           }
         }
-
-        /// <summary>Field number for the "high_score_song_tag" field.</summary>
         public const int HighScoreSongTagFieldNumber = 10;
         private global::Webcast.Opendata.UserHighScoreSongTag highScoreSongTag_;
         public global::Webcast.Opendata.UserHighScoreSongTag HighScoreSongTag {
@@ -1855,8 +1722,6 @@ namespace Webcast.Opendata {
             highScoreSongTag_ = value;
           }
         }
-
-        /// <summary>Field number for the "hit_midi_record_ab" field.</summary>
         public const int HitMidiRecordAbFieldNumber = 11;
         private long hitMidiRecordAb_;
         public long HitMidiRecordAb {
@@ -1865,8 +1730,6 @@ namespace Webcast.Opendata {
             hitMidiRecordAb_ = value;
           }
         }
-
-        /// <summary>Field number for the "user_midi_score" field.</summary>
         public const int UserMidiScoreFieldNumber = 12;
         private double userMidiScore_;
         public double UserMidiScore {
@@ -1875,8 +1738,6 @@ namespace Webcast.Opendata {
             userMidiScore_ = value;
           }
         }
-
-        /// <summary>Field number for the "is_high_score_song" field.</summary>
         public const int IsHighScoreSongFieldNumber = 13;
         private bool isHighScoreSong_;
         public bool IsHighScoreSong {
@@ -1885,8 +1746,6 @@ namespace Webcast.Opendata {
             isHighScoreSong_ = value;
           }
         }
-
-        /// <summary>Field number for the "k_song_uid" field.</summary>
         public const int KSongUidFieldNumber = 14;
         private long kSongUid_;
         public long KSongUid {
@@ -1895,8 +1754,6 @@ namespace Webcast.Opendata {
             kSongUid_ = value;
           }
         }
-
-        /// <summary>Field number for the "open_id" field.</summary>
         public const int OpenIdFieldNumber = 15;
         private string openId_ = "";
         public string OpenId {
@@ -2243,8 +2100,6 @@ namespace Webcast.Opendata {
         public OrderInfo Clone() {
           return new OrderInfo(this);
         }
-
-        /// <summary>Field number for the "top_user" field.</summary>
         public const int TopUserFieldNumber = 1;
         private global::Webcast.Opendata.KtvSongStruct.Types.UserInfo topUser_;
         public global::Webcast.Opendata.KtvSongStruct.Types.UserInfo TopUser {
@@ -2253,8 +2108,6 @@ namespace Webcast.Opendata {
             topUser_ = value;
           }
         }
-
-        /// <summary>Field number for the "score" field.</summary>
         public const int ScoreFieldNumber = 2;
         private long score_;
         public long Score {
@@ -2263,8 +2116,6 @@ namespace Webcast.Opendata {
             score_ = value;
           }
         }
-
-        /// <summary>Field number for the "order_count" field.</summary>
         public const int OrderCountFieldNumber = 3;
         private long orderCount_;
         public long OrderCount {
@@ -2273,8 +2124,6 @@ namespace Webcast.Opendata {
             orderCount_ = value;
           }
         }
-
-        /// <summary>Field number for the "has_added" field.</summary>
         public const int HasAddedFieldNumber = 4;
         private bool hasAdded_;
         public bool HasAdded {
@@ -2437,8 +2286,6 @@ namespace Webcast.Opendata {
         public PersonalSongInfo Clone() {
           return new PersonalSongInfo(this);
         }
-
-        /// <summary>Field number for the "user_midi_score" field.</summary>
         public const int UserMidiScoreFieldNumber = 1;
         private double userMidiScore_;
         public double UserMidiScore {
@@ -2447,8 +2294,6 @@ namespace Webcast.Opendata {
             userMidiScore_ = value;
           }
         }
-
-        /// <summary>Field number for the "is_high_score_song" field.</summary>
         public const int IsHighScoreSongFieldNumber = 2;
         private bool isHighScoreSong_;
         public bool IsHighScoreSong {
@@ -2572,8 +2417,6 @@ namespace Webcast.Opendata {
         public WantListenInfo Clone() {
           return new WantListenInfo(this);
         }
-
-        /// <summary>Field number for the "want_listen_count" field.</summary>
         public const int WantListenCountFieldNumber = 1;
         private long wantListenCount_;
         public long WantListenCount {
@@ -2683,8 +2526,6 @@ namespace Webcast.Opendata {
         public ChallengeInfo Clone() {
           return new ChallengeInfo(this);
         }
-
-        /// <summary>Field number for the "ktv_challenge_type" field.</summary>
         public const int KtvChallengeTypeFieldNumber = 1;
         private global::Webcast.Opendata.KTVChallengeType ktvChallengeType_ = global::Webcast.Opendata.KTVChallengeType.Unknown;
         public global::Webcast.Opendata.KTVChallengeType KtvChallengeType {
@@ -2693,8 +2534,6 @@ namespace Webcast.Opendata {
             ktvChallengeType_ = value;
           }
         }
-
-        /// <summary>Field number for the "is_success" field.</summary>
         public const int IsSuccessFieldNumber = 2;
         private bool isSuccess_;
         public bool IsSuccess {
@@ -2703,8 +2542,6 @@ namespace Webcast.Opendata {
             isSuccess_ = value;
           }
         }
-
-        /// <summary>Field number for the "score" field.</summary>
         public const int ScoreFieldNumber = 3;
         private double score_;
         public double Score {
@@ -2844,8 +2681,6 @@ namespace Webcast.Opendata {
         public RealTimeChorusInfo Clone() {
           return new RealTimeChorusInfo(this);
         }
-
-        /// <summary>Field number for the "chorus_id" field.</summary>
         public const int ChorusIdFieldNumber = 1;
         private long chorusId_;
         public long ChorusId {
@@ -2959,8 +2794,6 @@ namespace Webcast.Opendata {
     public MusicInterval Clone() {
       return new MusicInterval(this);
     }
-
-    /// <summary>Field number for the "StartTimeMillisecond" field.</summary>
     public const int StartTimeMillisecondFieldNumber = 1;
     private long startTimeMillisecond_;
     public long StartTimeMillisecond {
@@ -2969,8 +2802,6 @@ namespace Webcast.Opendata {
         startTimeMillisecond_ = value;
       }
     }
-
-    /// <summary>Field number for the "DurationMillisecond" field.</summary>
     public const int DurationMillisecondFieldNumber = 2;
     private long durationMillisecond_;
     public long DurationMillisecond {
@@ -3100,8 +2931,6 @@ namespace Webcast.Opendata {
     public ChorusVideoInfo Clone() {
       return new ChorusVideoInfo(this);
     }
-
-    /// <summary>Field number for the "item_id" field.</summary>
     public const int ItemIdFieldNumber = 1;
     private long itemId_;
     public long ItemId {
@@ -3110,8 +2939,6 @@ namespace Webcast.Opendata {
         itemId_ = value;
       }
     }
-
-    /// <summary>Field number for the "item_description" field.</summary>
     public const int ItemDescriptionFieldNumber = 2;
     private string itemDescription_ = "";
     public string ItemDescription {
@@ -3120,8 +2947,6 @@ namespace Webcast.Opendata {
         itemDescription_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "item_url" field.</summary>
     public const int ItemUrlFieldNumber = 3;
     private string itemUrl_ = "";
     public string ItemUrl {
@@ -3130,8 +2955,6 @@ namespace Webcast.Opendata {
         itemUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "author_id" field.</summary>
     public const int AuthorIdFieldNumber = 4;
     private long authorId_;
     public long AuthorId {
@@ -3140,8 +2963,6 @@ namespace Webcast.Opendata {
         authorId_ = value;
       }
     }
-
-    /// <summary>Field number for the "author_name" field.</summary>
     public const int AuthorNameFieldNumber = 5;
     private string authorName_ = "";
     public string AuthorName {
@@ -3150,8 +2971,6 @@ namespace Webcast.Opendata {
         authorName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "use_times" field.</summary>
     public const int UseTimesFieldNumber = 6;
     private long useTimes_;
     public long UseTimes {
@@ -3160,8 +2979,6 @@ namespace Webcast.Opendata {
         useTimes_ = value;
       }
     }
-
-    /// <summary>Field number for the "image" field.</summary>
     public const int ImageFieldNumber = 7;
     private global::Webcast.Opendata.Image image_;
     public global::Webcast.Opendata.Image Image {
@@ -3374,8 +3191,6 @@ namespace Webcast.Opendata {
     public ArtistStruct Clone() {
       return new ArtistStruct(this);
     }
-
-    /// <summary>Field number for the "artist_id" field.</summary>
     public const int ArtistIdFieldNumber = 1;
     private long artistId_;
     public long ArtistId {
@@ -3384,8 +3199,6 @@ namespace Webcast.Opendata {
         artistId_ = value;
       }
     }
-
-    /// <summary>Field number for the "default_name" field.</summary>
     public const int DefaultNameFieldNumber = 2;
     private string defaultName_ = "";
     public string DefaultName {
@@ -3394,8 +3207,6 @@ namespace Webcast.Opendata {
         defaultName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "as_recently" field.</summary>
     public const int AsRecentlyFieldNumber = 3;
     private bool asRecently_;
     public bool AsRecently {
@@ -3404,8 +3215,6 @@ namespace Webcast.Opendata {
         asRecently_ = value;
       }
     }
-
-    /// <summary>Field number for the "avatar" field.</summary>
     public const int AvatarFieldNumber = 4;
     private global::Webcast.Opendata.Image avatar_;
     public global::Webcast.Opendata.Image Avatar {
@@ -3568,8 +3377,6 @@ namespace Webcast.Opendata {
     public KtvAtmosphereVideoFrameColorData Clone() {
       return new KtvAtmosphereVideoFrameColorData(this);
     }
-
-    /// <summary>Field number for the "main" field.</summary>
     public const int MainFieldNumber = 1;
     private global::Webcast.Opendata.KtvAtmosphereVideoFrameColorData.Types.Color main_;
     public global::Webcast.Opendata.KtvAtmosphereVideoFrameColorData.Types.Color Main {
@@ -3578,8 +3385,6 @@ namespace Webcast.Opendata {
         main_ = value;
       }
     }
-
-    /// <summary>Field number for the "secondary" field.</summary>
     public const int SecondaryFieldNumber = 2;
     private global::Webcast.Opendata.KtvAtmosphereVideoFrameColorData.Types.Color secondary_;
     public global::Webcast.Opendata.KtvAtmosphereVideoFrameColorData.Types.Color Secondary {
@@ -3690,7 +3495,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the KtvAtmosphereVideoFrameColorData message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class Color : pb::IMessage<Color>
@@ -3718,8 +3522,6 @@ namespace Webcast.Opendata {
         public Color Clone() {
           return new Color(this);
         }
-
-        /// <summary>Field number for the "red" field.</summary>
         public const int RedFieldNumber = 1;
         private int red_;
         public int Red {
@@ -3728,8 +3530,6 @@ namespace Webcast.Opendata {
             red_ = value;
           }
         }
-
-        /// <summary>Field number for the "green" field.</summary>
         public const int GreenFieldNumber = 2;
         private int green_;
         public int Green {
@@ -3738,8 +3538,6 @@ namespace Webcast.Opendata {
             green_ = value;
           }
         }
-
-        /// <summary>Field number for the "blue" field.</summary>
         public const int BlueFieldNumber = 3;
         private int blue_;
         public int Blue {
@@ -3888,8 +3686,6 @@ namespace Webcast.Opendata {
     public KtvAtmosphereVideoInfo Clone() {
       return new KtvAtmosphereVideoInfo(this);
     }
-
-    /// <summary>Field number for the "vid" field.</summary>
     public const int VidFieldNumber = 1;
     private string vid_ = "";
     public string Vid {
@@ -3898,8 +3694,6 @@ namespace Webcast.Opendata {
         vid_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "play_auth_token" field.</summary>
     public const int PlayAuthTokenFieldNumber = 2;
     private string playAuthToken_ = "";
     public string PlayAuthToken {
@@ -3908,8 +3702,6 @@ namespace Webcast.Opendata {
         playAuthToken_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "video_type" field.</summary>
     public const int VideoTypeFieldNumber = 3;
     private global::Webcast.Opendata.AtmosphereVideoType videoType_ = global::Webcast.Opendata.AtmosphereVideoType.NormalMaterial;
     public global::Webcast.Opendata.AtmosphereVideoType VideoType {
@@ -3918,8 +3710,6 @@ namespace Webcast.Opendata {
         videoType_ = value;
       }
     }
-
-    /// <summary>Field number for the "frame_color_data" field.</summary>
     public const int FrameColorDataFieldNumber = 4;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.KtvAtmosphereVideoFrameColorData> _repeated_frameColorData_codec
         = pb::FieldCodec.ForMessage(34, global::Webcast.Opendata.KtvAtmosphereVideoFrameColorData.Parser);
@@ -3927,8 +3717,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.KtvAtmosphereVideoFrameColorData> FrameColorData {
       get { return frameColorData_; }
     }
-
-    /// <summary>Field number for the "video_url" field.</summary>
     public const int VideoUrlFieldNumber = 5;
     private static readonly pb::FieldCodec<string> _repeated_videoUrl_codec
         = pb::FieldCodec.ForString(42);
@@ -4088,8 +3876,6 @@ namespace Webcast.Opendata {
     public KTVChallengeTypeConfig Clone() {
       return new KTVChallengeTypeConfig(this);
     }
-
-    /// <summary>Field number for the "ktv_challenge_type" field.</summary>
     public const int KtvChallengeTypeFieldNumber = 1;
     private global::Webcast.Opendata.KTVChallengeType ktvChallengeType_ = global::Webcast.Opendata.KTVChallengeType.Unknown;
     public global::Webcast.Opendata.KTVChallengeType KtvChallengeType {
@@ -4098,8 +3884,6 @@ namespace Webcast.Opendata {
         ktvChallengeType_ = value;
       }
     }
-
-    /// <summary>Field number for the "lower_score_limit" field.</summary>
     public const int LowerScoreLimitFieldNumber = 2;
     private long lowerScoreLimit_;
     public long LowerScoreLimit {
@@ -4108,8 +3892,6 @@ namespace Webcast.Opendata {
         lowerScoreLimit_ = value;
       }
     }
-
-    /// <summary>Field number for the "upper_score_limit" field.</summary>
     public const int UpperScoreLimitFieldNumber = 3;
     private long upperScoreLimit_;
     public long UpperScoreLimit {
@@ -4118,8 +3900,6 @@ namespace Webcast.Opendata {
         upperScoreLimit_ = value;
       }
     }
-
-    /// <summary>Field number for the "challenge_score_list" field.</summary>
     public const int ChallengeScoreListFieldNumber = 4;
     private static readonly pb::FieldCodec<long> _repeated_challengeScoreList_codec
         = pb::FieldCodec.ForInt64(34);
@@ -4278,8 +4058,6 @@ namespace Webcast.Opendata {
     public SingingChallengeInfo Clone() {
       return new SingingChallengeInfo(this);
     }
-
-    /// <summary>Field number for the "switch_status" field.</summary>
     public const int SwitchStatusFieldNumber = 1;
     private long switchStatus_;
     public long SwitchStatus {
@@ -4288,8 +4066,6 @@ namespace Webcast.Opendata {
         switchStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "challenge_id" field.</summary>
     public const int ChallengeIdFieldNumber = 2;
     private long challengeId_;
     public long ChallengeId {
@@ -4298,8 +4074,6 @@ namespace Webcast.Opendata {
         challengeId_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_in_singing_challenge" field.</summary>
     public const int IsInSingingChallengeFieldNumber = 3;
     private bool isInSingingChallenge_;
     public bool IsInSingingChallenge {
@@ -4308,8 +4082,6 @@ namespace Webcast.Opendata {
         isInSingingChallenge_ = value;
       }
     }
-
-    /// <summary>Field number for the "countdown_second" field.</summary>
     public const int CountdownSecondFieldNumber = 4;
     private long countdownSecond_;
     public long CountdownSecond {
@@ -4318,8 +4090,6 @@ namespace Webcast.Opendata {
         countdownSecond_ = value;
       }
     }
-
-    /// <summary>Field number for the "current_score" field.</summary>
     public const int CurrentScoreFieldNumber = 5;
     private long currentScore_;
     public long CurrentScore {
@@ -4328,8 +4098,6 @@ namespace Webcast.Opendata {
         currentScore_ = value;
       }
     }
-
-    /// <summary>Field number for the "target_duration_second" field.</summary>
     public const int TargetDurationSecondFieldNumber = 6;
     private long targetDurationSecond_;
     public long TargetDurationSecond {
@@ -4338,8 +4106,6 @@ namespace Webcast.Opendata {
         targetDurationSecond_ = value;
       }
     }
-
-    /// <summary>Field number for the "target_score" field.</summary>
     public const int TargetScoreFieldNumber = 7;
     private long targetScore_;
     public long TargetScore {
@@ -4348,8 +4114,6 @@ namespace Webcast.Opendata {
         targetScore_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_type" field.</summary>
     public const int GiftTypeFieldNumber = 8;
     private global::Webcast.Opendata.KTVGiftType giftType_ = global::Webcast.Opendata.KTVGiftType.Unknown;
     public global::Webcast.Opendata.KTVGiftType GiftType {
@@ -4358,8 +4122,6 @@ namespace Webcast.Opendata {
         giftType_ = value;
       }
     }
-
-    /// <summary>Field number for the "emoji_location" field.</summary>
     public const int EmojiLocationFieldNumber = 9;
     private global::Webcast.Opendata.KTVEmojiLocation emojiLocation_ = global::Webcast.Opendata.KTVEmojiLocation.Unknown;
     public global::Webcast.Opendata.KTVEmojiLocation EmojiLocation {
@@ -4368,8 +4130,6 @@ namespace Webcast.Opendata {
         emojiLocation_ = value;
       }
     }
-
-    /// <summary>Field number for the "ktv_challenge_type" field.</summary>
     public const int KtvChallengeTypeFieldNumber = 10;
     private global::Webcast.Opendata.KTVChallengeType ktvChallengeType_ = global::Webcast.Opendata.KTVChallengeType.Unknown;
     public global::Webcast.Opendata.KTVChallengeType KtvChallengeType {
@@ -4378,8 +4138,6 @@ namespace Webcast.Opendata {
         ktvChallengeType_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_success" field.</summary>
     public const int IsSuccessFieldNumber = 11;
     private bool isSuccess_;
     public bool IsSuccess {
@@ -4647,8 +4405,6 @@ namespace Webcast.Opendata {
     public KaraokeFeedItem Clone() {
       return new KaraokeFeedItem(this);
     }
-
-    /// <summary>Field number for the "aweme_struct" field.</summary>
     public const int AwemeStructFieldNumber = 1;
     private global::Webcast.Opendata.KaraokeAwemeStruct awemeStruct_;
     public global::Webcast.Opendata.KaraokeAwemeStruct AwemeStruct {
@@ -4762,8 +4518,6 @@ namespace Webcast.Opendata {
     public KaraokeAwemeStruct Clone() {
       return new KaraokeAwemeStruct(this);
     }
-
-    /// <summary>Field number for the "video" field.</summary>
     public const int VideoFieldNumber = 1;
     private string video_ = "";
     public string Video {
@@ -4875,8 +4629,6 @@ namespace Webcast.Opendata {
     public MVUrlStruct Clone() {
       return new MVUrlStruct(this);
     }
-
-    /// <summary>Field number for the "uri" field.</summary>
     public const int UriFieldNumber = 1;
     private string uri_ = "";
     public string Uri {
@@ -4885,8 +4637,6 @@ namespace Webcast.Opendata {
         uri_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "url_list" field.</summary>
     public const int UrlListFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _repeated_urlList_codec
         = pb::FieldCodec.ForString(18);
@@ -4894,8 +4644,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> UrlList {
       get { return urlList_; }
     }
-
-    /// <summary>Field number for the "width" field.</summary>
     public const int WidthFieldNumber = 3;
     private long width_;
     public long Width {
@@ -4904,8 +4652,6 @@ namespace Webcast.Opendata {
         width_ = value;
       }
     }
-
-    /// <summary>Field number for the "height" field.</summary>
     public const int HeightFieldNumber = 4;
     private long height_;
     public long Height {
@@ -4914,8 +4660,6 @@ namespace Webcast.Opendata {
         height_ = value;
       }
     }
-
-    /// <summary>Field number for the "url_key" field.</summary>
     public const int UrlKeyFieldNumber = 5;
     private string urlKey_ = "";
     public string UrlKey {
@@ -5084,8 +4828,6 @@ namespace Webcast.Opendata {
     public MVBaseInfo Clone() {
       return new MVBaseInfo(this);
     }
-
-    /// <summary>Field number for the "vid" field.</summary>
     public const int VidFieldNumber = 1;
     private string vid_ = "";
     public string Vid {
@@ -5094,8 +4836,6 @@ namespace Webcast.Opendata {
         vid_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "cover_url" field.</summary>
     public const int CoverUrlFieldNumber = 2;
     private string coverUrl_ = "";
     public string CoverUrl {
@@ -5104,8 +4844,6 @@ namespace Webcast.Opendata {
         coverUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 3;
     private string title_ = "";
     public string Title {
@@ -5114,8 +4852,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 4;
     private int duration_;
     public int Duration {
@@ -5124,8 +4860,6 @@ namespace Webcast.Opendata {
         duration_ = value;
       }
     }
-
-    /// <summary>Field number for the "download_addr" field.</summary>
     public const int DownloadAddrFieldNumber = 5;
     private global::Webcast.Opendata.MVUrlStruct downloadAddr_;
     public global::Webcast.Opendata.MVUrlStruct DownloadAddr {
@@ -5306,8 +5040,6 @@ namespace Webcast.Opendata {
     public KTVMVInfo Clone() {
       return new KTVMVInfo(this);
     }
-
-    /// <summary>Field number for the "mv_base_info" field.</summary>
     public const int MvBaseInfoFieldNumber = 1;
     private global::Webcast.Opendata.MVBaseInfo mvBaseInfo_;
     public global::Webcast.Opendata.MVBaseInfo MvBaseInfo {
@@ -5316,8 +5048,6 @@ namespace Webcast.Opendata {
         mvBaseInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "count" field.</summary>
     public const int CountFieldNumber = 2;
     private long count_;
     public long Count {
@@ -5326,8 +5056,6 @@ namespace Webcast.Opendata {
         count_ = value;
       }
     }
-
-    /// <summary>Field number for the "create_time" field.</summary>
     public const int CreateTimeFieldNumber = 3;
     private long createTime_;
     public long CreateTime {
@@ -5336,8 +5064,6 @@ namespace Webcast.Opendata {
         createTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "ktv_mv_type" field.</summary>
     public const int KtvMvTypeFieldNumber = 4;
     private global::Webcast.Opendata.KTVMVType ktvMvType_ = global::Webcast.Opendata.KTVMVType.Unknown;
     public global::Webcast.Opendata.KTVMVType KtvMvType {
@@ -5507,8 +5233,6 @@ namespace Webcast.Opendata {
     public ChorusRankUser Clone() {
       return new ChorusRankUser(this);
     }
-
-    /// <summary>Field number for the "open_id" field.</summary>
     public const int OpenIdFieldNumber = 1;
     private string openId_ = "";
     public string OpenId {
@@ -5517,8 +5241,6 @@ namespace Webcast.Opendata {
         openId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "nickname" field.</summary>
     public const int NicknameFieldNumber = 2;
     private string nickname_ = "";
     public string Nickname {
@@ -5527,8 +5249,6 @@ namespace Webcast.Opendata {
         nickname_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "avatar_thumb" field.</summary>
     public const int AvatarThumbFieldNumber = 3;
     private global::Webcast.Opendata.Image avatarThumb_;
     public global::Webcast.Opendata.Image AvatarThumb {
@@ -5537,8 +5257,6 @@ namespace Webcast.Opendata {
         avatarThumb_ = value;
       }
     }
-
-    /// <summary>Field number for the "follow_info" field.</summary>
     public const int FollowInfoFieldNumber = 4;
     private global::Webcast.Opendata.ChorusRankUser.Types.FollowInfo followInfo_;
     public global::Webcast.Opendata.ChorusRankUser.Types.FollowInfo FollowInfo {
@@ -5547,8 +5265,6 @@ namespace Webcast.Opendata {
         followInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "own_room" field.</summary>
     public const int OwnRoomFieldNumber = 5;
     private global::Webcast.Opendata.ChorusRankUser.Types.OwnRoom ownRoom_;
     public global::Webcast.Opendata.ChorusRankUser.Types.OwnRoom OwnRoom {
@@ -5557,8 +5273,6 @@ namespace Webcast.Opendata {
         ownRoom_ = value;
       }
     }
-
-    /// <summary>Field number for the "secret" field.</summary>
     public const int SecretFieldNumber = 6;
     private int secret_;
     public int Secret {
@@ -5567,8 +5281,6 @@ namespace Webcast.Opendata {
         secret_ = value;
       }
     }
-
-    /// <summary>Field number for the "sec_uid" field.</summary>
     public const int SecUidFieldNumber = 7;
     private string secUid_ = "";
     public string SecUid {
@@ -5577,8 +5289,6 @@ namespace Webcast.Opendata {
         secUid_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "id_str" field.</summary>
     public const int IdStrFieldNumber = 8;
     private string idStr_ = "";
     public string IdStr {
@@ -5587,8 +5297,6 @@ namespace Webcast.Opendata {
         idStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "silence_status" field.</summary>
     public const int SilenceStatusFieldNumber = 9;
     private int silenceStatus_;
     public int SilenceStatus {
@@ -5817,7 +5525,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the ChorusRankUser message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class FollowInfo : pb::IMessage<FollowInfo>
@@ -5844,8 +5551,6 @@ namespace Webcast.Opendata {
         public FollowInfo Clone() {
           return new FollowInfo(this);
         }
-
-        /// <summary>Field number for the "follow_status" field.</summary>
         public const int FollowStatusFieldNumber = 1;
         private long followStatus_;
         public long FollowStatus {
@@ -5854,8 +5559,6 @@ namespace Webcast.Opendata {
             followStatus_ = value;
           }
         }
-
-        /// <summary>Field number for the "remark_name" field.</summary>
         public const int RemarkNameFieldNumber = 2;
         private string remarkName_ = "";
         public string RemarkName {
@@ -5980,8 +5683,6 @@ namespace Webcast.Opendata {
         public OwnRoom Clone() {
           return new OwnRoom(this);
         }
-
-        /// <summary>Field number for the "room_ids" field.</summary>
         public const int RoomIdsFieldNumber = 1;
         private static readonly pb::FieldCodec<long> _repeated_roomIds_codec
             = pb::FieldCodec.ForInt64(10);
@@ -5989,8 +5690,6 @@ namespace Webcast.Opendata {
         public pbc::RepeatedField<long> RoomIds {
           get { return roomIds_; }
         }
-
-        /// <summary>Field number for the "room_ids_str" field.</summary>
         public const int RoomIdsStrFieldNumber = 2;
         private static readonly pb::FieldCodec<string> _repeated_roomIdsStr_codec
             = pb::FieldCodec.ForString(18);
@@ -6107,8 +5806,6 @@ namespace Webcast.Opendata {
     public ChorusMidiRank Clone() {
       return new ChorusMidiRank(this);
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 1;
     private global::Webcast.Opendata.ChorusRankUser user_;
     public global::Webcast.Opendata.ChorusRankUser User {
@@ -6117,8 +5814,6 @@ namespace Webcast.Opendata {
         user_ = value;
       }
     }
-
-    /// <summary>Field number for the "rank" field.</summary>
     public const int RankFieldNumber = 2;
     private long rank_;
     public long Rank {
@@ -6127,8 +5822,6 @@ namespace Webcast.Opendata {
         rank_ = value;
       }
     }
-
-    /// <summary>Field number for the "cur_midi_score" field.</summary>
     public const int CurMidiScoreFieldNumber = 3;
     private string curMidiScore_ = "";
     public string CurMidiScore {
@@ -6280,8 +5973,6 @@ namespace Webcast.Opendata {
     public UserChorusInfo Clone() {
       return new UserChorusInfo(this);
     }
-
-    /// <summary>Field number for the "open_id" field.</summary>
     public const int OpenIdFieldNumber = 1;
     private string openId_ = "";
     public string OpenId {
@@ -6290,8 +5981,6 @@ namespace Webcast.Opendata {
         openId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "order" field.</summary>
     public const int OrderFieldNumber = 2;
     private long order_;
     public long Order {
@@ -6300,8 +5989,6 @@ namespace Webcast.Opendata {
         order_ = value;
       }
     }
-
-    /// <summary>Field number for the "need_push_rtc" field.</summary>
     public const int NeedPushRtcFieldNumber = 3;
     private bool needPushRtc_;
     public bool NeedPushRtc {
@@ -6310,8 +5997,6 @@ namespace Webcast.Opendata {
         needPushRtc_ = value;
       }
     }
-
-    /// <summary>Field number for the "need_approach" field.</summary>
     public const int NeedApproachFieldNumber = 4;
     private bool needApproach_;
     public bool NeedApproach {
@@ -6320,8 +6005,6 @@ namespace Webcast.Opendata {
         needApproach_ = value;
       }
     }
-
-    /// <summary>Field number for the "single_segment_midi_score" field.</summary>
     public const int SingleSegmentMidiScoreFieldNumber = 5;
     private double singleSegmentMidiScore_;
     public double SingleSegmentMidiScore {
@@ -6330,8 +6013,6 @@ namespace Webcast.Opendata {
         singleSegmentMidiScore_ = value;
       }
     }
-
-    /// <summary>Field number for the "average_midi_score" field.</summary>
     public const int AverageMidiScoreFieldNumber = 6;
     private double averageMidiScore_;
     public double AverageMidiScore {
@@ -6340,8 +6021,6 @@ namespace Webcast.Opendata {
         averageMidiScore_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_lead" field.</summary>
     public const int IsLeadFieldNumber = 7;
     private bool isLead_;
     public bool IsLead {
@@ -6548,8 +6227,6 @@ namespace Webcast.Opendata {
     public RealTimeChorusSettingUser Clone() {
       return new RealTimeChorusSettingUser(this);
     }
-
-    /// <summary>Field number for the "open_id" field.</summary>
     public const int OpenIdFieldNumber = 1;
     private string openId_ = "";
     public string OpenId {
@@ -6558,8 +6235,6 @@ namespace Webcast.Opendata {
         openId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "nickname" field.</summary>
     public const int NicknameFieldNumber = 2;
     private string nickname_ = "";
     public string Nickname {
@@ -6568,8 +6243,6 @@ namespace Webcast.Opendata {
         nickname_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "avatar_thumb" field.</summary>
     public const int AvatarThumbFieldNumber = 3;
     private global::Webcast.Opendata.Image avatarThumb_;
     public global::Webcast.Opendata.Image AvatarThumb {
@@ -6578,8 +6251,6 @@ namespace Webcast.Opendata {
         avatarThumb_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_selected" field.</summary>
     public const int IsSelectedFieldNumber = 15;
     private bool isSelected_;
     public bool IsSelected {

@@ -36,8 +36,6 @@ namespace Webcast.Opendata {
     public Introduction Clone() {
       return new Introduction(this);
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
     private int type_;
     public int Type {
@@ -46,8 +44,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 2;
     private string content_ = "";
     public string Content {
@@ -173,8 +169,6 @@ namespace Webcast.Opendata {
     public HeaderMedia Clone() {
       return new HeaderMedia(this);
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
     private int type_;
     public int Type {
@@ -183,8 +177,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "image_info" field.</summary>
     public const int ImageInfoFieldNumber = 2;
     private global::Webcast.Opendata.Image imageInfo_;
     public global::Webcast.Opendata.Image ImageInfo {
@@ -193,8 +185,6 @@ namespace Webcast.Opendata {
         imageInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "view_button" field.</summary>
     public const int ViewButtonFieldNumber = 3;
     private global::Webcast.Opendata.HeaderMedia.Types.ViewButton viewButton_;
     public global::Webcast.Opendata.HeaderMedia.Types.ViewButton ViewButton {
@@ -321,7 +311,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the HeaderMedia message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class ViewButton : pb::IMessage<ViewButton>
@@ -349,8 +338,6 @@ namespace Webcast.Opendata {
         public ViewButton Clone() {
           return new ViewButton(this);
         }
-
-        /// <summary>Field number for the "content" field.</summary>
         public const int ContentFieldNumber = 1;
         private string content_ = "";
         public string Content {
@@ -359,8 +346,6 @@ namespace Webcast.Opendata {
             content_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "icon" field.</summary>
         public const int IconFieldNumber = 2;
         private global::Webcast.Opendata.Image icon_;
         public global::Webcast.Opendata.Image Icon {
@@ -369,8 +354,6 @@ namespace Webcast.Opendata {
             icon_ = value;
           }
         }
-
-        /// <summary>Field number for the "jump_schema" field.</summary>
         public const int JumpSchemaFieldNumber = 3;
         private string jumpSchema_ = "";
         public string JumpSchema {
@@ -522,8 +505,6 @@ namespace Webcast.Opendata {
     public ProductTag Clone() {
       return new ProductTag(this);
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 1;
     private global::Webcast.Opendata.Image icon_;
     public global::Webcast.Opendata.Image Icon {
@@ -532,8 +513,6 @@ namespace Webcast.Opendata {
         icon_ = value;
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 2;
     private string content_ = "";
     public string Content {
@@ -666,8 +645,6 @@ namespace Webcast.Opendata {
     public ContentTip Clone() {
       return new ContentTip(this);
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 1;
     private string title_ = "";
     public string Title {
@@ -676,8 +653,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "context" field.</summary>
     public const int ContextFieldNumber = 2;
     private string context_ = "";
     public string Context {
@@ -686,8 +661,6 @@ namespace Webcast.Opendata {
         context_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "click_title" field.</summary>
     public const int ClickTitleFieldNumber = 3;
     private string clickTitle_ = "";
     public string ClickTitle {
@@ -696,8 +669,6 @@ namespace Webcast.Opendata {
         clickTitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "click_context" field.</summary>
     public const int ClickContextFieldNumber = 4;
     private string clickContext_ = "";
     public string ClickContext {
@@ -854,8 +825,6 @@ namespace Webcast.Opendata {
     public ProductSellingPoint Clone() {
       return new ProductSellingPoint(this);
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
     private int type_;
     public int Type {
@@ -864,8 +833,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 2;
     private string content_ = "";
     public string Content {
@@ -995,8 +962,6 @@ namespace Webcast.Opendata {
     public ProductPriceStruct Clone() {
       return new ProductPriceStruct(this);
     }
-
-    /// <summary>Field number for the "amount" field.</summary>
     public const int AmountFieldNumber = 1;
     private string amount_ = "";
     public string Amount {
@@ -1005,8 +970,6 @@ namespace Webcast.Opendata {
         amount_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "currency" field.</summary>
     public const int CurrencyFieldNumber = 2;
     private string currency_ = "";
     public string Currency {
@@ -1015,8 +978,6 @@ namespace Webcast.Opendata {
         currency_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "pos" field.</summary>
     public const int PosFieldNumber = 3;
     private long pos_;
     public long Pos {
@@ -1025,8 +986,6 @@ namespace Webcast.Opendata {
         pos_ = value;
       }
     }
-
-    /// <summary>Field number for the "pay_type" field.</summary>
     public const int PayTypeFieldNumber = 4;
     private static readonly pb::FieldCodec<int> _repeated_payType_codec
         = pb::FieldCodec.ForInt32(34);
@@ -1034,8 +993,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<int> PayType {
       get { return payType_; }
     }
-
-    /// <summary>Field number for the "full_price" field.</summary>
     public const int FullPriceFieldNumber = 5;
     private string fullPrice_ = "";
     public string FullPrice {
@@ -1044,8 +1001,6 @@ namespace Webcast.Opendata {
         fullPrice_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "countdown_timestamp" field.</summary>
     public const int CountdownTimestampFieldNumber = 6;
     private long countdownTimestamp_;
     public long CountdownTimestamp {
@@ -1054,8 +1009,6 @@ namespace Webcast.Opendata {
         countdownTimestamp_ = value;
       }
     }
-
-    /// <summary>Field number for the "start" field.</summary>
     public const int StartFieldNumber = 7;
     private string start_ = "";
     public string Start {
@@ -1266,8 +1219,6 @@ namespace Webcast.Opendata {
     public LiveInfo Clone() {
       return new LiveInfo(this);
     }
-
-    /// <summary>Field number for the "room_id" field.</summary>
     public const int RoomIdFieldNumber = 1;
     private long roomId_;
     public long RoomId {
@@ -1276,8 +1227,6 @@ namespace Webcast.Opendata {
         roomId_ = value;
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 2;
     private string title_ = "";
     public string Title {
@@ -1286,8 +1235,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "episode_stage" field.</summary>
     public const int EpisodeStageFieldNumber = 3;
     private int episodeStage_;
     public int EpisodeStage {
@@ -1296,8 +1243,6 @@ namespace Webcast.Opendata {
         episodeStage_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_start_time" field.</summary>
     public const int RoomStartTimeFieldNumber = 4;
     private long roomStartTime_;
     public long RoomStartTime {
@@ -1306,8 +1251,6 @@ namespace Webcast.Opendata {
         roomStartTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "live_status" field.</summary>
     public const int LiveStatusFieldNumber = 5;
     private int liveStatus_;
     public int LiveStatus {
@@ -1316,8 +1259,6 @@ namespace Webcast.Opendata {
         liveStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "vid" field.</summary>
     public const int VidFieldNumber = 6;
     private string vid_ = "";
     public string Vid {
@@ -1326,8 +1267,6 @@ namespace Webcast.Opendata {
         vid_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "replay_id_str" field.</summary>
     public const int ReplayIdStrFieldNumber = 7;
     private string replayIdStr_ = "";
     public string ReplayIdStr {
@@ -1336,8 +1275,6 @@ namespace Webcast.Opendata {
         replayIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "is_replay" field.</summary>
     public const int IsReplayFieldNumber = 8;
     private bool isReplay_;
     public bool IsReplay {
@@ -1346,8 +1283,6 @@ namespace Webcast.Opendata {
         isReplay_ = value;
       }
     }
-
-    /// <summary>Field number for the "delivery" field.</summary>
     public const int DeliveryFieldNumber = 9;
     private int delivery_;
     public int Delivery {
@@ -1356,8 +1291,6 @@ namespace Webcast.Opendata {
         delivery_ = value;
       }
     }
-
-    /// <summary>Field number for the "view_right" field.</summary>
     public const int ViewRightFieldNumber = 10;
     private long viewRight_;
     public long ViewRight {
@@ -1366,8 +1299,6 @@ namespace Webcast.Opendata {
         viewRight_ = value;
       }
     }
-
-    /// <summary>Field number for the "anchor_sign_tag_content" field.</summary>
     public const int AnchorSignTagContentFieldNumber = 11;
     private string anchorSignTagContent_ = "";
     public string AnchorSignTagContent {
@@ -1376,8 +1307,6 @@ namespace Webcast.Opendata {
         anchorSignTagContent_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "room_id_str" field.</summary>
     public const int RoomIdStrFieldNumber = 12;
     private string roomIdStr_ = "";
     public string RoomIdStr {
@@ -1386,8 +1315,6 @@ namespace Webcast.Opendata {
         roomIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "paid_live_bring_product_flag" field.</summary>
     public const int PaidLiveBringProductFlagFieldNumber = 13;
     private int paidLiveBringProductFlag_;
     public int PaidLiveBringProductFlag {
@@ -1396,8 +1323,6 @@ namespace Webcast.Opendata {
         paidLiveBringProductFlag_ = value;
       }
     }
-
-    /// <summary>Field number for the "living_sku_id" field.</summary>
     public const int LivingSkuIdFieldNumber = 14;
     private string livingSkuId_ = "";
     public string LivingSkuId {
@@ -1721,8 +1646,6 @@ namespace Webcast.Opendata {
     public ItemInfo Clone() {
       return new ItemInfo(this);
     }
-
-    /// <summary>Field number for the "item_id" field.</summary>
     public const int ItemIdFieldNumber = 1;
     private long itemId_;
     public long ItemId {
@@ -1731,8 +1654,6 @@ namespace Webcast.Opendata {
         itemId_ = value;
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 2;
     private string title_ = "";
     public string Title {
@@ -1741,8 +1662,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "tag_type" field.</summary>
     public const int TagTypeFieldNumber = 3;
     private string tagType_ = "";
     public string TagType {
@@ -1751,8 +1670,6 @@ namespace Webcast.Opendata {
         tagType_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "lastest" field.</summary>
     public const int LastestFieldNumber = 4;
     private int lastest_;
     public int Lastest {
@@ -1761,8 +1678,6 @@ namespace Webcast.Opendata {
         lastest_ = value;
       }
     }
-
-    /// <summary>Field number for the "total" field.</summary>
     public const int TotalFieldNumber = 5;
     private int total_;
     public int Total {
@@ -1771,8 +1686,6 @@ namespace Webcast.Opendata {
         total_ = value;
       }
     }
-
-    /// <summary>Field number for the "play_counts" field.</summary>
     public const int PlayCountsFieldNumber = 6;
     private string playCounts_ = "";
     public string PlayCounts {
@@ -1781,8 +1694,6 @@ namespace Webcast.Opendata {
         playCounts_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "view_right" field.</summary>
     public const int ViewRightFieldNumber = 7;
     private long viewRight_;
     public long ViewRight {
@@ -1791,8 +1702,6 @@ namespace Webcast.Opendata {
         viewRight_ = value;
       }
     }
-
-    /// <summary>Field number for the "item_id_str" field.</summary>
     public const int ItemIdStrFieldNumber = 8;
     private string itemIdStr_ = "";
     public string ItemIdStr {
@@ -1801,8 +1710,6 @@ namespace Webcast.Opendata {
         itemIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 9;
     private int duration_;
     public int Duration {
@@ -2047,8 +1954,6 @@ namespace Webcast.Opendata {
     public ContentInfo Clone() {
       return new ContentInfo(this);
     }
-
-    /// <summary>Field number for the "content_id" field.</summary>
     public const int ContentIdFieldNumber = 1;
     private long contentId_;
     public long ContentId {
@@ -2057,8 +1962,6 @@ namespace Webcast.Opendata {
         contentId_ = value;
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 2;
     private string title_ = "";
     public string Title {
@@ -2067,8 +1970,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "tag_type" field.</summary>
     public const int TagTypeFieldNumber = 3;
     private string tagType_ = "";
     public string TagType {
@@ -2077,8 +1978,6 @@ namespace Webcast.Opendata {
         tagType_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "lastest" field.</summary>
     public const int LastestFieldNumber = 4;
     private int lastest_;
     public int Lastest {
@@ -2087,8 +1986,6 @@ namespace Webcast.Opendata {
         lastest_ = value;
       }
     }
-
-    /// <summary>Field number for the "total" field.</summary>
     public const int TotalFieldNumber = 5;
     private int total_;
     public int Total {
@@ -2097,8 +1994,6 @@ namespace Webcast.Opendata {
         total_ = value;
       }
     }
-
-    /// <summary>Field number for the "category" field.</summary>
     public const int CategoryFieldNumber = 6;
     private string category_ = "";
     public string Category {
@@ -2107,8 +2002,6 @@ namespace Webcast.Opendata {
         category_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "view_right" field.</summary>
     public const int ViewRightFieldNumber = 7;
     private long viewRight_;
     public long ViewRight {
@@ -2117,8 +2010,6 @@ namespace Webcast.Opendata {
         viewRight_ = value;
       }
     }
-
-    /// <summary>Field number for the "content_id_str" field.</summary>
     public const int ContentIdStrFieldNumber = 8;
     private string contentIdStr_ = "";
     public string ContentIdStr {
@@ -2127,8 +2018,6 @@ namespace Webcast.Opendata {
         contentIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 9;
     private int duration_;
     public int Duration {
@@ -2137,8 +2026,6 @@ namespace Webcast.Opendata {
         duration_ = value;
       }
     }
-
-    /// <summary>Field number for the "promise_update_time" field.</summary>
     public const int PromiseUpdateTimeFieldNumber = 10;
     private long promiseUpdateTime_;
     public long PromiseUpdateTime {
@@ -2391,8 +2278,6 @@ namespace Webcast.Opendata {
     public PaymentArea Clone() {
       return new PaymentArea(this);
     }
-
-    /// <summary>Field number for the "pay_button" field.</summary>
     public const int PayButtonFieldNumber = 1;
     private global::Webcast.Opendata.PaymentArea.Types.PayButton payButton_;
     public global::Webcast.Opendata.PaymentArea.Types.PayButton PayButton {
@@ -2401,8 +2286,6 @@ namespace Webcast.Opendata {
         payButton_ = value;
       }
     }
-
-    /// <summary>Field number for the "additional_button" field.</summary>
     public const int AdditionalButtonFieldNumber = 2;
     private global::Webcast.Opendata.PaymentArea.Types.AdditionalButton additionalButton_;
     public global::Webcast.Opendata.PaymentArea.Types.AdditionalButton AdditionalButton {
@@ -2513,7 +2396,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the PaymentArea message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class PayButton : pb::IMessage<PayButton>
@@ -2545,8 +2427,6 @@ namespace Webcast.Opendata {
         public PayButton Clone() {
           return new PayButton(this);
         }
-
-        /// <summary>Field number for the "content" field.</summary>
         public const int ContentFieldNumber = 1;
         private string content_ = "";
         public string Content {
@@ -2555,8 +2435,6 @@ namespace Webcast.Opendata {
             content_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "icon" field.</summary>
         public const int IconFieldNumber = 2;
         private global::Webcast.Opendata.Image icon_;
         public global::Webcast.Opendata.Image Icon {
@@ -2565,8 +2443,6 @@ namespace Webcast.Opendata {
             icon_ = value;
           }
         }
-
-        /// <summary>Field number for the "jump_schema" field.</summary>
         public const int JumpSchemaFieldNumber = 3;
         private string jumpSchema_ = "";
         public string JumpSchema {
@@ -2575,8 +2451,6 @@ namespace Webcast.Opendata {
             jumpSchema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "avilable" field.</summary>
         public const int AvilableFieldNumber = 4;
         private int avilable_;
         public int Avilable {
@@ -2585,8 +2459,6 @@ namespace Webcast.Opendata {
             avilable_ = value;
           }
         }
-
-        /// <summary>Field number for the "copy_writing" field.</summary>
         public const int CopyWritingFieldNumber = 5;
         private string copyWriting_ = "";
         public string CopyWriting {
@@ -2595,8 +2467,6 @@ namespace Webcast.Opendata {
             copyWriting_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "click_type" field.</summary>
         public const int ClickTypeFieldNumber = 6;
         private int clickType_;
         public int ClickType {
@@ -2605,8 +2475,6 @@ namespace Webcast.Opendata {
             clickType_ = value;
           }
         }
-
-        /// <summary>Field number for the "is_new_ent_trade" field.</summary>
         public const int IsNewEntTradeFieldNumber = 7;
         private bool isNewEntTrade_;
         public bool IsNewEntTrade {
@@ -2820,8 +2688,6 @@ namespace Webcast.Opendata {
         public AdditionalButton Clone() {
           return new AdditionalButton(this);
         }
-
-        /// <summary>Field number for the "content" field.</summary>
         public const int ContentFieldNumber = 1;
         private string content_ = "";
         public string Content {
@@ -2830,8 +2696,6 @@ namespace Webcast.Opendata {
             content_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "icon" field.</summary>
         public const int IconFieldNumber = 2;
         private global::Webcast.Opendata.Image icon_;
         public global::Webcast.Opendata.Image Icon {
@@ -2840,8 +2704,6 @@ namespace Webcast.Opendata {
             icon_ = value;
           }
         }
-
-        /// <summary>Field number for the "jump_schema" field.</summary>
         public const int JumpSchemaFieldNumber = 3;
         private string jumpSchema_ = "";
         public string JumpSchema {
@@ -2850,8 +2712,6 @@ namespace Webcast.Opendata {
             jumpSchema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "avilable" field.</summary>
         public const int AvilableFieldNumber = 4;
         private int avilable_;
         public int Avilable {
@@ -2860,8 +2720,6 @@ namespace Webcast.Opendata {
             avilable_ = value;
           }
         }
-
-        /// <summary>Field number for the "copy_writing" field.</summary>
         public const int CopyWritingFieldNumber = 5;
         private string copyWriting_ = "";
         public string CopyWriting {
@@ -3047,8 +2905,6 @@ namespace Webcast.Opendata {
     public ProductRichText Clone() {
       return new ProductRichText(this);
     }
-
-    /// <summary>Field number for the "rich_type" field.</summary>
     public const int RichTypeFieldNumber = 1;
     private int richType_;
     public int RichType {
@@ -3057,8 +2913,6 @@ namespace Webcast.Opendata {
         richType_ = value;
       }
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 2;
     private global::Webcast.Opendata.ProductRichText.Types.Text text_;
     public global::Webcast.Opendata.ProductRichText.Types.Text Text {
@@ -3067,8 +2921,6 @@ namespace Webcast.Opendata {
         text_ = value;
       }
     }
-
-    /// <summary>Field number for the "image" field.</summary>
     public const int ImageFieldNumber = 3;
     private global::Webcast.Opendata.ProductRichText.Types.Image image_;
     public global::Webcast.Opendata.ProductRichText.Types.Image Image {
@@ -3077,8 +2929,6 @@ namespace Webcast.Opendata {
         image_ = value;
       }
     }
-
-    /// <summary>Field number for the "count_down" field.</summary>
     public const int CountDownFieldNumber = 4;
     private global::Webcast.Opendata.ProductRichText.Types.CountDown countDown_;
     public global::Webcast.Opendata.ProductRichText.Types.CountDown CountDown {
@@ -3227,7 +3077,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the ProductRichText message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class Text : pb::IMessage<Text>
@@ -3261,8 +3110,6 @@ namespace Webcast.Opendata {
         public Text Clone() {
           return new Text(this);
         }
-
-        /// <summary>Field number for the "text" field.</summary>
         public const int Text_FieldNumber = 1;
         private string text_ = "";
         public string Text_ {
@@ -3271,8 +3118,6 @@ namespace Webcast.Opendata {
             text_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "font_size" field.</summary>
         public const int FontSizeFieldNumber = 2;
         private int fontSize_;
         public int FontSize {
@@ -3281,8 +3126,6 @@ namespace Webcast.Opendata {
             fontSize_ = value;
           }
         }
-
-        /// <summary>Field number for the "color" field.</summary>
         public const int ColorFieldNumber = 3;
         private string color_ = "";
         public string Color {
@@ -3291,8 +3134,6 @@ namespace Webcast.Opendata {
             color_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "background_color" field.</summary>
         public const int BackgroundColorFieldNumber = 4;
         private string backgroundColor_ = "";
         public string BackgroundColor {
@@ -3301,8 +3142,6 @@ namespace Webcast.Opendata {
             backgroundColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "font_weight" field.</summary>
         public const int FontWeightFieldNumber = 5;
         private int fontWeight_;
         public int FontWeight {
@@ -3311,8 +3150,6 @@ namespace Webcast.Opendata {
             fontWeight_ = value;
           }
         }
-
-        /// <summary>Field number for the "font_style" field.</summary>
         public const int FontStyleFieldNumber = 6;
         private string fontStyle_ = "";
         public string FontStyle {
@@ -3321,8 +3158,6 @@ namespace Webcast.Opendata {
             fontStyle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "text_decoration" field.</summary>
         public const int TextDecorationFieldNumber = 7;
         private string textDecoration_ = "";
         public string TextDecoration {
@@ -3331,8 +3166,6 @@ namespace Webcast.Opendata {
             textDecoration_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "font_family" field.</summary>
         public const int FontFamilyFieldNumber = 8;
         private string fontFamily_ = "";
         public string FontFamily {
@@ -3341,8 +3174,6 @@ namespace Webcast.Opendata {
             fontFamily_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "line_height" field.</summary>
         public const int LineHeightFieldNumber = 9;
         private int lineHeight_;
         public int LineHeight {
@@ -3580,8 +3411,6 @@ namespace Webcast.Opendata {
         public Image Clone() {
           return new Image(this);
         }
-
-        /// <summary>Field number for the "img" field.</summary>
         public const int ImgFieldNumber = 1;
         private global::Webcast.Opendata.Image img_;
         public global::Webcast.Opendata.Image Img {
@@ -3590,8 +3419,6 @@ namespace Webcast.Opendata {
             img_ = value;
           }
         }
-
-        /// <summary>Field number for the "width" field.</summary>
         public const int WidthFieldNumber = 2;
         private int width_;
         public int Width {
@@ -3600,8 +3427,6 @@ namespace Webcast.Opendata {
             width_ = value;
           }
         }
-
-        /// <summary>Field number for the "height" field.</summary>
         public const int HeightFieldNumber = 3;
         private int height_;
         public int Height {
@@ -3750,8 +3575,6 @@ namespace Webcast.Opendata {
         public CountDown Clone() {
           return new CountDown(this);
         }
-
-        /// <summary>Field number for the "countdown" field.</summary>
         public const int CountdownFieldNumber = 1;
         private int countdown_;
         public int Countdown {
@@ -3760,8 +3583,6 @@ namespace Webcast.Opendata {
             countdown_ = value;
           }
         }
-
-        /// <summary>Field number for the "font_size" field.</summary>
         public const int FontSizeFieldNumber = 2;
         private int fontSize_;
         public int FontSize {
@@ -3770,8 +3591,6 @@ namespace Webcast.Opendata {
             fontSize_ = value;
           }
         }
-
-        /// <summary>Field number for the "color" field.</summary>
         public const int ColorFieldNumber = 3;
         private string color_ = "";
         public string Color {
@@ -3780,8 +3599,6 @@ namespace Webcast.Opendata {
             color_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "place_holder" field.</summary>
         public const int PlaceHolderFieldNumber = 4;
         private string placeHolder_ = "";
         public string PlaceHolder {
@@ -3943,8 +3760,6 @@ namespace Webcast.Opendata {
     public ProductPriceRichText Clone() {
       return new ProductPriceRichText(this);
     }
-
-    /// <summary>Field number for the "rich_texts" field.</summary>
     public const int RichTextsFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.ProductRichText> _repeated_richTexts_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.ProductRichText.Parser);
@@ -3952,8 +3767,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.ProductRichText> RichTexts {
       get { return richTexts_; }
     }
-
-    /// <summary>Field number for the "extra" field.</summary>
     public const int ExtraFieldNumber = 2;
     private static readonly pbc::MapField<string, string>.Codec _map_extra_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 18);
@@ -4064,8 +3877,6 @@ namespace Webcast.Opendata {
     public ProductCommentUser Clone() {
       return new ProductCommentUser(this);
     }
-
-    /// <summary>Field number for the "UID" field.</summary>
     public const int UIDFieldNumber = 1;
     private string uID_ = "";
     public string UID {
@@ -4074,8 +3885,6 @@ namespace Webcast.Opendata {
         uID_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "NickName" field.</summary>
     public const int NickNameFieldNumber = 2;
     private string nickName_ = "";
     public string NickName {
@@ -4084,8 +3893,6 @@ namespace Webcast.Opendata {
         nickName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "Avatar" field.</summary>
     public const int AvatarFieldNumber = 3;
     private global::Webcast.Opendata.Image avatar_;
     public global::Webcast.Opendata.Image Avatar {
@@ -4241,8 +4048,6 @@ namespace Webcast.Opendata {
     public ProductComment Clone() {
       return new ProductComment(this);
     }
-
-    /// <summary>Field number for the "CommentID" field.</summary>
     public const int CommentIDFieldNumber = 1;
     private string commentID_ = "";
     public string CommentID {
@@ -4251,8 +4056,6 @@ namespace Webcast.Opendata {
         commentID_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "Text" field.</summary>
     public const int TextFieldNumber = 2;
     private string text_ = "";
     public string Text {
@@ -4261,8 +4064,6 @@ namespace Webcast.Opendata {
         text_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "Rate" field.</summary>
     public const int RateFieldNumber = 3;
     private string rate_ = "";
     public string Rate {
@@ -4271,8 +4072,6 @@ namespace Webcast.Opendata {
         rate_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "CreateTime" field.</summary>
     public const int CreateTimeFieldNumber = 4;
     private string createTime_ = "";
     public string CreateTime {
@@ -4281,8 +4080,6 @@ namespace Webcast.Opendata {
         createTime_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "DiggCount" field.</summary>
     public const int DiggCountFieldNumber = 5;
     private string diggCount_ = "";
     public string DiggCount {
@@ -4291,8 +4088,6 @@ namespace Webcast.Opendata {
         diggCount_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "UserDigged" field.</summary>
     public const int UserDiggedFieldNumber = 6;
     private int userDigged_;
     public int UserDigged {
@@ -4301,8 +4096,6 @@ namespace Webcast.Opendata {
         userDigged_ = value;
       }
     }
-
-    /// <summary>Field number for the "Status" field.</summary>
     public const int StatusFieldNumber = 7;
     private string status_ = "";
     public string Status {
@@ -4311,8 +4104,6 @@ namespace Webcast.Opendata {
         status_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "Anonymous" field.</summary>
     public const int AnonymousFieldNumber = 8;
     private int anonymous_;
     public int Anonymous {
@@ -4321,8 +4112,6 @@ namespace Webcast.Opendata {
         anonymous_ = value;
       }
     }
-
-    /// <summary>Field number for the "User" field.</summary>
     public const int UserFieldNumber = 9;
     private global::Webcast.Opendata.ProductCommentUser user_;
     public global::Webcast.Opendata.ProductCommentUser User {
@@ -4331,8 +4120,6 @@ namespace Webcast.Opendata {
         user_ = value;
       }
     }
-
-    /// <summary>Field number for the "IsAuthorDigged" field.</summary>
     public const int IsAuthorDiggedFieldNumber = 10;
     private int isAuthorDigged_;
     public int IsAuthorDigged {
@@ -4341,8 +4128,6 @@ namespace Webcast.Opendata {
         isAuthorDigged_ = value;
       }
     }
-
-    /// <summary>Field number for the "Location" field.</summary>
     public const int LocationFieldNumber = 11;
     private string location_ = "";
     public string Location {
@@ -4620,8 +4405,6 @@ namespace Webcast.Opendata {
     public ProductComments Clone() {
       return new ProductComments(this);
     }
-
-    /// <summary>Field number for the "Title" field.</summary>
     public const int TitleFieldNumber = 1;
     private string title_ = "";
     public string Title {
@@ -4630,8 +4413,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "TotalCount" field.</summary>
     public const int TotalCountFieldNumber = 2;
     private string totalCount_ = "";
     public string TotalCount {
@@ -4640,8 +4421,6 @@ namespace Webcast.Opendata {
         totalCount_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "JumpTitle" field.</summary>
     public const int JumpTitleFieldNumber = 3;
     private string jumpTitle_ = "";
     public string JumpTitle {
@@ -4650,8 +4429,6 @@ namespace Webcast.Opendata {
         jumpTitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "JumpSchema" field.</summary>
     public const int JumpSchemaFieldNumber = 4;
     private string jumpSchema_ = "";
     public string JumpSchema {
@@ -4660,8 +4437,6 @@ namespace Webcast.Opendata {
         jumpSchema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "Comments" field.</summary>
     public const int CommentsFieldNumber = 5;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.ProductComment> _repeated_comments_codec
         = pb::FieldCodec.ForMessage(42, global::Webcast.Opendata.ProductComment.Parser);
@@ -4832,8 +4607,6 @@ namespace Webcast.Opendata {
     public PurchaseSimpleData Clone() {
       return new PurchaseSimpleData(this);
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
     private int type_;
     public int Type {
@@ -4842,8 +4615,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 2;
     private string name_ = "";
     public string Name {
@@ -4852,8 +4623,6 @@ namespace Webcast.Opendata {
         name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "tags" field.</summary>
     public const int TagsFieldNumber = 3;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.ProductTag> _repeated_tags_codec
         = pb::FieldCodec.ForMessage(26, global::Webcast.Opendata.ProductTag.Parser);
@@ -4861,8 +4630,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.ProductTag> Tags {
       get { return tags_; }
     }
-
-    /// <summary>Field number for the "start_sell_time" field.</summary>
     public const int StartSellTimeFieldNumber = 4;
     private long startSellTime_;
     public long StartSellTime {
@@ -4871,8 +4638,6 @@ namespace Webcast.Opendata {
         startSellTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "closing_sell_time" field.</summary>
     public const int ClosingSellTimeFieldNumber = 5;
     private long closingSellTime_;
     public long ClosingSellTime {
@@ -4881,8 +4646,6 @@ namespace Webcast.Opendata {
         closingSellTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "sell_status" field.</summary>
     public const int SellStatusFieldNumber = 6;
     private int sellStatus_;
     public int SellStatus {
@@ -4891,8 +4654,6 @@ namespace Webcast.Opendata {
         sellStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "purchase_status" field.</summary>
     public const int PurchaseStatusFieldNumber = 7;
     private int purchaseStatus_;
     public int PurchaseStatus {
@@ -4901,8 +4662,6 @@ namespace Webcast.Opendata {
         purchaseStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "price_info" field.</summary>
     public const int PriceInfoFieldNumber = 8;
     private global::Webcast.Opendata.ProductPriceStruct priceInfo_;
     public global::Webcast.Opendata.ProductPriceStruct PriceInfo {
@@ -5132,8 +4891,6 @@ namespace Webcast.Opendata {
     public ParentProductSimpleData Clone() {
       return new ParentProductSimpleData(this);
     }
-
-    /// <summary>Field number for the "product_id" field.</summary>
     public const int ProductIdFieldNumber = 1;
     private string productId_ = "";
     public string ProductId {
@@ -5142,8 +4899,6 @@ namespace Webcast.Opendata {
         productId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 2;
     private string title_ = "";
     public string Title {
@@ -5152,8 +4907,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "sub_title" field.</summary>
     public const int SubTitleFieldNumber = 3;
     private string subTitle_ = "";
     public string SubTitle {
@@ -5162,8 +4915,6 @@ namespace Webcast.Opendata {
         subTitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "cover" field.</summary>
     public const int CoverFieldNumber = 4;
     private global::Webcast.Opendata.Image cover_;
     public global::Webcast.Opendata.Image Cover {
@@ -5172,8 +4923,6 @@ namespace Webcast.Opendata {
         cover_ = value;
       }
     }
-
-    /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 5;
     private int status_;
     public int Status {
@@ -5182,8 +4931,6 @@ namespace Webcast.Opendata {
         status_ = value;
       }
     }
-
-    /// <summary>Field number for the "view_right" field.</summary>
     public const int ViewRightFieldNumber = 6;
     private long viewRight_;
     public long ViewRight {
@@ -5192,8 +4939,6 @@ namespace Webcast.Opendata {
         viewRight_ = value;
       }
     }
-
-    /// <summary>Field number for the "bind_sub_product_count" field.</summary>
     public const int BindSubProductCountFieldNumber = 7;
     private int bindSubProductCount_;
     public int BindSubProductCount {
@@ -5202,8 +4947,6 @@ namespace Webcast.Opendata {
         bindSubProductCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "data" field.</summary>
     public const int DataFieldNumber = 8;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.PurchaseSimpleData> _repeated_data_codec
         = pb::FieldCodec.ForMessage(66, global::Webcast.Opendata.PurchaseSimpleData.Parser);
@@ -5211,8 +4954,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.PurchaseSimpleData> Data {
       get { return data_; }
     }
-
-    /// <summary>Field number for the "sub_title_tag" field.</summary>
     public const int SubTitleTagFieldNumber = 9;
     private string subTitleTag_ = "";
     public string SubTitleTag {
@@ -5221,8 +4962,6 @@ namespace Webcast.Opendata {
         subTitleTag_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "current_show_num" field.</summary>
     public const int CurrentShowNumFieldNumber = 10;
     private int currentShowNum_;
     public int CurrentShowNum {
@@ -5231,8 +4970,6 @@ namespace Webcast.Opendata {
         currentShowNum_ = value;
       }
     }
-
-    /// <summary>Field number for the "remain_sub_tickets_count" field.</summary>
     public const int RemainSubTicketsCountFieldNumber = 11;
     private int remainSubTicketsCount_;
     public int RemainSubTicketsCount {
@@ -5241,8 +4978,6 @@ namespace Webcast.Opendata {
         remainSubTicketsCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "latest_finish_time" field.</summary>
     public const int LatestFinishTimeFieldNumber = 12;
     private long latestFinishTime_;
     public long LatestFinishTime {
@@ -5526,8 +5261,6 @@ namespace Webcast.Opendata {
     public Combined Clone() {
       return new Combined(this);
     }
-
-    /// <summary>Field number for the "bind_sub_ticket_list" field.</summary>
     public const int BindSubTicketListFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.BindSubProductData> _repeated_bindSubTicketList_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.BindSubProductData.Parser);
@@ -5535,8 +5268,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.BindSubProductData> BindSubTicketList {
       get { return bindSubTicketList_; }
     }
-
-    /// <summary>Field number for the "parent_ticket_panel_data" field.</summary>
     public const int ParentTicketPanelDataFieldNumber = 2;
     private global::Webcast.Opendata.ParentProductSimpleData parentTicketPanelData_;
     public global::Webcast.Opendata.ParentProductSimpleData ParentTicketPanelData {
@@ -5663,8 +5394,6 @@ namespace Webcast.Opendata {
     public Comments Clone() {
       return new Comments(this);
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 1;
     private string title_ = "";
     public string Title {
@@ -5673,8 +5402,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "count" field.</summary>
     public const int CountFieldNumber = 2;
     private int count_;
     public int Count {
@@ -5683,8 +5410,6 @@ namespace Webcast.Opendata {
         count_ = value;
       }
     }
-
-    /// <summary>Field number for the "hasMore" field.</summary>
     public const int HasMoreFieldNumber = 3;
     private bool hasMore_;
     public bool HasMore {
@@ -5693,8 +5418,6 @@ namespace Webcast.Opendata {
         hasMore_ = value;
       }
     }
-
-    /// <summary>Field number for the "jump_schema" field.</summary>
     public const int JumpSchemaFieldNumber = 4;
     private string jumpSchema_ = "";
     public string JumpSchema {
@@ -5703,8 +5426,6 @@ namespace Webcast.Opendata {
         jumpSchema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "texts" field.</summary>
     public const int TextsFieldNumber = 5;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.Comments.Types.TextInfo> _repeated_texts_codec
         = pb::FieldCodec.ForMessage(42, global::Webcast.Opendata.Comments.Types.TextInfo.Parser);
@@ -5843,7 +5564,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the Comments message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class TextInfo : pb::IMessage<TextInfo>
@@ -5874,8 +5594,6 @@ namespace Webcast.Opendata {
         public TextInfo Clone() {
           return new TextInfo(this);
         }
-
-        /// <summary>Field number for the "comment_id" field.</summary>
         public const int CommentIdFieldNumber = 1;
         private long commentId_;
         public long CommentId {
@@ -5884,8 +5602,6 @@ namespace Webcast.Opendata {
             commentId_ = value;
           }
         }
-
-        /// <summary>Field number for the "user_info" field.</summary>
         public const int UserInfoFieldNumber = 2;
         private global::Webcast.Opendata.Comments.Types.TextInfo.Types.UserInfo userInfo_;
         public global::Webcast.Opendata.Comments.Types.TextInfo.Types.UserInfo UserInfo {
@@ -5894,8 +5610,6 @@ namespace Webcast.Opendata {
             userInfo_ = value;
           }
         }
-
-        /// <summary>Field number for the "text" field.</summary>
         public const int TextFieldNumber = 3;
         private string text_ = "";
         public string Text {
@@ -5904,8 +5618,6 @@ namespace Webcast.Opendata {
             text_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "digg_count" field.</summary>
         public const int DiggCountFieldNumber = 4;
         private int diggCount_;
         public int DiggCount {
@@ -5914,8 +5626,6 @@ namespace Webcast.Opendata {
             diggCount_ = value;
           }
         }
-
-        /// <summary>Field number for the "create_time_stamp" field.</summary>
         public const int CreateTimeStampFieldNumber = 5;
         private long createTimeStamp_;
         public long CreateTimeStamp {
@@ -5924,8 +5634,6 @@ namespace Webcast.Opendata {
             createTimeStamp_ = value;
           }
         }
-
-        /// <summary>Field number for the "comment_id_str" field.</summary>
         public const int CommentIdStrFieldNumber = 6;
         private string commentIdStr_ = "";
         public string CommentIdStr {
@@ -6094,7 +5802,6 @@ namespace Webcast.Opendata {
 
 
         #region Nested types
-        /// <summary>Container for nested types declared in the TextInfo message type.</summary>
         public static partial class Types {
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
           public sealed partial class UserInfo : pb::IMessage<UserInfo>
@@ -6122,8 +5829,6 @@ namespace Webcast.Opendata {
             public UserInfo Clone() {
               return new UserInfo(this);
             }
-
-            /// <summary>Field number for the "open_id" field.</summary>
             public const int OpenIdFieldNumber = 1;
             private string openId_ = "";
             public string OpenId {
@@ -6132,8 +5837,6 @@ namespace Webcast.Opendata {
                 openId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
               }
             }
-
-            /// <summary>Field number for the "name" field.</summary>
             public const int NameFieldNumber = 2;
             private string name_ = "";
             public string Name {
@@ -6142,8 +5845,6 @@ namespace Webcast.Opendata {
                 name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
               }
             }
-
-            /// <summary>Field number for the "avatar" field.</summary>
             public const int AvatarFieldNumber = 3;
             private global::Webcast.Opendata.Image avatar_;
             public global::Webcast.Opendata.Image Avatar {
@@ -6302,8 +6003,6 @@ namespace Webcast.Opendata {
     public Author Clone() {
       return new Author(this);
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
     private int type_;
     public int Type {
@@ -6312,8 +6011,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_info" field.</summary>
     public const int UserInfoFieldNumber = 2;
     private global::Webcast.Opendata.User userInfo_;
     public global::Webcast.Opendata.User UserInfo {
@@ -6322,8 +6019,6 @@ namespace Webcast.Opendata {
         userInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "author_basic_info" field.</summary>
     public const int AuthorBasicInfoFieldNumber = 3;
     private global::Webcast.Opendata.Author.Types.AuthorBasicInfo authorBasicInfo_;
     public global::Webcast.Opendata.Author.Types.AuthorBasicInfo AuthorBasicInfo {
@@ -6332,8 +6027,6 @@ namespace Webcast.Opendata {
         authorBasicInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "jump_schema" field.</summary>
     public const int JumpSchemaFieldNumber = 4;
     private string jumpSchema_ = "";
     public string JumpSchema {
@@ -6476,7 +6169,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the Author message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class AuthorBasicInfo : pb::IMessage<AuthorBasicInfo>
@@ -6504,8 +6196,6 @@ namespace Webcast.Opendata {
         public AuthorBasicInfo Clone() {
           return new AuthorBasicInfo(this);
         }
-
-        /// <summary>Field number for the "name" field.</summary>
         public const int NameFieldNumber = 1;
         private string name_ = "";
         public string Name {
@@ -6514,8 +6204,6 @@ namespace Webcast.Opendata {
             name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "intorduce" field.</summary>
         public const int IntorduceFieldNumber = 2;
         private string intorduce_ = "";
         public string Intorduce {
@@ -6524,8 +6212,6 @@ namespace Webcast.Opendata {
             intorduce_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "cover" field.</summary>
         public const int CoverFieldNumber = 3;
         private global::Webcast.Opendata.Image cover_;
         public global::Webcast.Opendata.Image Cover {
@@ -6680,8 +6366,6 @@ namespace Webcast.Opendata {
     public FilterReason Clone() {
       return new FilterReason(this);
     }
-
-    /// <summary>Field number for the "failed" field.</summary>
     public const int FailedFieldNumber = 1;
     private bool failed_;
     public bool Failed {
@@ -6690,8 +6374,6 @@ namespace Webcast.Opendata {
         failed_ = value;
       }
     }
-
-    /// <summary>Field number for the "can_show" field.</summary>
     public const int CanShowFieldNumber = 2;
     private bool canShow_;
     public bool CanShow {
@@ -6700,8 +6382,6 @@ namespace Webcast.Opendata {
         canShow_ = value;
       }
     }
-
-    /// <summary>Field number for the "reason" field.</summary>
     public const int ReasonFieldNumber = 3;
     private string reason_ = "";
     public string Reason {
@@ -6710,8 +6390,6 @@ namespace Webcast.Opendata {
         reason_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "werr_code" field.</summary>
     public const int WerrCodeFieldNumber = 4;
     private int werrCode_;
     public int WerrCode {
@@ -6720,8 +6398,6 @@ namespace Webcast.Opendata {
         werrCode_ = value;
       }
     }
-
-    /// <summary>Field number for the "filter_name" field.</summary>
     public const int FilterNameFieldNumber = 5;
     private string filterName_ = "";
     public string FilterName {
@@ -6909,8 +6585,6 @@ namespace Webcast.Opendata {
     public Product Clone() {
       return new Product(this);
     }
-
-    /// <summary>Field number for the "basic_info" field.</summary>
     public const int BasicInfoFieldNumber = 1;
     private global::Webcast.Opendata.ProductBasicInfo basicInfo_;
     public global::Webcast.Opendata.ProductBasicInfo BasicInfo {
@@ -6919,8 +6593,6 @@ namespace Webcast.Opendata {
         basicInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "price_info" field.</summary>
     public const int PriceInfoFieldNumber = 2;
     private global::Webcast.Opendata.ProductPriceStruct priceInfo_;
     public global::Webcast.Opendata.ProductPriceStruct PriceInfo {
@@ -6929,8 +6601,6 @@ namespace Webcast.Opendata {
         priceInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "live_info" field.</summary>
     public const int LiveInfoFieldNumber = 3;
     private global::Webcast.Opendata.LiveInfo liveInfo_;
     public global::Webcast.Opendata.LiveInfo LiveInfo {
@@ -6939,8 +6609,6 @@ namespace Webcast.Opendata {
         liveInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "item_info" field.</summary>
     public const int ItemInfoFieldNumber = 4;
     private global::Webcast.Opendata.ItemInfo itemInfo_;
     public global::Webcast.Opendata.ItemInfo ItemInfo {
@@ -6949,8 +6617,6 @@ namespace Webcast.Opendata {
         itemInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "content_info" field.</summary>
     public const int ContentInfoFieldNumber = 5;
     private global::Webcast.Opendata.ContentInfo contentInfo_;
     public global::Webcast.Opendata.ContentInfo ContentInfo {
@@ -6959,8 +6625,6 @@ namespace Webcast.Opendata {
         contentInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "payment_arrea" field.</summary>
     public const int PaymentArreaFieldNumber = 6;
     private global::Webcast.Opendata.PaymentArea paymentArrea_;
     public global::Webcast.Opendata.PaymentArea PaymentArrea {
@@ -6969,8 +6633,6 @@ namespace Webcast.Opendata {
         paymentArrea_ = value;
       }
     }
-
-    /// <summary>Field number for the "price_rich_info" field.</summary>
     public const int PriceRichInfoFieldNumber = 7;
     private global::Webcast.Opendata.ProductPriceRichText priceRichInfo_;
     public global::Webcast.Opendata.ProductPriceRichText PriceRichInfo {
@@ -6979,8 +6641,6 @@ namespace Webcast.Opendata {
         priceRichInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "product_comments" field.</summary>
     public const int ProductCommentsFieldNumber = 8;
     private global::Webcast.Opendata.ProductComments productComments_;
     public global::Webcast.Opendata.ProductComments ProductComments {
@@ -6989,8 +6649,6 @@ namespace Webcast.Opendata {
         productComments_ = value;
       }
     }
-
-    /// <summary>Field number for the "share_ticket" field.</summary>
     public const int ShareTicketFieldNumber = 29;
     private global::Webcast.Opendata.ShareTicket shareTicket_;
     public global::Webcast.Opendata.ShareTicket ShareTicket {
@@ -6999,8 +6657,6 @@ namespace Webcast.Opendata {
         shareTicket_ = value;
       }
     }
-
-    /// <summary>Field number for the "privilege" field.</summary>
     public const int PrivilegeFieldNumber = 30;
     private global::Webcast.Opendata.PrivilegeTicket privilege_;
     public global::Webcast.Opendata.PrivilegeTicket Privilege {
@@ -7009,8 +6665,6 @@ namespace Webcast.Opendata {
         privilege_ = value;
       }
     }
-
-    /// <summary>Field number for the "combined" field.</summary>
     public const int CombinedFieldNumber = 31;
     private global::Webcast.Opendata.Combined combined_;
     public global::Webcast.Opendata.Combined Combined {
@@ -7019,8 +6673,6 @@ namespace Webcast.Opendata {
         combined_ = value;
       }
     }
-
-    /// <summary>Field number for the "comments" field.</summary>
     public const int CommentsFieldNumber = 32;
     private global::Webcast.Opendata.Comments comments_;
     public global::Webcast.Opendata.Comments Comments {
@@ -7029,8 +6681,6 @@ namespace Webcast.Opendata {
         comments_ = value;
       }
     }
-
-    /// <summary>Field number for the "rating" field.</summary>
     public const int RatingFieldNumber = 33;
     private global::Webcast.Opendata.Rating rating_;
     public global::Webcast.Opendata.Rating Rating {
@@ -7039,8 +6689,6 @@ namespace Webcast.Opendata {
         rating_ = value;
       }
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 35;
     private global::Webcast.Opendata.User user_;
     public global::Webcast.Opendata.User User {
@@ -7049,8 +6697,6 @@ namespace Webcast.Opendata {
         user_ = value;
       }
     }
-
-    /// <summary>Field number for the "authors" field.</summary>
     public const int AuthorsFieldNumber = 36;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.Author> _repeated_authors_codec
         = pb::FieldCodec.ForMessage(290, global::Webcast.Opendata.Author.Parser);
@@ -7058,8 +6704,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.Author> Authors {
       get { return authors_; }
     }
-
-    /// <summary>Field number for the "sku_list" field.</summary>
     public const int SkuListFieldNumber = 17;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.SKU> _repeated_skuList_codec
         = pb::FieldCodec.ForMessage(138, global::Webcast.Opendata.SKU.Parser);
@@ -7067,8 +6711,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.SKU> SkuList {
       get { return skuList_; }
     }
-
-    /// <summary>Field number for the "filter_node" field.</summary>
     public const int FilterNodeFieldNumber = 999;
     private global::Webcast.Opendata.FilterReason filterNode_;
     public global::Webcast.Opendata.FilterReason FilterNode {

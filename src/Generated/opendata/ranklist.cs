@@ -67,94 +67,12 @@ namespace Webcast.Opendata {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Webcast.Opendata.ImageReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Opendata.RanklistPlaceholder), global::Webcast.Opendata.RanklistPlaceholder.Parser, null, null, null, null, null),
+            null,
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Opendata.RankEnterInfo), global::Webcast.Opendata.RankEnterInfo.Parser, new[]{ "RankInfos", "HiddenEnter", "Icon", "DefaultPage", "PeriodRemainingSecond", "RankInfosWithoutShop", "DisplayKtvRank", "DefaultRankInfos", "CustomizedDefaultRankInfos" }, null, new[]{ typeof(global::Webcast.Opendata.RankEnterInfo.Types.ContentType), typeof(global::Webcast.Opendata.RankEnterInfo.Types.Position), typeof(global::Webcast.Opendata.RankEnterInfo.Types.RankType) }, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Opendata.RankEnterInfo.Types.Page), global::Webcast.Opendata.RankEnterInfo.Types.Page.Parser, new[]{ "JumpRankType", "Content", "ContentType", "BackgroundColor" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Opendata.RankEnterInfo.Types.RankInfo), global::Webcast.Opendata.RankEnterInfo.Types.RankInfo.Parser, new[]{ "Pages", "Icon", "Position", "RankType", "Title", "RankExtra", "EntranceExtra" }, null, null, null, null)})
           }));
     }
     #endregion
-
-  }
-
-  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed partial class RanklistPlaceholder : pb::IMessage<RanklistPlaceholder>
-  {
-    private static readonly pb::MessageParser<RanklistPlaceholder> _parser = new pb::MessageParser<RanklistPlaceholder>(() => new RanklistPlaceholder());
-    private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<RanklistPlaceholder> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor {
-      get { return global::Webcast.Opendata.RanklistReflection.Descriptor.MessageTypes[0]; }
-    }
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-    public RanklistPlaceholder() {
-      OnConstruction();
-    }
-
-    partial void OnConstruction();
-    public RanklistPlaceholder(RanklistPlaceholder other) : this() {
-      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-    public RanklistPlaceholder Clone() {
-      return new RanklistPlaceholder(this);
-    }
-    public override bool Equals(object other) {
-      return Equals(other as RanklistPlaceholder);
-    }
-    public bool Equals(RanklistPlaceholder other) {
-      if (ReferenceEquals(other, null)) {
-        return false;
-      }
-      if (ReferenceEquals(other, this)) {
-        return true;
-      }
-      return Equals(_unknownFields, other._unknownFields);
-    }
-    public override int GetHashCode() {
-      int hash = 1;
-      if (_unknownFields != null) {
-        hash ^= _unknownFields.GetHashCode();
-      }
-      return hash;
-    }
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-    public void WriteTo(pb::CodedOutputStream output) {
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(output);
-      }
-    }
-
-    public int CalculateSize() {
-      int size = 0;
-      if (_unknownFields != null) {
-        size += _unknownFields.CalculateSize();
-      }
-      return size;
-    }
-    public void MergeFrom(RanklistPlaceholder other) {
-      if (other == null) {
-        return;
-      }
-      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-    public void MergeFrom(pb::CodedInputStream input) {
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
-            break;
-        }
-      }
-    }
-
 
   }
 

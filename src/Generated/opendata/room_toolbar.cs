@@ -37,8 +37,6 @@ namespace Webcast.Opendata {
     public ComponentSkin Clone() {
       return new ComponentSkin(this);
     }
-
-    /// <summary>Field number for the "vertical" field.</summary>
     public const int VerticalFieldNumber = 1;
     private static readonly pbc::MapField<string, global::Webcast.Opendata.ToolbarBizSkin>.Codec _map_vertical_codec
         = new pbc::MapField<string, global::Webcast.Opendata.ToolbarBizSkin>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.ToolbarBizSkin.Parser), 10);
@@ -46,8 +44,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, global::Webcast.Opendata.ToolbarBizSkin> Vertical {
       get { return vertical_; }
     }
-
-    /// <summary>Field number for the "landscape" field.</summary>
     public const int LandscapeFieldNumber = 2;
     private static readonly pbc::MapField<string, global::Webcast.Opendata.ToolbarBizSkin>.Codec _map_landscape_codec
         = new pbc::MapField<string, global::Webcast.Opendata.ToolbarBizSkin>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.ToolbarBizSkin.Parser), 18);
@@ -55,8 +51,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, global::Webcast.Opendata.ToolbarBizSkin> Landscape {
       get { return landscape_; }
     }
-
-    /// <summary>Field number for the "general" field.</summary>
     public const int GeneralFieldNumber = 3;
     private static readonly pbc::MapField<string, global::Webcast.Opendata.ToolbarBizSkin>.Codec _map_general_codec
         = new pbc::MapField<string, global::Webcast.Opendata.ToolbarBizSkin>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.ToolbarBizSkin.Parser), 26);
@@ -184,8 +178,6 @@ namespace Webcast.Opendata {
     public PanelWidget Clone() {
       return new PanelWidget(this);
     }
-
-    /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     private int id_;
     public int Id {
@@ -194,8 +186,6 @@ namespace Webcast.Opendata {
         id_ = value;
       }
     }
-
-    /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 2;
     private string name_ = "";
     public string Name {
@@ -204,8 +194,6 @@ namespace Webcast.Opendata {
         name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "display_text" field.</summary>
     public const int DisplayTextFieldNumber = 3;
     private string displayText_ = "";
     public string DisplayText {
@@ -214,8 +202,6 @@ namespace Webcast.Opendata {
         displayText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 4;
     private int type_;
     public int Type {
@@ -224,8 +210,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "image_url" field.</summary>
     public const int ImageUrlFieldNumber = 10;
     private string imageUrl_ = "";
     public string ImageUrl {
@@ -234,8 +218,6 @@ namespace Webcast.Opendata {
         imageUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "image_fallback_url" field.</summary>
     public const int ImageFallbackUrlFieldNumber = 11;
     private string imageFallbackUrl_ = "";
     public string ImageFallbackUrl {
@@ -244,8 +226,6 @@ namespace Webcast.Opendata {
         imageFallbackUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "is_gray" field.</summary>
     public const int IsGrayFieldNumber = 12;
     private int isGray_;
     public int IsGray {
@@ -254,8 +234,6 @@ namespace Webcast.Opendata {
         isGray_ = value;
       }
     }
-
-    /// <summary>Field number for the "toast" field.</summary>
     public const int ToastFieldNumber = 13;
     private string toast_ = "";
     public string Toast {
@@ -264,8 +242,6 @@ namespace Webcast.Opendata {
         toast_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "show_type" field.</summary>
     public const int ShowTypeFieldNumber = 14;
     private int showType_;
     public int ShowType {
@@ -274,8 +250,6 @@ namespace Webcast.Opendata {
         showType_ = value;
       }
     }
-
-    /// <summary>Field number for the "scheme_url" field.</summary>
     public const int SchemeUrlFieldNumber = 15;
     private string schemeUrl_ = "";
     public string SchemeUrl {
@@ -284,8 +258,6 @@ namespace Webcast.Opendata {
         schemeUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "payload" field.</summary>
     public const int PayloadFieldNumber = 100;
     private string payload_ = "";
     public string Payload {
@@ -554,8 +526,6 @@ namespace Webcast.Opendata {
     public ToolbarMultiStreamPayLoad Clone() {
       return new ToolbarMultiStreamPayLoad(this);
     }
-
-    /// <summary>Field number for the "biz_type" field.</summary>
     public const int BizTypeFieldNumber = 1;
     private global::Webcast.Opendata.ToolbarMultiStreamBizType bizType_ = global::Webcast.Opendata.ToolbarMultiStreamBizType.NormalMultiStream;
     public global::Webcast.Opendata.ToolbarMultiStreamBizType BizType {
@@ -564,8 +534,6 @@ namespace Webcast.Opendata {
         bizType_ = value;
       }
     }
-
-    /// <summary>Field number for the "multi_stream_cameras" field.</summary>
     public const int MultiStreamCamerasFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.ToolbarMultiStreamPayLoad.Types.MultiStreamCameraInfo> _repeated_multiStreamCameras_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.ToolbarMultiStreamPayLoad.Types.MultiStreamCameraInfo.Parser);
@@ -656,7 +624,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the ToolbarMultiStreamPayLoad message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class MultiStreamCameraInfo : pb::IMessage<MultiStreamCameraInfo>
@@ -688,8 +655,6 @@ namespace Webcast.Opendata {
         public MultiStreamCameraInfo Clone() {
           return new MultiStreamCameraInfo(this);
         }
-
-        /// <summary>Field number for the "camera_id" field.</summary>
         public const int CameraIdFieldNumber = 1;
         private long cameraId_;
         public long CameraId {
@@ -698,8 +663,6 @@ namespace Webcast.Opendata {
             cameraId_ = value;
           }
         }
-
-        /// <summary>Field number for the "stream_id" field.</summary>
         public const int StreamIdFieldNumber = 2;
         private long streamId_;
         public long StreamId {
@@ -708,8 +671,6 @@ namespace Webcast.Opendata {
             streamId_ = value;
           }
         }
-
-        /// <summary>Field number for the "loading_text" field.</summary>
         public const int LoadingTextFieldNumber = 3;
         private string loadingText_ = "";
         public string LoadingText {
@@ -718,8 +679,6 @@ namespace Webcast.Opendata {
             loadingText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "switch_succ_toast" field.</summary>
         public const int SwitchSuccToastFieldNumber = 4;
         private string switchSuccToast_ = "";
         public string SwitchSuccToast {
@@ -728,8 +687,6 @@ namespace Webcast.Opendata {
             switchSuccToast_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "camera_scene" field.</summary>
         public const int CameraSceneFieldNumber = 5;
         private int cameraScene_;
         public int CameraScene {
@@ -738,8 +695,6 @@ namespace Webcast.Opendata {
             cameraScene_ = value;
           }
         }
-
-        /// <summary>Field number for the "camera_type" field.</summary>
         public const int CameraTypeFieldNumber = 6;
         private int cameraType_;
         public int CameraType {
@@ -748,8 +703,6 @@ namespace Webcast.Opendata {
             cameraType_ = value;
           }
         }
-
-        /// <summary>Field number for the "animation_url" field.</summary>
         public const int AnimationUrlFieldNumber = 7;
         private string animationUrl_ = "";
         public string AnimationUrl {

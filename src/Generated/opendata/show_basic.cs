@@ -38,8 +38,6 @@ namespace Webcast.Opendata {
     public VsEpisodeHighLight Clone() {
       return new VsEpisodeHighLight(this);
     }
-
-    /// <summary>Field number for the "location" field.</summary>
     public const int LocationFieldNumber = 1;
     private long location_;
     public long Location {
@@ -48,8 +46,6 @@ namespace Webcast.Opendata {
         location_ = value;
       }
     }
-
-    /// <summary>Field number for the "description" field.</summary>
     public const int DescriptionFieldNumber = 2;
     private string description_ = "";
     public string Description {
@@ -58,8 +54,6 @@ namespace Webcast.Opendata {
         description_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "image" field.</summary>
     public const int ImageFieldNumber = 3;
     private global::Webcast.Opendata.Image image_;
     public global::Webcast.Opendata.Image Image {
@@ -68,8 +62,6 @@ namespace Webcast.Opendata {
         image_ = value;
       }
     }
-
-    /// <summary>Field number for the "pid" field.</summary>
     public const int PidFieldNumber = 4;
     private string pid_ = "";
     public string Pid {
@@ -235,8 +227,6 @@ namespace Webcast.Opendata {
     public EpisodePremierePlay Clone() {
       return new EpisodePremierePlay(this);
     }
-
-    /// <summary>Field number for the "highlights" field.</summary>
     public const int HighlightsFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.VsEpisodeHighLight> _repeated_highlights_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.VsEpisodeHighLight.Parser);
@@ -244,8 +234,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.VsEpisodeHighLight> Highlights {
       get { return highlights_; }
     }
-
-    /// <summary>Field number for the "play_type" field.</summary>
     public const int PlayTypeFieldNumber = 2;
     private global::Webcast.Opendata.EpisodePremierePlayType playType_ = global::Webcast.Opendata.EpisodePremierePlayType.EpisodePlayUnknown;
     public global::Webcast.Opendata.EpisodePremierePlayType PlayType {
@@ -254,8 +242,6 @@ namespace Webcast.Opendata {
         playType_ = value;
       }
     }
-
-    /// <summary>Field number for the "start_time" field.</summary>
     public const int StartTimeFieldNumber = 3;
     private long startTime_;
     public long StartTime {
@@ -264,8 +250,6 @@ namespace Webcast.Opendata {
         startTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "play_text" field.</summary>
     public const int PlayTextFieldNumber = 4;
     private string playText_ = "";
     public string PlayText {
@@ -274,8 +258,6 @@ namespace Webcast.Opendata {
         playText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "text_duration" field.</summary>
     public const int TextDurationFieldNumber = 5;
     private long textDuration_;
     public long TextDuration {
@@ -443,8 +425,6 @@ namespace Webcast.Opendata {
     public VSWatermark Clone() {
       return new VSWatermark(this);
     }
-
-    /// <summary>Field number for the "position" field.</summary>
     public const int PositionFieldNumber = 1;
     private long position_;
     public long Position {
@@ -453,8 +433,6 @@ namespace Webcast.Opendata {
         position_ = value;
       }
     }
-
-    /// <summary>Field number for the "landscape_dis" field.</summary>
     public const int LandscapeDisFieldNumber = 2;
     private long landscapeDis_;
     public long LandscapeDis {
@@ -463,8 +441,6 @@ namespace Webcast.Opendata {
         landscapeDis_ = value;
       }
     }
-
-    /// <summary>Field number for the "vertical_dis" field.</summary>
     public const int VerticalDisFieldNumber = 3;
     private long verticalDis_;
     public long VerticalDis {
@@ -473,8 +449,6 @@ namespace Webcast.Opendata {
         verticalDis_ = value;
       }
     }
-
-    /// <summary>Field number for the "watermark_icon" field.</summary>
     public const int WatermarkIconFieldNumber = 4;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.VSWatermarkIcon> _repeated_watermarkIcon_codec
         = pb::FieldCodec.ForMessage(34, global::Webcast.Opendata.VSWatermarkIcon.Parser);
@@ -626,8 +600,6 @@ namespace Webcast.Opendata {
     public VSWatermarkIcon Clone() {
       return new VSWatermarkIcon(this);
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 1;
     private global::Webcast.Opendata.Image icon_;
     public global::Webcast.Opendata.Image Icon {
@@ -636,8 +608,6 @@ namespace Webcast.Opendata {
         icon_ = value;
       }
     }
-
-    /// <summary>Field number for the "icon_width" field.</summary>
     public const int IconWidthFieldNumber = 2;
     private long iconWidth_;
     public long IconWidth {
@@ -646,8 +616,6 @@ namespace Webcast.Opendata {
         iconWidth_ = value;
       }
     }
-
-    /// <summary>Field number for the "icon_type" field.</summary>
     public const int IconTypeFieldNumber = 3;
     private long iconType_;
     public long IconType {
@@ -656,8 +624,6 @@ namespace Webcast.Opendata {
         iconType_ = value;
       }
     }
-
-    /// <summary>Field number for the "landscape_dis" field.</summary>
     public const int LandscapeDisFieldNumber = 4;
     private long landscapeDis_;
     public long LandscapeDis {
@@ -666,8 +632,6 @@ namespace Webcast.Opendata {
         landscapeDis_ = value;
       }
     }
-
-    /// <summary>Field number for the "vertical_dis" field.</summary>
     public const int VerticalDisFieldNumber = 5;
     private long verticalDis_;
     public long VerticalDis {
@@ -846,8 +810,6 @@ namespace Webcast.Opendata {
     public VSBar Clone() {
       return new VSBar(this);
     }
-
-    /// <summary>Field number for the "item_comment" field.</summary>
     public const int ItemCommentFieldNumber = 1;
     private global::Webcast.Opendata.VSItemBar itemComment_;
     public global::Webcast.Opendata.VSItemBar ItemComment {
@@ -856,8 +818,6 @@ namespace Webcast.Opendata {
         itemComment_ = value;
       }
     }
-
-    /// <summary>Field number for the "item_bar" field.</summary>
     public const int ItemBarFieldNumber = 2;
     private global::Webcast.Opendata.VSItemBar itemBar_;
     public global::Webcast.Opendata.VSItemBar ItemBar {
@@ -994,8 +954,6 @@ namespace Webcast.Opendata {
     public VSItemComment Clone() {
       return new VSItemComment(this);
     }
-
-    /// <summary>Field number for the "item_comment_icon_dark" field.</summary>
     public const int ItemCommentIconDarkFieldNumber = 1;
     private global::Webcast.Opendata.Image itemCommentIconDark_;
     public global::Webcast.Opendata.Image ItemCommentIconDark {
@@ -1004,8 +962,6 @@ namespace Webcast.Opendata {
         itemCommentIconDark_ = value;
       }
     }
-
-    /// <summary>Field number for the "item_comment_icon_light" field.</summary>
     public const int ItemCommentIconLightFieldNumber = 2;
     private global::Webcast.Opendata.Image itemCommentIconLight_;
     public global::Webcast.Opendata.Image ItemCommentIconLight {
@@ -1150,8 +1106,6 @@ namespace Webcast.Opendata {
     public VSItemBar Clone() {
       return new VSItemBar(this);
     }
-
-    /// <summary>Field number for the "icon_dark" field.</summary>
     public const int IconDarkFieldNumber = 1;
     private global::Webcast.Opendata.Image iconDark_;
     public global::Webcast.Opendata.Image IconDark {
@@ -1160,8 +1114,6 @@ namespace Webcast.Opendata {
         iconDark_ = value;
       }
     }
-
-    /// <summary>Field number for the "icon_light" field.</summary>
     public const int IconLightFieldNumber = 2;
     private global::Webcast.Opendata.Image iconLight_;
     public global::Webcast.Opendata.Image IconLight {
@@ -1170,8 +1122,6 @@ namespace Webcast.Opendata {
         iconLight_ = value;
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 3;
     private string title_ = "";
     public string Title {
@@ -1180,8 +1130,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "seperator" field.</summary>
     public const int SeperatorFieldNumber = 4;
     private string seperator_ = "";
     public string Seperator {
@@ -1190,8 +1138,6 @@ namespace Webcast.Opendata {
         seperator_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "detail" field.</summary>
     public const int DetailFieldNumber = 5;
     private string detail_ = "";
     public string Detail {
@@ -1200,8 +1146,6 @@ namespace Webcast.Opendata {
         detail_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "watch_info_pv" field.</summary>
     public const int WatchInfoPvFieldNumber = 6;
     private long watchInfoPv_;
     public long WatchInfoPv {
@@ -1210,8 +1154,6 @@ namespace Webcast.Opendata {
         watchInfoPv_ = value;
       }
     }
-
-    /// <summary>Field number for the "watch_info_heat" field.</summary>
     public const int WatchInfoHeatFieldNumber = 7;
     private string watchInfoHeat_ = "";
     public string WatchInfoHeat {
@@ -1220,8 +1162,6 @@ namespace Webcast.Opendata {
         watchInfoHeat_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "collection_id" field.</summary>
     public const int CollectionIdFieldNumber = 8;
     private long collectionId_;
     public long CollectionId {
@@ -1230,8 +1170,6 @@ namespace Webcast.Opendata {
         collectionId_ = value;
       }
     }
-
-    /// <summary>Field number for the "tab_id" field.</summary>
     public const int TabIdFieldNumber = 9;
     private int tabId_;
     public int TabId {
@@ -1240,8 +1178,6 @@ namespace Webcast.Opendata {
         tabId_ = value;
       }
     }
-
-    /// <summary>Field number for the "content_type" field.</summary>
     public const int ContentTypeFieldNumber = 10;
     private string contentType_ = "";
     public string ContentType {
@@ -1509,8 +1445,6 @@ namespace Webcast.Opendata {
     public EpisodePreviewImage Clone() {
       return new EpisodePreviewImage(this);
     }
-
-    /// <summary>Field number for the "preview_uri_up" field.</summary>
     public const int PreviewUriUpFieldNumber = 1;
     private global::Webcast.Opendata.Image previewUriUp_;
     public global::Webcast.Opendata.Image PreviewUriUp {
@@ -1519,8 +1453,6 @@ namespace Webcast.Opendata {
         previewUriUp_ = value;
       }
     }
-
-    /// <summary>Field number for the "preview_uri_down" field.</summary>
     public const int PreviewUriDownFieldNumber = 2;
     private global::Webcast.Opendata.Image previewUriDown_;
     public global::Webcast.Opendata.Image PreviewUriDown {
@@ -1529,8 +1461,6 @@ namespace Webcast.Opendata {
         previewUriDown_ = value;
       }
     }
-
-    /// <summary>Field number for the "preview_type" field.</summary>
     public const int PreviewTypeFieldNumber = 3;
     private global::Webcast.Opendata.EpisodePreviewType previewType_ = global::Webcast.Opendata.EpisodePreviewType.EpisodePreviewUnknown;
     public global::Webcast.Opendata.EpisodePreviewType PreviewType {
@@ -1539,8 +1469,6 @@ namespace Webcast.Opendata {
         previewType_ = value;
       }
     }
-
-    /// <summary>Field number for the "preview_word_up" field.</summary>
     public const int PreviewWordUpFieldNumber = 4;
     private string previewWordUp_ = "";
     public string PreviewWordUp {
@@ -1549,8 +1477,6 @@ namespace Webcast.Opendata {
         previewWordUp_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "preview_word_down" field.</summary>
     public const int PreviewWordDownFieldNumber = 5;
     private string previewWordDown_ = "";
     public string PreviewWordDown {
@@ -1739,8 +1665,6 @@ namespace Webcast.Opendata {
     public VSGiftPannel Clone() {
       return new VSGiftPannel(this);
     }
-
-    /// <summary>Field number for the "background_colors" field.</summary>
     public const int BackgroundColorsFieldNumber = 1;
     private static readonly pb::FieldCodec<string> _repeated_backgroundColors_codec
         = pb::FieldCodec.ForString(10);
@@ -1748,8 +1672,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> BackgroundColors {
       get { return backgroundColors_; }
     }
-
-    /// <summary>Field number for the "background" field.</summary>
     public const int BackgroundFieldNumber = 2;
     private global::Webcast.Opendata.Image background_;
     public global::Webcast.Opendata.Image Background {
@@ -1758,8 +1680,6 @@ namespace Webcast.Opendata {
         background_ = value;
       }
     }
-
-    /// <summary>Field number for the "selected" field.</summary>
     public const int SelectedFieldNumber = 3;
     private global::Webcast.Opendata.Image selected_;
     public global::Webcast.Opendata.Image Selected {
@@ -1768,8 +1688,6 @@ namespace Webcast.Opendata {
         selected_ = value;
       }
     }
-
-    /// <summary>Field number for the "top_title" field.</summary>
     public const int TopTitleFieldNumber = 4;
     private global::Webcast.Opendata.Image topTitle_;
     public global::Webcast.Opendata.Image TopTitle {
@@ -1778,8 +1696,6 @@ namespace Webcast.Opendata {
         topTitle_ = value;
       }
     }
-
-    /// <summary>Field number for the "background_bottom" field.</summary>
     public const int BackgroundBottomFieldNumber = 5;
     private global::Webcast.Opendata.Image backgroundBottom_;
     public global::Webcast.Opendata.Image BackgroundBottom {
@@ -1788,8 +1704,6 @@ namespace Webcast.Opendata {
         backgroundBottom_ = value;
       }
     }
-
-    /// <summary>Field number for the "background_top" field.</summary>
     public const int BackgroundTopFieldNumber = 6;
     private global::Webcast.Opendata.Image backgroundTop_;
     public global::Webcast.Opendata.Image BackgroundTop {
@@ -2001,8 +1915,6 @@ namespace Webcast.Opendata {
     public EpisodePreviewBottom Clone() {
       return new EpisodePreviewBottom(this);
     }
-
-    /// <summary>Field number for the "watch_period_str" field.</summary>
     public const int WatchPeriodStrFieldNumber = 1;
     private string watchPeriodStr_ = "";
     public string WatchPeriodStr {
@@ -2011,8 +1923,6 @@ namespace Webcast.Opendata {
         watchPeriodStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "latest_period_str" field.</summary>
     public const int LatestPeriodStrFieldNumber = 2;
     private string latestPeriodStr_ = "";
     public string LatestPeriodStr {
@@ -2145,8 +2055,6 @@ namespace Webcast.Opendata {
     public VSPannelIcon Clone() {
       return new VSPannelIcon(this);
     }
-
-    /// <summary>Field number for the "sp_landscape_icon" field.</summary>
     public const int SpLandscapeIconFieldNumber = 1;
     private global::Webcast.Opendata.Image spLandscapeIcon_;
     public global::Webcast.Opendata.Image SpLandscapeIcon {
@@ -2155,8 +2063,6 @@ namespace Webcast.Opendata {
         spLandscapeIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "sp_vertical_icon" field.</summary>
     public const int SpVerticalIconFieldNumber = 2;
     private global::Webcast.Opendata.Image spVerticalIcon_;
     public global::Webcast.Opendata.Image SpVerticalIcon {
@@ -2165,8 +2071,6 @@ namespace Webcast.Opendata {
         spVerticalIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "landscape_vertical_switch_icon" field.</summary>
     public const int LandscapeVerticalSwitchIconFieldNumber = 3;
     private global::Webcast.Opendata.Image landscapeVerticalSwitchIcon_;
     public global::Webcast.Opendata.Image LandscapeVerticalSwitchIcon {
@@ -2175,8 +2079,6 @@ namespace Webcast.Opendata {
         landscapeVerticalSwitchIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "lock_screen_icon" field.</summary>
     public const int LockScreenIconFieldNumber = 4;
     private global::Webcast.Opendata.Image lockScreenIcon_;
     public global::Webcast.Opendata.Image LockScreenIcon {
@@ -2185,8 +2087,6 @@ namespace Webcast.Opendata {
         lockScreenIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "landscape_more_icon" field.</summary>
     public const int LandscapeMoreIconFieldNumber = 9;
     private global::Webcast.Opendata.Image landscapeMoreIcon_;
     public global::Webcast.Opendata.Image LandscapeMoreIcon {
@@ -2195,8 +2095,6 @@ namespace Webcast.Opendata {
         landscapeMoreIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "vertical_more_icon" field.</summary>
     public const int VerticalMoreIconFieldNumber = 10;
     private global::Webcast.Opendata.Image verticalMoreIcon_;
     public global::Webcast.Opendata.Image VerticalMoreIcon {
@@ -2205,8 +2103,6 @@ namespace Webcast.Opendata {
         verticalMoreIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "landscape_comment_icon" field.</summary>
     public const int LandscapeCommentIconFieldNumber = 11;
     private global::Webcast.Opendata.Image landscapeCommentIcon_;
     public global::Webcast.Opendata.Image LandscapeCommentIcon {
@@ -2215,8 +2111,6 @@ namespace Webcast.Opendata {
         landscapeCommentIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "vertical_comment_icon" field.</summary>
     public const int VerticalCommentIconFieldNumber = 12;
     private global::Webcast.Opendata.Image verticalCommentIcon_;
     public global::Webcast.Opendata.Image VerticalCommentIcon {
@@ -2225,8 +2119,6 @@ namespace Webcast.Opendata {
         verticalCommentIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "vertical_landscape_switch_icon" field.</summary>
     public const int VerticalLandscapeSwitchIconFieldNumber = 13;
     private global::Webcast.Opendata.Image verticalLandscapeSwitchIcon_;
     public global::Webcast.Opendata.Image VerticalLandscapeSwitchIcon {
@@ -2235,8 +2127,6 @@ namespace Webcast.Opendata {
         verticalLandscapeSwitchIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "vertical_lock_screen_icon" field.</summary>
     public const int VerticalLockScreenIconFieldNumber = 14;
     private global::Webcast.Opendata.Image verticalLockScreenIcon_;
     public global::Webcast.Opendata.Image VerticalLockScreenIcon {
@@ -2555,8 +2445,6 @@ namespace Webcast.Opendata {
     public MultiCameraBasicInfo Clone() {
       return new MultiCameraBasicInfo(this);
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 1;
     private global::Webcast.Opendata.Image icon_;
     public global::Webcast.Opendata.Image Icon {
@@ -2565,8 +2453,6 @@ namespace Webcast.Opendata {
         icon_ = value;
       }
     }
-
-    /// <summary>Field number for the "icon_background_color" field.</summary>
     public const int IconBackgroundColorFieldNumber = 2;
     private string iconBackgroundColor_ = "";
     public string IconBackgroundColor {
@@ -2575,8 +2461,6 @@ namespace Webcast.Opendata {
         iconBackgroundColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "panel_background_color" field.</summary>
     public const int PanelBackgroundColorFieldNumber = 3;
     private string panelBackgroundColor_ = "";
     public string PanelBackgroundColor {
@@ -2585,8 +2469,6 @@ namespace Webcast.Opendata {
         panelBackgroundColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "icon_pad" field.</summary>
     public const int IconPadFieldNumber = 4;
     private global::Webcast.Opendata.Image iconPad_;
     public global::Webcast.Opendata.Image IconPad {
@@ -2595,8 +2477,6 @@ namespace Webcast.Opendata {
         iconPad_ = value;
       }
     }
-
-    /// <summary>Field number for the "ban_xgs" field.</summary>
     public const int BanXgsFieldNumber = 5;
     private bool banXgs_;
     public bool BanXgs {
@@ -2605,8 +2485,6 @@ namespace Webcast.Opendata {
         banXgs_ = value;
       }
     }
-
-    /// <summary>Field number for the "support_vs_core" field.</summary>
     public const int SupportVsCoreFieldNumber = 6;
     private bool supportVsCore_;
     public bool SupportVsCore {
@@ -2615,8 +2493,6 @@ namespace Webcast.Opendata {
         supportVsCore_ = value;
       }
     }
-
-    /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 7;
     private string name_ = "";
     public string Name {
@@ -2625,8 +2501,6 @@ namespace Webcast.Opendata {
         name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "default_display_duration" field.</summary>
     public const int DefaultDisplayDurationFieldNumber = 8;
     private int defaultDisplayDuration_;
     public int DefaultDisplayDuration {
@@ -2877,8 +2751,6 @@ namespace Webcast.Opendata {
     public CollectionItem Clone() {
       return new CollectionItem(this);
     }
-
-    /// <summary>Field number for the "collection_id" field.</summary>
     public const int CollectionIdFieldNumber = 1;
     private string collectionId_ = "";
     public string CollectionId {
@@ -2887,8 +2759,6 @@ namespace Webcast.Opendata {
         collectionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "collection_type" field.</summary>
     public const int CollectionTypeFieldNumber = 2;
     private global::Webcast.Opendata.CollectionItem.Types.CollectionType collectionType_ = global::Webcast.Opendata.CollectionItem.Types.CollectionType.UnknownCollectionType;
     public global::Webcast.Opendata.CollectionItem.Types.CollectionType CollectionType {
@@ -2897,8 +2767,6 @@ namespace Webcast.Opendata {
         collectionType_ = value;
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 3;
     private string title_ = "";
     public string Title {
@@ -2907,8 +2775,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "cover_img" field.</summary>
     public const int CoverImgFieldNumber = 4;
     private global::Webcast.Opendata.Image coverImg_;
     public global::Webcast.Opendata.Image CoverImg {
@@ -2917,8 +2783,6 @@ namespace Webcast.Opendata {
         coverImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "original_vid" field.</summary>
     public const int OriginalVidFieldNumber = 5;
     private string originalVid_ = "";
     public string OriginalVid {
@@ -2927,8 +2791,6 @@ namespace Webcast.Opendata {
         originalVid_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "video_duration" field.</summary>
     public const int VideoDurationFieldNumber = 6;
     private string videoDuration_ = "";
     public string VideoDuration {
@@ -2937,8 +2799,6 @@ namespace Webcast.Opendata {
         videoDuration_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "collection_timing" field.</summary>
     public const int CollectionTimingFieldNumber = 7;
     private string collectionTiming_ = "";
     public string CollectionTiming {
@@ -2947,8 +2807,6 @@ namespace Webcast.Opendata {
         collectionTiming_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "tmpl_vid" field.</summary>
     public const int TmplVidFieldNumber = 8;
     private string tmplVid_ = "";
     public string TmplVid {
@@ -2957,8 +2815,6 @@ namespace Webcast.Opendata {
         tmplVid_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "reflow_tag_list" field.</summary>
     public const int ReflowTagListFieldNumber = 10;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.CollectionItem.Types.ReflowTagType> _repeated_reflowTagList_codec
         = pb::FieldCodec.ForEnum(82, x => (int) x, x => (global::Webcast.Opendata.CollectionItem.Types.ReflowTagType) x);
@@ -2966,8 +2822,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.CollectionItem.Types.ReflowTagType> ReflowTagList {
       get { return reflowTagList_; }
     }
-
-    /// <summary>Field number for the "room_id" field.</summary>
     public const int RoomIdFieldNumber = 11;
     private string roomId_ = "";
     public string RoomId {
@@ -2976,8 +2830,6 @@ namespace Webcast.Opendata {
         roomId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "collection_source" field.</summary>
     public const int CollectionSourceFieldNumber = 12;
     private global::Webcast.Opendata.CollectionItem.Types.CollectionSource collectionSource_ = global::Webcast.Opendata.CollectionItem.Types.CollectionSource.UnknownCollectionSource;
     public global::Webcast.Opendata.CollectionItem.Types.CollectionSource CollectionSource {
@@ -2986,8 +2838,6 @@ namespace Webcast.Opendata {
         collectionSource_ = value;
       }
     }
-
-    /// <summary>Field number for the "original_vid_url" field.</summary>
     public const int OriginalVidUrlFieldNumber = 13;
     private string originalVidUrl_ = "";
     public string OriginalVidUrl {
@@ -2996,8 +2846,6 @@ namespace Webcast.Opendata {
         originalVidUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "collection_tag" field.</summary>
     public const int CollectionTagFieldNumber = 14;
     private global::Webcast.Opendata.CollectionItem.Types.CollectionTag collectionTag_ = global::Webcast.Opendata.CollectionItem.Types.CollectionTag.UnknownCollectionTag;
     public global::Webcast.Opendata.CollectionItem.Types.CollectionTag CollectionTag {
@@ -3006,8 +2854,6 @@ namespace Webcast.Opendata {
         collectionTag_ = value;
       }
     }
-
-    /// <summary>Field number for the "episode_id" field.</summary>
     public const int EpisodeIdFieldNumber = 15;
     private string episodeId_ = "";
     public string EpisodeId {
@@ -3016,8 +2862,6 @@ namespace Webcast.Opendata {
         episodeId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "share_info" field.</summary>
     public const int ShareInfoFieldNumber = 16;
     private string shareInfo_ = "";
     public string ShareInfo {
@@ -3026,8 +2870,6 @@ namespace Webcast.Opendata {
         shareInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "create_time" field.</summary>
     public const int CreateTimeFieldNumber = 17;
     private long createTime_;
     public long CreateTime {
@@ -3036,8 +2878,6 @@ namespace Webcast.Opendata {
         createTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 18;
     private int status_;
     public int Status {
@@ -3046,8 +2886,6 @@ namespace Webcast.Opendata {
         status_ = value;
       }
     }
-
-    /// <summary>Field number for the "ug_share_info" field.</summary>
     public const int UgShareInfoFieldNumber = 19;
     private string ugShareInfo_ = "";
     public string UgShareInfo {
@@ -3056,8 +2894,6 @@ namespace Webcast.Opendata {
         ugShareInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "degrade_vid_url" field.</summary>
     public const int DegradeVidUrlFieldNumber = 20;
     private string degradeVidUrl_ = "";
     public string DegradeVidUrl {
@@ -3066,8 +2902,6 @@ namespace Webcast.Opendata {
         degradeVidUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "event_time" field.</summary>
     public const int EventTimeFieldNumber = 21;
     private long eventTime_;
     public long EventTime {
@@ -3454,7 +3288,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the CollectionItem message type.</summary>
     public static partial class Types {
       public enum CollectionType {
         [pbr::OriginalName("UnknownCollectionType")] UnknownCollectionType = 0,
@@ -3523,8 +3356,6 @@ namespace Webcast.Opendata {
     public SharePosterInfo Clone() {
       return new SharePosterInfo(this);
     }
-
-    /// <summary>Field number for the "data" field.</summary>
     public const int DataFieldNumber = 1;
     private global::Webcast.Opendata.SharePosterInfo.Types.PosterData data_;
     public global::Webcast.Opendata.SharePosterInfo.Types.PosterData Data {
@@ -3613,7 +3444,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the SharePosterInfo message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class PosterData : pb::IMessage<PosterData>
@@ -3640,8 +3470,6 @@ namespace Webcast.Opendata {
         public PosterData Clone() {
           return new PosterData(this);
         }
-
-        /// <summary>Field number for the "poster" field.</summary>
         public const int PosterFieldNumber = 1;
         private static readonly pb::FieldCodec<global::Webcast.Opendata.Image> _repeated_poster_codec
             = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.Image.Parser);
@@ -3649,8 +3477,6 @@ namespace Webcast.Opendata {
         public pbc::RepeatedField<global::Webcast.Opendata.Image> Poster {
           get { return poster_; }
         }
-
-        /// <summary>Field number for the "decorator" field.</summary>
         public const int DecoratorFieldNumber = 2;
         private static readonly pb::FieldCodec<global::Webcast.Opendata.Image> _repeated_decorator_codec
             = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.Image.Parser);
@@ -3770,8 +3596,6 @@ namespace Webcast.Opendata {
     public BusinessConfigure Clone() {
       return new BusinessConfigure(this);
     }
-
-    /// <summary>Field number for the "BusinessID" field.</summary>
     public const int BusinessIDFieldNumber = 1;
     private long businessID_;
     public long BusinessID {
@@ -3780,8 +3604,6 @@ namespace Webcast.Opendata {
         businessID_ = value;
       }
     }
-
-    /// <summary>Field number for the "BusType" field.</summary>
     public const int BusTypeFieldNumber = 2;
     private long busType_;
     public long BusType {
@@ -3790,8 +3612,6 @@ namespace Webcast.Opendata {
         busType_ = value;
       }
     }
-
-    /// <summary>Field number for the "DelaySecond" field.</summary>
     public const int DelaySecondFieldNumber = 3;
     private int delaySecond_;
     public int DelaySecond {
@@ -3800,8 +3620,6 @@ namespace Webcast.Opendata {
         delaySecond_ = value;
       }
     }
-
-    /// <summary>Field number for the "PreciseTime" field.</summary>
     public const int PreciseTimeFieldNumber = 4;
     private long preciseTime_;
     public long PreciseTime {
@@ -3810,8 +3628,6 @@ namespace Webcast.Opendata {
         preciseTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "DisplaySecond" field.</summary>
     public const int DisplaySecondFieldNumber = 5;
     private int displaySecond_;
     public int DisplaySecond {
@@ -3820,8 +3636,6 @@ namespace Webcast.Opendata {
         displaySecond_ = value;
       }
     }
-
-    /// <summary>Field number for the "ResConfig" field.</summary>
     public const int ResConfigFieldNumber = 6;
     private global::Webcast.Opendata.ResourceConfigure resConfig_;
     public global::Webcast.Opendata.ResourceConfigure ResConfig {
@@ -3830,8 +3644,6 @@ namespace Webcast.Opendata {
         resConfig_ = value;
       }
     }
-
-    /// <summary>Field number for the "DelType" field.</summary>
     public const int DelTypeFieldNumber = 7;
     private long delType_;
     public long DelType {
@@ -4043,8 +3855,6 @@ namespace Webcast.Opendata {
     public ResourceConfigure Clone() {
       return new ResourceConfigure(this);
     }
-
-    /// <summary>Field number for the "ResourceID" field.</summary>
     public const int ResourceIDFieldNumber = 1;
     private long resourceID_;
     public long ResourceID {
@@ -4053,8 +3863,6 @@ namespace Webcast.Opendata {
         resourceID_ = value;
       }
     }
-
-    /// <summary>Field number for the "BarrageConf" field.</summary>
     public const int BarrageConfFieldNumber = 2;
     private global::Webcast.Opendata.BarrageConfigure barrageConf_;
     public global::Webcast.Opendata.BarrageConfigure BarrageConf {
@@ -4063,8 +3871,6 @@ namespace Webcast.Opendata {
         barrageConf_ = value;
       }
     }
-
-    /// <summary>Field number for the "ScreenBarConf" field.</summary>
     public const int ScreenBarConfFieldNumber = 3;
     private global::Webcast.Opendata.ScreenBarConfigure screenBarConf_;
     public global::Webcast.Opendata.ScreenBarConfigure ScreenBarConf {
@@ -4223,8 +4029,6 @@ namespace Webcast.Opendata {
     public BarrageConfigure Clone() {
       return new BarrageConfigure(this);
     }
-
-    /// <summary>Field number for the "Logo" field.</summary>
     public const int LogoFieldNumber = 1;
     private global::Webcast.Opendata.Image logo_;
     public global::Webcast.Opendata.Image Logo {
@@ -4233,8 +4037,6 @@ namespace Webcast.Opendata {
         logo_ = value;
       }
     }
-
-    /// <summary>Field number for the "Text" field.</summary>
     public const int TextFieldNumber = 2;
     private string text_ = "";
     public string Text {
@@ -4243,8 +4045,6 @@ namespace Webcast.Opendata {
         text_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "AtomsBGColor" field.</summary>
     public const int AtomsBGColorFieldNumber = 3;
     private string atomsBGColor_ = "";
     public string AtomsBGColor {
@@ -4253,8 +4053,6 @@ namespace Webcast.Opendata {
         atomsBGColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "AtomsFrame" field.</summary>
     public const int AtomsFrameFieldNumber = 4;
     private string atomsFrame_ = "";
     public string AtomsFrame {
@@ -4263,8 +4061,6 @@ namespace Webcast.Opendata {
         atomsFrame_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "AtomsText" field.</summary>
     public const int AtomsTextFieldNumber = 5;
     private string atomsText_ = "";
     public string AtomsText {
@@ -4273,8 +4069,6 @@ namespace Webcast.Opendata {
         atomsText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "Image" field.</summary>
     public const int ImageFieldNumber = 6;
     private global::Webcast.Opendata.Image image_;
     public global::Webcast.Opendata.Image Image {
@@ -4283,8 +4077,6 @@ namespace Webcast.Opendata {
         image_ = value;
       }
     }
-
-    /// <summary>Field number for the "schema" field.</summary>
     public const int SchemaFieldNumber = 7;
     private string schema_ = "";
     public string Schema {
@@ -4293,8 +4085,6 @@ namespace Webcast.Opendata {
         schema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "jump_icon" field.</summary>
     public const int JumpIconFieldNumber = 8;
     private global::Webcast.Opendata.Image jumpIcon_;
     public global::Webcast.Opendata.Image JumpIcon {
@@ -4535,8 +4325,6 @@ namespace Webcast.Opendata {
     public ScreenBarConfigure Clone() {
       return new ScreenBarConfigure(this);
     }
-
-    /// <summary>Field number for the "Image" field.</summary>
     public const int ImageFieldNumber = 1;
     private global::Webcast.Opendata.Image image_;
     public global::Webcast.Opendata.Image Image {
@@ -4545,8 +4333,6 @@ namespace Webcast.Opendata {
         image_ = value;
       }
     }
-
-    /// <summary>Field number for the "IsDynamicImg" field.</summary>
     public const int IsDynamicImgFieldNumber = 2;
     private int isDynamicImg_;
     public int IsDynamicImg {
@@ -4555,8 +4341,6 @@ namespace Webcast.Opendata {
         isDynamicImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "schema" field.</summary>
     public const int SchemaFieldNumber = 3;
     private string schema_ = "";
     public string Schema {
@@ -4565,8 +4349,6 @@ namespace Webcast.Opendata {
         schema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "jump_prompt" field.</summary>
     public const int JumpPromptFieldNumber = 4;
     private string jumpPrompt_ = "";
     public string JumpPrompt {
@@ -4731,8 +4513,6 @@ namespace Webcast.Opendata {
     public MultiTab Clone() {
       return new MultiTab(this);
     }
-
-    /// <summary>Field number for the "tab_title_color" field.</summary>
     public const int TabTitleColorFieldNumber = 1;
     private string tabTitleColor_ = "";
     public string TabTitleColor {
@@ -4741,8 +4521,6 @@ namespace Webcast.Opendata {
         tabTitleColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "tabs" field.</summary>
     public const int TabsFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.MultiTab.Types.TabItem> _repeated_tabs_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.MultiTab.Types.TabItem.Parser);
@@ -4750,8 +4528,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.MultiTab.Types.TabItem> Tabs {
       get { return tabs_; }
     }
-
-    /// <summary>Field number for the "switch_on" field.</summary>
     public const int SwitchOnFieldNumber = 3;
     private int switchOn_;
     public int SwitchOn {
@@ -4760,8 +4536,6 @@ namespace Webcast.Opendata {
         switchOn_ = value;
       }
     }
-
-    /// <summary>Field number for the "disable_background" field.</summary>
     public const int DisableBackgroundFieldNumber = 4;
     private int disableBackground_;
     public int DisableBackground {
@@ -4885,7 +4659,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the MultiTab message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class Bubble : pb::IMessage<Bubble>
@@ -4915,8 +4688,6 @@ namespace Webcast.Opendata {
         public Bubble Clone() {
           return new Bubble(this);
         }
-
-        /// <summary>Field number for the "switch" field.</summary>
         public const int SwitchFieldNumber = 1;
         private int switch_;
         public int Switch {
@@ -4925,8 +4696,6 @@ namespace Webcast.Opendata {
             switch_ = value;
           }
         }
-
-        /// <summary>Field number for the "bubble_id" field.</summary>
         public const int BubbleIdFieldNumber = 2;
         private long bubbleId_;
         public long BubbleId {
@@ -4935,8 +4704,6 @@ namespace Webcast.Opendata {
             bubbleId_ = value;
           }
         }
-
-        /// <summary>Field number for the "duration" field.</summary>
         public const int DurationFieldNumber = 3;
         private long duration_;
         public long Duration {
@@ -4945,8 +4712,6 @@ namespace Webcast.Opendata {
             duration_ = value;
           }
         }
-
-        /// <summary>Field number for the "delay" field.</summary>
         public const int DelayFieldNumber = 4;
         private long delay_;
         public long Delay {
@@ -4955,8 +4720,6 @@ namespace Webcast.Opendata {
             delay_ = value;
           }
         }
-
-        /// <summary>Field number for the "bubble_text" field.</summary>
         public const int BubbleTextFieldNumber = 5;
         private string bubbleText_ = "";
         public string BubbleText {
@@ -5138,8 +4901,6 @@ namespace Webcast.Opendata {
         public TabItem Clone() {
           return new TabItem(this);
         }
-
-        /// <summary>Field number for the "tab_type" field.</summary>
         public const int TabTypeFieldNumber = 1;
         private long tabType_;
         public long TabType {
@@ -5148,8 +4909,6 @@ namespace Webcast.Opendata {
             tabType_ = value;
           }
         }
-
-        /// <summary>Field number for the "tab_name" field.</summary>
         public const int TabNameFieldNumber = 2;
         private string tabName_ = "";
         public string TabName {
@@ -5158,8 +4917,6 @@ namespace Webcast.Opendata {
             tabName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "jump_link" field.</summary>
         public const int JumpLinkFieldNumber = 3;
         private string jumpLink_ = "";
         public string JumpLink {
@@ -5168,8 +4925,6 @@ namespace Webcast.Opendata {
             jumpLink_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "tab_id" field.</summary>
         public const int TabIdFieldNumber = 4;
         private long tabId_;
         public long TabId {
@@ -5178,8 +4933,6 @@ namespace Webcast.Opendata {
             tabId_ = value;
           }
         }
-
-        /// <summary>Field number for the "tab_show_type" field.</summary>
         public const int TabShowTypeFieldNumber = 5;
         private int tabShowType_;
         public int TabShowType {
@@ -5188,8 +4941,6 @@ namespace Webcast.Opendata {
             tabShowType_ = value;
           }
         }
-
-        /// <summary>Field number for the "hide_camera_ids" field.</summary>
         public const int HideCameraIdsFieldNumber = 6;
         private static readonly pb::FieldCodec<long> _repeated_hideCameraIds_codec
             = pb::FieldCodec.ForInt64(50);
@@ -5197,8 +4948,6 @@ namespace Webcast.Opendata {
         public pbc::RepeatedField<long> HideCameraIds {
           get { return hideCameraIds_; }
         }
-
-        /// <summary>Field number for the "bubble" field.</summary>
         public const int BubbleFieldNumber = 7;
         private global::Webcast.Opendata.MultiTab.Types.Bubble bubble_;
         public global::Webcast.Opendata.MultiTab.Types.Bubble Bubble {
@@ -5207,8 +4956,6 @@ namespace Webcast.Opendata {
             bubble_ = value;
           }
         }
-
-        /// <summary>Field number for the "disable_preload" field.</summary>
         public const int DisablePreloadFieldNumber = 8;
         private int disablePreload_;
         public int DisablePreload {
@@ -5217,8 +4964,6 @@ namespace Webcast.Opendata {
             disablePreload_ = value;
           }
         }
-
-        /// <summary>Field number for the "color" field.</summary>
         public const int ColorFieldNumber = 9;
         private string color_ = "";
         public string Color {
@@ -5227,8 +4972,6 @@ namespace Webcast.Opendata {
             color_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "expire_time" field.</summary>
         public const int ExpireTimeFieldNumber = 10;
         private long expireTime_;
         public long ExpireTime {
@@ -5237,8 +4980,6 @@ namespace Webcast.Opendata {
             expireTime_ = value;
           }
         }
-
-        /// <summary>Field number for the "scene" field.</summary>
         public const int SceneFieldNumber = 11;
         private static readonly pb::FieldCodec<int> _repeated_scene_codec
             = pb::FieldCodec.ForInt32(90);

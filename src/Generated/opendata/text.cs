@@ -36,8 +36,6 @@ namespace Webcast.Opendata {
     public PatternRef Clone() {
       return new PatternRef(this);
     }
-
-    /// <summary>Field number for the "key" field.</summary>
     public const int KeyFieldNumber = 1;
     private string key_ = "";
     public string Key {
@@ -46,8 +44,6 @@ namespace Webcast.Opendata {
         key_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "default_pattern" field.</summary>
     public const int DefaultPatternFieldNumber = 2;
     private string defaultPattern_ = "";
     public string DefaultPattern {
@@ -178,8 +174,6 @@ namespace Webcast.Opendata {
     public TextFormat Clone() {
       return new TextFormat(this);
     }
-
-    /// <summary>Field number for the "color" field.</summary>
     public const int ColorFieldNumber = 1;
     private string color_ = "";
     public string Color {
@@ -188,8 +182,6 @@ namespace Webcast.Opendata {
         color_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "bold" field.</summary>
     public const int BoldFieldNumber = 2;
     private bool bold_;
     public bool Bold {
@@ -198,8 +190,6 @@ namespace Webcast.Opendata {
         bold_ = value;
       }
     }
-
-    /// <summary>Field number for the "italic" field.</summary>
     public const int ItalicFieldNumber = 3;
     private bool italic_;
     public bool Italic {
@@ -208,8 +198,6 @@ namespace Webcast.Opendata {
         italic_ = value;
       }
     }
-
-    /// <summary>Field number for the "weight" field.</summary>
     public const int WeightFieldNumber = 4;
     private int weight_;
     public int Weight {
@@ -218,8 +206,6 @@ namespace Webcast.Opendata {
         weight_ = value;
       }
     }
-
-    /// <summary>Field number for the "italic_angle" field.</summary>
     public const int ItalicAngleFieldNumber = 5;
     private int italicAngle_;
     public int ItalicAngle {
@@ -228,8 +214,6 @@ namespace Webcast.Opendata {
         italicAngle_ = value;
       }
     }
-
-    /// <summary>Field number for the "font_size" field.</summary>
     public const int FontSizeFieldNumber = 6;
     private int fontSize_;
     public int FontSize {
@@ -238,8 +222,6 @@ namespace Webcast.Opendata {
         fontSize_ = value;
       }
     }
-
-    /// <summary>Field number for the "use_heigh_light_color" field.</summary>
     public const int UseHeighLightColorFieldNumber = 7;
     private bool useHeighLightColor_;
     public bool UseHeighLightColor {
@@ -248,8 +230,6 @@ namespace Webcast.Opendata {
         useHeighLightColor_ = value;
       }
     }
-
-    /// <summary>Field number for the "use_remote_clor" field.</summary>
     public const int UseRemoteClorFieldNumber = 8;
     private bool useRemoteClor_;
     public bool UseRemoteClor {
@@ -474,8 +454,6 @@ namespace Webcast.Opendata {
     public TextPieceUser Clone() {
       return new TextPieceUser(this);
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 1;
     private global::Webcast.Opendata.User user_;
     public global::Webcast.Opendata.User User {
@@ -484,8 +462,6 @@ namespace Webcast.Opendata {
         user_ = value;
       }
     }
-
-    /// <summary>Field number for the "with_colon" field.</summary>
     public const int WithColonFieldNumber = 2;
     private bool withColon_;
     public bool WithColon {
@@ -494,8 +470,6 @@ namespace Webcast.Opendata {
         withColon_ = value;
       }
     }
-
-    /// <summary>Field number for the "self_show_real_name" field.</summary>
     public const int SelfShowRealNameFieldNumber = 3;
     private bool selfShowRealName_;
     public bool SelfShowRealName {
@@ -504,8 +478,6 @@ namespace Webcast.Opendata {
         selfShowRealName_ = value;
       }
     }
-
-    /// <summary>Field number for the "left_show_extension" field.</summary>
     public const int LeftShowExtensionFieldNumber = 4;
     private int leftShowExtension_;
     public int LeftShowExtension {
@@ -514,8 +486,6 @@ namespace Webcast.Opendata {
         leftShowExtension_ = value;
       }
     }
-
-    /// <summary>Field number for the "left_additional_content" field.</summary>
     public const int LeftAdditionalContentFieldNumber = 5;
     private string leftAdditionalContent_ = "";
     public string LeftAdditionalContent {
@@ -524,8 +494,6 @@ namespace Webcast.Opendata {
         leftAdditionalContent_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "right_additional_content" field.</summary>
     public const int RightAdditionalContentFieldNumber = 6;
     private string rightAdditionalContent_ = "";
     public string RightAdditionalContent {
@@ -720,8 +688,6 @@ namespace Webcast.Opendata {
     public TextPieceGift Clone() {
       return new TextPieceGift(this);
     }
-
-    /// <summary>Field number for the "gift_id" field.</summary>
     public const int GiftIdFieldNumber = 1;
     private long giftId_;
     public long GiftId {
@@ -730,8 +696,6 @@ namespace Webcast.Opendata {
         giftId_ = value;
       }
     }
-
-    /// <summary>Field number for the "name_ref" field.</summary>
     public const int NameRefFieldNumber = 2;
     private global::Webcast.Opendata.PatternRef nameRef_;
     public global::Webcast.Opendata.PatternRef NameRef {
@@ -861,8 +825,6 @@ namespace Webcast.Opendata {
     public TextPieceHeart Clone() {
       return new TextPieceHeart(this);
     }
-
-    /// <summary>Field number for the "color" field.</summary>
     public const int ColorFieldNumber = 1;
     private string color_ = "";
     public string Color {
@@ -971,8 +933,6 @@ namespace Webcast.Opendata {
     public TextPiecePatternRef Clone() {
       return new TextPiecePatternRef(this);
     }
-
-    /// <summary>Field number for the "key" field.</summary>
     public const int KeyFieldNumber = 1;
     private string key_ = "";
     public string Key {
@@ -981,8 +941,6 @@ namespace Webcast.Opendata {
         key_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "default_pattern" field.</summary>
     public const int DefaultPatternFieldNumber = 2;
     private string defaultPattern_ = "";
     public string DefaultPattern {
@@ -1107,8 +1065,6 @@ namespace Webcast.Opendata {
     public TextPieceImage Clone() {
       return new TextPieceImage(this);
     }
-
-    /// <summary>Field number for the "image" field.</summary>
     public const int ImageFieldNumber = 1;
     private global::Webcast.Opendata.Image image_;
     public global::Webcast.Opendata.Image Image {
@@ -1117,8 +1073,6 @@ namespace Webcast.Opendata {
         image_ = value;
       }
     }
-
-    /// <summary>Field number for the "scaling_rate" field.</summary>
     public const int ScalingRateFieldNumber = 2;
     private float scalingRate_;
     public float ScalingRate {
@@ -1257,8 +1211,6 @@ namespace Webcast.Opendata {
     public TextPiece Clone() {
       return new TextPiece(this);
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
     private int type_;
     public int Type {
@@ -1267,8 +1219,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "format" field.</summary>
     public const int FormatFieldNumber = 2;
     private global::Webcast.Opendata.TextFormat format_;
     public global::Webcast.Opendata.TextFormat Format {
@@ -1277,8 +1227,6 @@ namespace Webcast.Opendata {
         format_ = value;
       }
     }
-
-    /// <summary>Field number for the "value_ref" field.</summary>
     public const int ValueRefFieldNumber = 3;
     private string valueRef_ = "";
     public string ValueRef {
@@ -1287,8 +1235,6 @@ namespace Webcast.Opendata {
         valueRef_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "string_value" field.</summary>
     public const int StringValueFieldNumber = 11;
     private string stringValue_ = "";
     public string StringValue {
@@ -1297,8 +1243,6 @@ namespace Webcast.Opendata {
         stringValue_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "user_value" field.</summary>
     public const int UserValueFieldNumber = 21;
     private global::Webcast.Opendata.TextPieceUser userValue_;
     public global::Webcast.Opendata.TextPieceUser UserValue {
@@ -1307,8 +1251,6 @@ namespace Webcast.Opendata {
         userValue_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_value" field.</summary>
     public const int GiftValueFieldNumber = 22;
     private global::Webcast.Opendata.TextPieceGift giftValue_;
     public global::Webcast.Opendata.TextPieceGift GiftValue {
@@ -1317,8 +1259,6 @@ namespace Webcast.Opendata {
         giftValue_ = value;
       }
     }
-
-    /// <summary>Field number for the "heart_value" field.</summary>
     public const int HeartValueFieldNumber = 23;
     private global::Webcast.Opendata.TextPieceHeart heartValue_;
     public global::Webcast.Opendata.TextPieceHeart HeartValue {
@@ -1327,8 +1267,6 @@ namespace Webcast.Opendata {
         heartValue_ = value;
       }
     }
-
-    /// <summary>Field number for the "pattern_ref_value" field.</summary>
     public const int PatternRefValueFieldNumber = 24;
     private global::Webcast.Opendata.TextPiecePatternRef patternRefValue_;
     public global::Webcast.Opendata.TextPiecePatternRef PatternRefValue {
@@ -1337,8 +1275,6 @@ namespace Webcast.Opendata {
         patternRefValue_ = value;
       }
     }
-
-    /// <summary>Field number for the "image_value" field.</summary>
     public const int ImageValueFieldNumber = 25;
     private global::Webcast.Opendata.TextPieceImage imageValue_;
     public global::Webcast.Opendata.TextPieceImage ImageValue {
@@ -1347,8 +1283,6 @@ namespace Webcast.Opendata {
         imageValue_ = value;
       }
     }
-
-    /// <summary>Field number for the "schema_key" field.</summary>
     public const int SchemaKeyFieldNumber = 100;
     private string schemaKey_ = "";
     public string SchemaKey {
@@ -1640,8 +1574,6 @@ namespace Webcast.Opendata {
     public Text Clone() {
       return new Text(this);
     }
-
-    /// <summary>Field number for the "key" field.</summary>
     public const int KeyFieldNumber = 1;
     private string key_ = "";
     public string Key {
@@ -1650,8 +1582,6 @@ namespace Webcast.Opendata {
         key_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "default_pattern" field.</summary>
     public const int DefaultPatternFieldNumber = 2;
     private string defaultPattern_ = "";
     public string DefaultPattern {
@@ -1660,8 +1590,6 @@ namespace Webcast.Opendata {
         defaultPattern_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "default_format" field.</summary>
     public const int DefaultFormatFieldNumber = 3;
     private global::Webcast.Opendata.TextFormat defaultFormat_;
     public global::Webcast.Opendata.TextFormat DefaultFormat {
@@ -1670,8 +1598,6 @@ namespace Webcast.Opendata {
         defaultFormat_ = value;
       }
     }
-
-    /// <summary>Field number for the "pieces" field.</summary>
     public const int PiecesFieldNumber = 4;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.TextPiece> _repeated_pieces_codec
         = pb::FieldCodec.ForMessage(34, global::Webcast.Opendata.TextPiece.Parser);
@@ -1679,8 +1605,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.TextPiece> Pieces {
       get { return pieces_; }
     }
-
-    /// <summary>Field number for the "schema_infos" field.</summary>
     public const int SchemaInfosFieldNumber = 20;
     private static readonly pbc::MapField<string, global::Webcast.Opendata.SchemaInfo>.Codec _map_schemaInfos_codec
         = new pbc::MapField<string, global::Webcast.Opendata.SchemaInfo>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.SchemaInfo.Parser), 162);
@@ -1845,8 +1769,6 @@ namespace Webcast.Opendata {
     public CombinedText Clone() {
       return new CombinedText(this);
     }
-
-    /// <summary>Field number for the "display_items" field.</summary>
     public const int DisplayItemsFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.DisplayItem> _repeated_displayItems_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.DisplayItem.Parser);
@@ -1854,8 +1776,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.DisplayItem> DisplayItems {
       get { return displayItems_; }
     }
-
-    /// <summary>Field number for the "schema_info" field.</summary>
     public const int SchemaInfoFieldNumber = 10;
     private global::Webcast.Opendata.SchemaInfo schemaInfo_;
     public global::Webcast.Opendata.SchemaInfo SchemaInfo {
@@ -1864,8 +1784,6 @@ namespace Webcast.Opendata {
         schemaInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "combo_info" field.</summary>
     public const int ComboInfoFieldNumber = 11;
     private global::Webcast.Opendata.ComboInfo comboInfo_;
     public global::Webcast.Opendata.ComboInfo ComboInfo {
@@ -2015,8 +1933,6 @@ namespace Webcast.Opendata {
     public DisplayItem Clone() {
       return new DisplayItem(this);
     }
-
-    /// <summary>Field number for the "display_item_type" field.</summary>
     public const int DisplayItemTypeFieldNumber = 1;
     private global::Webcast.Opendata.DisplayItemType displayItemType_ = global::Webcast.Opendata.DisplayItemType.Unknown;
     public global::Webcast.Opendata.DisplayItemType DisplayItemType {
@@ -2025,8 +1941,6 @@ namespace Webcast.Opendata {
         displayItemType_ = value;
       }
     }
-
-    /// <summary>Field number for the "combo_fresh" field.</summary>
     public const int ComboFreshFieldNumber = 20;
     private bool comboFresh_;
     public bool ComboFresh {
@@ -2035,8 +1949,6 @@ namespace Webcast.Opendata {
         comboFresh_ = value;
       }
     }
-
-    /// <summary>Field number for the "schema_info" field.</summary>
     public const int SchemaInfoFieldNumber = 21;
     private global::Webcast.Opendata.SchemaInfo schemaInfo_;
     public global::Webcast.Opendata.SchemaInfo SchemaInfo {
@@ -2045,8 +1957,6 @@ namespace Webcast.Opendata {
         schemaInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "images_item" field.</summary>
     public const int ImagesItemFieldNumber = 50;
     private global::Webcast.Opendata.ImagesItem imagesItem_;
     public global::Webcast.Opendata.ImagesItem ImagesItem {
@@ -2055,8 +1965,6 @@ namespace Webcast.Opendata {
         imagesItem_ = value;
       }
     }
-
-    /// <summary>Field number for the "text_item" field.</summary>
     public const int TextItemFieldNumber = 51;
     private global::Webcast.Opendata.TextItem textItem_;
     public global::Webcast.Opendata.TextItem TextItem {
@@ -2065,8 +1973,6 @@ namespace Webcast.Opendata {
         textItem_ = value;
       }
     }
-
-    /// <summary>Field number for the "format" field.</summary>
     public const int FormatFieldNumber = 100;
     private global::Webcast.Opendata.DisplayItemFormat format_;
     public global::Webcast.Opendata.DisplayItemFormat Format {
@@ -2279,8 +2185,6 @@ namespace Webcast.Opendata {
     public DisplayItemFormat Clone() {
       return new DisplayItemFormat(this);
     }
-
-    /// <summary>Field number for the "enable_left_space" field.</summary>
     public const int EnableLeftSpaceFieldNumber = 1;
     private bool enableLeftSpace_;
     public bool EnableLeftSpace {
@@ -2289,8 +2193,6 @@ namespace Webcast.Opendata {
         enableLeftSpace_ = value;
       }
     }
-
-    /// <summary>Field number for the "left_space" field.</summary>
     public const int LeftSpaceFieldNumber = 2;
     private long leftSpace_;
     public long LeftSpace {
@@ -2415,8 +2317,6 @@ namespace Webcast.Opendata {
     public ImagesItem Clone() {
       return new ImagesItem(this);
     }
-
-    /// <summary>Field number for the "images" field.</summary>
     public const int ImagesFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.Image> _repeated_images_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.Image.Parser);
@@ -2424,8 +2324,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.Image> Images {
       get { return images_; }
     }
-
-    /// <summary>Field number for the "display_style" field.</summary>
     public const int DisplayStyleFieldNumber = 20;
     private global::Webcast.Opendata.ImagesDispStyle displayStyle_ = global::Webcast.Opendata.ImagesDispStyle.Unknown;
     public global::Webcast.Opendata.ImagesDispStyle DisplayStyle {
@@ -2542,8 +2440,6 @@ namespace Webcast.Opendata {
     public TextItem Clone() {
       return new TextItem(this);
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 1;
     private global::Webcast.Opendata.Text text_;
     public global::Webcast.Opendata.Text Text {
@@ -2657,8 +2553,6 @@ namespace Webcast.Opendata {
     public SchemaInfo Clone() {
       return new SchemaInfo(this);
     }
-
-    /// <summary>Field number for the "schema_url" field.</summary>
     public const int SchemaUrlFieldNumber = 1;
     private string schemaUrl_ = "";
     public string SchemaUrl {
@@ -2767,8 +2661,6 @@ namespace Webcast.Opendata {
     public ComboInfo Clone() {
       return new ComboInfo(this);
     }
-
-    /// <summary>Field number for the "combo_seq" field.</summary>
     public const int ComboSeqFieldNumber = 1;
     private long comboSeq_;
     public long ComboSeq {
@@ -2777,8 +2669,6 @@ namespace Webcast.Opendata {
         comboSeq_ = value;
       }
     }
-
-    /// <summary>Field number for the "combo_order" field.</summary>
     public const int ComboOrderFieldNumber = 2;
     private long comboOrder_;
     public long ComboOrder {

@@ -72,7 +72,7 @@ namespace Webcast.Openim {
 
     /// <summary>Field number for the "reason" field.</summary>
     public const int ReasonFieldNumber = 3;
-    private global::Webcast.Opendata.CrossLinkFinishReason reason_ = global::Webcast.Opendata.CrossLinkFinishReason.CrossLinkFinishReasonNone;
+    private global::Webcast.Opendata.CrossLinkFinishReason reason_ = global::Webcast.Opendata.CrossLinkFinishReason.Unknown;
     /// <summary>
     ///返回结束原因
     /// </summary>
@@ -138,7 +138,7 @@ namespace Webcast.Openim {
       int hash = 1;
       if (FinishToast.Length != 0) hash ^= FinishToast.GetHashCode();
       if (GuestFinishToast.Length != 0) hash ^= GuestFinishToast.GetHashCode();
-      if (Reason != global::Webcast.Opendata.CrossLinkFinishReason.CrossLinkFinishReasonNone) hash ^= Reason.GetHashCode();
+      if (Reason != global::Webcast.Opendata.CrossLinkFinishReason.Unknown) hash ^= Reason.GetHashCode();
       if (FinishRoomId != 0L) hash ^= FinishRoomId.GetHashCode();
       if (FinishOpenUserId.Length != 0) hash ^= FinishOpenUserId.GetHashCode();
       if (_unknownFields != null) {
@@ -167,7 +167,7 @@ namespace Webcast.Openim {
         output.WriteRawTag(18);
         output.WriteString(GuestFinishToast);
       }
-      if (Reason != global::Webcast.Opendata.CrossLinkFinishReason.CrossLinkFinishReasonNone) {
+      if (Reason != global::Webcast.Opendata.CrossLinkFinishReason.Unknown) {
         output.WriteRawTag(24);
         output.WriteEnum((int) Reason);
       }
@@ -193,7 +193,7 @@ namespace Webcast.Openim {
       if (GuestFinishToast.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(GuestFinishToast);
       }
-      if (Reason != global::Webcast.Opendata.CrossLinkFinishReason.CrossLinkFinishReasonNone) {
+      if (Reason != global::Webcast.Opendata.CrossLinkFinishReason.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Reason);
       }
       if (FinishRoomId != 0L) {
@@ -219,7 +219,7 @@ namespace Webcast.Openim {
       if (other.GuestFinishToast.Length != 0) {
         GuestFinishToast = other.GuestFinishToast;
       }
-      if (other.Reason != global::Webcast.Opendata.CrossLinkFinishReason.CrossLinkFinishReasonNone) {
+      if (other.Reason != global::Webcast.Opendata.CrossLinkFinishReason.Unknown) {
         Reason = other.Reason;
       }
       if (other.FinishRoomId != 0L) {

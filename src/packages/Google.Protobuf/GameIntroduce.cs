@@ -188,7 +188,7 @@ namespace Webcast.Openim {
 
     /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
-    private global::Webcast.Openim.IntroduceMessageType type_ = global::Webcast.Openim.IntroduceMessageType.SubTypeUnknownMessageType;
+    private global::Webcast.Openim.IntroduceMessageType type_ = global::Webcast.Openim.IntroduceMessageType.UnknownIntroduceMessageType;
 
     /// <summary>Field number for the "msg_type" field.</summary>
     public const int MsgTypeFieldNumber = 2;
@@ -306,7 +306,7 @@ namespace Webcast.Openim {
 
     public override int GetHashCode() {
       int hash = 1;
-      if (Type != global::Webcast.Openim.IntroduceMessageType.SubTypeUnknownMessageType) hash ^= Type.GetHashCode();
+      if (Type != global::Webcast.Openim.IntroduceMessageType.UnknownIntroduceMessageType) hash ^= Type.GetHashCode();
       if (MsgType != global::Webcast.Openim.GameIntroduceShowMessage.Types.IntroduceMsgType.UnknownMsgType) hash ^= MsgType.GetHashCode();
       if (dispatchStrategy_ != null) hash ^= DispatchStrategy.GetHashCode();
       if (UpdatedData.Length != 0) hash ^= UpdatedData.GetHashCode();
@@ -327,7 +327,7 @@ namespace Webcast.Openim {
     }
 
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-      if (Type != global::Webcast.Openim.IntroduceMessageType.SubTypeUnknownMessageType) {
+      if (Type != global::Webcast.Openim.IntroduceMessageType.UnknownIntroduceMessageType) {
         output.WriteRawTag(8);
         output.WriteEnum((int) Type);
       }
@@ -358,7 +358,7 @@ namespace Webcast.Openim {
 
     public int CalculateSize() {
       int size = 0;
-      if (Type != global::Webcast.Openim.IntroduceMessageType.SubTypeUnknownMessageType) {
+      if (Type != global::Webcast.Openim.IntroduceMessageType.UnknownIntroduceMessageType) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (MsgType != global::Webcast.Openim.GameIntroduceShowMessage.Types.IntroduceMsgType.UnknownMsgType) {
@@ -386,7 +386,7 @@ namespace Webcast.Openim {
       if (other == null) {
         return;
       }
-      if (other.Type != global::Webcast.Openim.IntroduceMessageType.SubTypeUnknownMessageType) {
+      if (other.Type != global::Webcast.Openim.IntroduceMessageType.UnknownIntroduceMessageType) {
         Type = other.Type;
       }
       if (other.MsgType != global::Webcast.Openim.GameIntroduceShowMessage.Types.IntroduceMsgType.UnknownMsgType) {

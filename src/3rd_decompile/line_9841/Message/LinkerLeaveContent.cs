@@ -109,7 +109,7 @@ namespace Webcast.Openim {
 
     /// <summary>Field number for the "leaveSource" field.</summary>
     public const int LeaveSourceFieldNumber = 7;
-    private global::Webcast.Opendata.LinkerLeaveSource leaveSource_ = global::Webcast.Opendata.LinkerLeaveSource.LinkeroffSourceUnknown;
+    private global::Webcast.Opendata.LinkerLeaveSource leaveSource_ = global::Webcast.Opendata.LinkerLeaveSource.AnchorLeaveSourceUnknown;
 
     public global::Webcast.Opendata.LinkerLeaveSource LeaveSource {
       get { return leaveSource_; }
@@ -194,7 +194,7 @@ namespace Webcast.Openim {
       hash ^= preLinkUsers_.GetHashCode();
       if (Version != 0UL) hash ^= Version.GetHashCode();
       hash ^= LinkerContentMap.GetHashCode();
-      if (LeaveSource != global::Webcast.Opendata.LinkerLeaveSource.LinkeroffSourceUnknown) hash ^= LeaveSource.GetHashCode();
+      if (LeaveSource != global::Webcast.Opendata.LinkerLeaveSource.AnchorLeaveSourceUnknown) hash ^= LeaveSource.GetHashCode();
       if (preRtcInfo_ != null) hash ^= PreRtcInfo.GetHashCode();
       if (multiChannelInfo_ != null) hash ^= MultiChannelInfo.GetHashCode();
       hash ^= listUsers_.GetHashCode();
@@ -229,7 +229,7 @@ namespace Webcast.Openim {
         output.WriteUInt64(Version);
       }
       linkerContentMap_.WriteTo(ref output, _map_linkerContentMap_codec);
-      if (LeaveSource != global::Webcast.Opendata.LinkerLeaveSource.LinkeroffSourceUnknown) {
+      if (LeaveSource != global::Webcast.Opendata.LinkerLeaveSource.AnchorLeaveSourceUnknown) {
         output.WriteRawTag(56);
         output.WriteEnum((int) LeaveSource);
       }
@@ -265,7 +265,7 @@ namespace Webcast.Openim {
         size += 1 + pb::CodedOutputStream.ComputeUInt64Size(Version);
       }
       size += linkerContentMap_.CalculateSize(_map_linkerContentMap_codec);
-      if (LeaveSource != global::Webcast.Opendata.LinkerLeaveSource.LinkeroffSourceUnknown) {
+      if (LeaveSource != global::Webcast.Opendata.LinkerLeaveSource.AnchorLeaveSourceUnknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) LeaveSource);
       }
       if (preRtcInfo_ != null) {
@@ -303,7 +303,7 @@ namespace Webcast.Openim {
         Version = other.Version;
       }
       linkerContentMap_.MergeFrom(other.linkerContentMap_);
-      if (other.LeaveSource != global::Webcast.Opendata.LinkerLeaveSource.LinkeroffSourceUnknown) {
+      if (other.LeaveSource != global::Webcast.Opendata.LinkerLeaveSource.AnchorLeaveSourceUnknown) {
         LeaveSource = other.LeaveSource;
       }
       if (other.preRtcInfo_ != null) {

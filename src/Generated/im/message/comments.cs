@@ -42,8 +42,6 @@ namespace Webcast.Openim {
     public CommentsMessage Clone() {
       return new CommentsMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -53,8 +51,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 2;
     private global::Webcast.Opendata.User user_;
     public global::Webcast.Opendata.User User {
@@ -63,8 +59,6 @@ namespace Webcast.Openim {
         user_ = value;
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 3;
     private string content_ = "";
     public string Content {
@@ -73,8 +67,6 @@ namespace Webcast.Openim {
         content_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "color" field.</summary>
     public const int ColorFieldNumber = 4;
     private string color_ = "";
     public string Color {
@@ -83,8 +75,6 @@ namespace Webcast.Openim {
         color_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "back_ground" field.</summary>
     public const int BackGroundFieldNumber = 5;
     private global::Webcast.Opendata.Image backGround_;
     public global::Webcast.Opendata.Image BackGround {
@@ -93,8 +83,6 @@ namespace Webcast.Openim {
         backGround_ = value;
       }
     }
-
-    /// <summary>Field number for the "action_type" field.</summary>
     public const int ActionTypeFieldNumber = 6;
     private long actionType_;
     public long ActionType {
@@ -103,8 +91,6 @@ namespace Webcast.Openim {
         actionType_ = value;
       }
     }
-
-    /// <summary>Field number for the "action_content" field.</summary>
     public const int ActionContentFieldNumber = 7;
     private string actionContent_ = "";
     public string ActionContent {

@@ -37,8 +37,6 @@ namespace Webcast.Openim {
     public DLiveMessage Clone() {
       return new DLiveMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -47,8 +45,6 @@ namespace Webcast.Openim {
         common_ = value;
       }
     }
-
-    /// <summary>Field number for the "rooms" field.</summary>
     public const int RoomsFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _repeated_rooms_codec
         = pb::FieldCodec.ForString(18);
@@ -56,8 +52,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<string> Rooms {
       get { return rooms_; }
     }
-
-    /// <summary>Field number for the "max_push_delay_time" field.</summary>
     public const int MaxPushDelayTimeFieldNumber = 3;
     private long maxPushDelayTime_;
     public long MaxPushDelayTime {
@@ -198,8 +192,6 @@ namespace Webcast.Openim {
     public OfficialRoomMessage Clone() {
       return new OfficialRoomMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -209,8 +201,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "official_room_info" field.</summary>
     public const int OfficialRoomInfoFieldNumber = 2;
     private global::Webcast.Opendata.OfficialRoomInfo officialRoomInfo_;
     public global::Webcast.Opendata.OfficialRoomInfo OfficialRoomInfo {
@@ -349,8 +339,6 @@ namespace Webcast.Openim {
     public CeremonyMessage Clone() {
       return new CeremonyMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -360,8 +348,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "items" field.</summary>
     public const int ItemsFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Openim.UserRoom> _repeated_items_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Openim.UserRoom.Parser);
@@ -369,8 +355,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<global::Webcast.Openim.UserRoom> Items {
       get { return items_; }
     }
-
-    /// <summary>Field number for the "max_push_delay_time" field.</summary>
     public const int MaxPushDelayTimeFieldNumber = 3;
     private long maxPushDelayTime_;
     public long MaxPushDelayTime {
@@ -511,8 +495,6 @@ namespace Webcast.Openim {
     public UserRoom Clone() {
       return new UserRoom(this);
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
     private long type_;
     public long Type {
@@ -521,8 +503,6 @@ namespace Webcast.Openim {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "room" field.</summary>
     public const int RoomFieldNumber = 2;
     private string room_ = "";
     public string Room {
@@ -531,8 +511,6 @@ namespace Webcast.Openim {
         room_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 3;
     private string user_ = "";
     public string User {
@@ -676,8 +654,6 @@ namespace Webcast.Openim {
     public RcmdUser Clone() {
       return new RcmdUser(this);
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 1;
     private string user_ = "";
     public string User {
@@ -686,8 +662,6 @@ namespace Webcast.Openim {
         user_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "text_before_action" field.</summary>
     public const int TextBeforeActionFieldNumber = 2;
     private string textBeforeAction_ = "";
     public string TextBeforeAction {
@@ -696,8 +670,6 @@ namespace Webcast.Openim {
         textBeforeAction_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "text_after_action" field.</summary>
     public const int TextAfterActionFieldNumber = 3;
     private string textAfterAction_ = "";
     public string TextAfterAction {
@@ -706,8 +678,6 @@ namespace Webcast.Openim {
         textAfterAction_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "authentication_info" field.</summary>
     public const int AuthenticationInfoFieldNumber = 4;
     private string authenticationInfo_ = "";
     public string AuthenticationInfo {
@@ -716,8 +686,6 @@ namespace Webcast.Openim {
         authenticationInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "edit_script" field.</summary>
     public const int EditScriptFieldNumber = 5;
     private string editScript_ = "";
     public string EditScript {
@@ -899,8 +867,6 @@ namespace Webcast.Openim {
     public RecommendUsersMessage Clone() {
       return new RecommendUsersMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -910,8 +876,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "list_title" field.</summary>
     public const int ListTitleFieldNumber = 2;
     private string listTitle_ = "";
     public string ListTitle {
@@ -920,8 +884,6 @@ namespace Webcast.Openim {
         listTitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "users" field.</summary>
     public const int UsersFieldNumber = 3;
     private static readonly pb::FieldCodec<global::Webcast.Openim.RcmdUser> _repeated_users_codec
         = pb::FieldCodec.ForMessage(26, global::Webcast.Openim.RcmdUser.Parser);
@@ -929,8 +891,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<global::Webcast.Openim.RcmdUser> Users {
       get { return users_; }
     }
-
-    /// <summary>Field number for the "img_vertical" field.</summary>
     public const int ImgVerticalFieldNumber = 4;
     private global::Webcast.Opendata.Image imgVertical_;
     public global::Webcast.Opendata.Image ImgVertical {
@@ -939,8 +899,6 @@ namespace Webcast.Openim {
         imgVertical_ = value;
       }
     }
-
-    /// <summary>Field number for the "img_horizontal" field.</summary>
     public const int ImgHorizontalFieldNumber = 5;
     private global::Webcast.Opendata.Image imgHorizontal_;
     public global::Webcast.Opendata.Image ImgHorizontal {
@@ -949,8 +907,6 @@ namespace Webcast.Openim {
         imgHorizontal_ = value;
       }
     }
-
-    /// <summary>Field number for the "display_time" field.</summary>
     public const int DisplayTimeFieldNumber = 6;
     private long displayTime_;
     public long DisplayTime {
@@ -959,8 +915,6 @@ namespace Webcast.Openim {
         displayTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "max_push_delay_time" field.</summary>
     public const int MaxPushDelayTimeFieldNumber = 7;
     private long maxPushDelayTime_;
     public long MaxPushDelayTime {
@@ -969,8 +923,6 @@ namespace Webcast.Openim {
         maxPushDelayTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "check_alive" field.</summary>
     public const int CheckAliveFieldNumber = 8;
     private bool checkAlive_;
     public bool CheckAlive {
@@ -979,8 +931,6 @@ namespace Webcast.Openim {
         checkAlive_ = value;
       }
     }
-
-    /// <summary>Field number for the "alive_scene" field.</summary>
     public const int AliveSceneFieldNumber = 5000;
     private string aliveScene_ = "";
     public string AliveScene {
@@ -989,8 +939,6 @@ namespace Webcast.Openim {
         aliveScene_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "alive_ids" field.</summary>
     public const int AliveIdsFieldNumber = 5001;
     private string aliveIds_ = "";
     public string AliveIds {

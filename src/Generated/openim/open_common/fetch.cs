@@ -80,8 +80,6 @@ namespace Webcast.Openim {
     public Response Clone() {
       return new Response(this);
     }
-
-    /// <summary>Field number for the "messages" field.</summary>
     public const int MessagesFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Openim.Message> _repeated_messages_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Openim.Message.Parser);
@@ -89,8 +87,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<global::Webcast.Openim.Message> Messages {
       get { return messages_; }
     }
-
-    /// <summary>Field number for the "cursor" field.</summary>
     public const int CursorFieldNumber = 2;
     private string cursor_ = "";
     public string Cursor {
@@ -99,8 +95,6 @@ namespace Webcast.Openim {
         cursor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "fetch_interval" field.</summary>
     public const int FetchIntervalFieldNumber = 3;
     private long fetchInterval_;
     public long FetchInterval {
@@ -109,8 +103,6 @@ namespace Webcast.Openim {
         fetchInterval_ = value;
       }
     }
-
-    /// <summary>Field number for the "now" field.</summary>
     public const int NowFieldNumber = 4;
     private long now_;
     public long Now {
@@ -119,8 +111,6 @@ namespace Webcast.Openim {
         now_ = value;
       }
     }
-
-    /// <summary>Field number for the "internal_ext" field.</summary>
     public const int InternalExtFieldNumber = 5;
     private string internalExt_ = "";
     public string InternalExt {
@@ -129,8 +119,6 @@ namespace Webcast.Openim {
         internalExt_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "fetch_type" field.</summary>
     public const int FetchTypeFieldNumber = 6;
     private int fetchType_;
     public int FetchType {
@@ -139,8 +127,6 @@ namespace Webcast.Openim {
         fetchType_ = value;
       }
     }
-
-    /// <summary>Field number for the "route_params" field.</summary>
     public const int RouteParamsFieldNumber = 7;
     private static readonly pbc::MapField<string, string>.Codec _map_routeParams_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 58);
@@ -148,8 +134,6 @@ namespace Webcast.Openim {
     public pbc::MapField<string, string> RouteParams {
       get { return routeParams_; }
     }
-
-    /// <summary>Field number for the "heartbeat_duration" field.</summary>
     public const int HeartbeatDurationFieldNumber = 8;
     private long heartbeatDuration_;
     public long HeartbeatDuration {
@@ -158,8 +142,6 @@ namespace Webcast.Openim {
         heartbeatDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "need_ack" field.</summary>
     public const int NeedAckFieldNumber = 9;
     private bool needAck_;
     public bool NeedAck {
@@ -383,8 +365,6 @@ namespace Webcast.Openim {
     public Message Clone() {
       return new Message(this);
     }
-
-    /// <summary>Field number for the "method" field.</summary>
     public const int MethodFieldNumber = 1;
     private string method_ = "";
     public string Method {
@@ -393,8 +373,6 @@ namespace Webcast.Openim {
         method_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "payload" field.</summary>
     public const int PayloadFieldNumber = 2;
     private pb::ByteString payload_ = pb::ByteString.Empty;
     public pb::ByteString Payload {
@@ -403,8 +381,6 @@ namespace Webcast.Openim {
         payload_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "msg_type" field.</summary>
     public const int MsgTypeFieldNumber = 3;
     private int msgType_;
     public int MsgType {

@@ -56,8 +56,6 @@ namespace Webcast.Openim {
     public ChatMessage Clone() {
       return new ChatMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -67,8 +65,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 2;
     private global::Webcast.Opendata.User user_;
     public global::Webcast.Opendata.User User {
@@ -77,8 +73,6 @@ namespace Webcast.Openim {
         user_ = value;
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 3;
     private string content_ = "";
     public string Content {
@@ -87,8 +81,6 @@ namespace Webcast.Openim {
         content_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "visible_to_sender" field.</summary>
     public const int VisibleToSenderFieldNumber = 4;
     private bool visibleToSender_;
     public bool VisibleToSender {
@@ -97,8 +89,6 @@ namespace Webcast.Openim {
         visibleToSender_ = value;
       }
     }
-
-    /// <summary>Field number for the "background_image" field.</summary>
     public const int BackgroundImageFieldNumber = 5;
     private global::Webcast.Opendata.Image backgroundImage_;
     public global::Webcast.Opendata.Image BackgroundImage {
@@ -107,8 +97,6 @@ namespace Webcast.Openim {
         backgroundImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "full_screen_text_color" field.</summary>
     public const int FullScreenTextColorFieldNumber = 6;
     private string fullScreenTextColor_ = "";
     public string FullScreenTextColor {
@@ -117,8 +105,6 @@ namespace Webcast.Openim {
         fullScreenTextColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "background_image_v2" field.</summary>
     public const int BackgroundImageV2FieldNumber = 7;
     private global::Webcast.Opendata.Image backgroundImageV2_;
     public global::Webcast.Opendata.Image BackgroundImageV2 {
@@ -127,8 +113,6 @@ namespace Webcast.Openim {
         backgroundImageV2_ = value;
       }
     }
-
-    /// <summary>Field number for the "public_area_common" field.</summary>
     public const int PublicAreaCommonFieldNumber = 9;
     private global::Webcast.Openim.PublicAreaCommon publicAreaCommon_;
     public global::Webcast.Openim.PublicAreaCommon PublicAreaCommon {
@@ -137,8 +121,6 @@ namespace Webcast.Openim {
         publicAreaCommon_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_image" field.</summary>
     public const int GiftImageFieldNumber = 10;
     private global::Webcast.Opendata.Image giftImage_;
     public global::Webcast.Opendata.Image GiftImage {
@@ -147,8 +129,6 @@ namespace Webcast.Openim {
         giftImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "agree_msg_id" field.</summary>
     public const int AgreeMsgIdFieldNumber = 11;
     private long agreeMsgId_;
     public long AgreeMsgId {
@@ -157,8 +137,6 @@ namespace Webcast.Openim {
         agreeMsgId_ = value;
       }
     }
-
-    /// <summary>Field number for the "priority_level" field.</summary>
     public const int PriorityLevelFieldNumber = 12;
     private global::Webcast.Openim.ChatMessage.Types.ChatPriorityLevel priorityLevel_ = global::Webcast.Openim.ChatMessage.Types.ChatPriorityLevel.Low;
     public global::Webcast.Openim.ChatMessage.Types.ChatPriorityLevel PriorityLevel {
@@ -167,8 +145,6 @@ namespace Webcast.Openim {
         priorityLevel_ = value;
       }
     }
-
-    /// <summary>Field number for the "landscape_area_common" field.</summary>
     public const int LandscapeAreaCommonFieldNumber = 13;
     private global::Webcast.Openim.LandscapeAreaCommon landscapeAreaCommon_;
     public global::Webcast.Openim.LandscapeAreaCommon LandscapeAreaCommon {
@@ -177,8 +153,6 @@ namespace Webcast.Openim {
         landscapeAreaCommon_ = value;
       }
     }
-
-    /// <summary>Field number for the "event_time" field.</summary>
     public const int EventTimeFieldNumber = 15;
     private long eventTime_;
     public long EventTime {
@@ -187,8 +161,6 @@ namespace Webcast.Openim {
         eventTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "send_review" field.</summary>
     public const int SendReviewFieldNumber = 16;
     private bool sendReview_;
     public bool SendReview {
@@ -197,8 +169,6 @@ namespace Webcast.Openim {
         sendReview_ = value;
       }
     }
-
-    /// <summary>Field number for the "from_intercom" field.</summary>
     public const int FromIntercomFieldNumber = 17;
     private bool fromIntercom_;
     public bool FromIntercom {
@@ -207,8 +177,6 @@ namespace Webcast.Openim {
         fromIntercom_ = value;
       }
     }
-
-    /// <summary>Field number for the "intercom_hide_user_card" field.</summary>
     public const int IntercomHideUserCardFieldNumber = 18;
     private bool intercomHideUserCard_;
     public bool IntercomHideUserCard {
@@ -217,8 +185,6 @@ namespace Webcast.Openim {
         intercomHideUserCard_ = value;
       }
     }
-
-    /// <summary>Field number for the "chat_tags" field.</summary>
     public const int ChatTagsFieldNumber = 19;
     private static readonly pb::FieldCodec<global::Webcast.Openim.ChatTag> _repeated_chatTags_codec
         = pb::FieldCodec.ForEnum(154, x => (int) x, x => (global::Webcast.Openim.ChatTag) x);
@@ -226,8 +192,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<global::Webcast.Openim.ChatTag> ChatTags {
       get { return chatTags_; }
     }
-
-    /// <summary>Field number for the "chat_by" field.</summary>
     public const int ChatByFieldNumber = 20;
     private long chatBy_;
     public long ChatBy {
@@ -236,8 +200,6 @@ namespace Webcast.Openim {
         chatBy_ = value;
       }
     }
-
-    /// <summary>Field number for the "individual_chat_priority" field.</summary>
     public const int IndividualChatPriorityFieldNumber = 21;
     private global::Webcast.Openim.IndividualChatPriority individualChatPriority_ = global::Webcast.Openim.IndividualChatPriority.ChatPriorityUnknown;
     public global::Webcast.Openim.IndividualChatPriority IndividualChatPriority {
@@ -246,8 +208,6 @@ namespace Webcast.Openim {
         individualChatPriority_ = value;
       }
     }
-
-    /// <summary>Field number for the "rtf_content" field.</summary>
     public const int RtfContentFieldNumber = 40;
     private global::Webcast.Opendata.Text rtfContent_;
     public global::Webcast.Opendata.Text RtfContent {
@@ -256,8 +216,6 @@ namespace Webcast.Openim {
         rtfContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "rtf_content_v2" field.</summary>
     public const int RtfContentV2FieldNumber = 41;
     private global::Webcast.Opendata.Text rtfContentV2_;
     public global::Webcast.Opendata.Text RtfContentV2 {
@@ -708,7 +666,6 @@ namespace Webcast.Openim {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the ChatMessage message type.</summary>
     public static partial class Types {
       public enum ChatPriorityLevel {
         [pbr::OriginalName("LOW")] Low = 0,

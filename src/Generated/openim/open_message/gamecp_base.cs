@@ -97,8 +97,6 @@ namespace Webcast.Openim {
     public GameCPShowMessage Clone() {
       return new GameCPShowMessage(this);
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
     private global::Webcast.Openim.GameCPMessageEnum type_ = global::Webcast.Openim.GameCPMessageEnum.OpenGameCpicon;
     public global::Webcast.Openim.GameCPMessageEnum Type {
@@ -107,8 +105,6 @@ namespace Webcast.Openim {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "introduce_download_info" field.</summary>
     public const int IntroduceDownloadInfoFieldNumber = 2;
     private global::Webcast.Opendata.Text introduceDownloadInfo_;
     public global::Webcast.Opendata.Text IntroduceDownloadInfo {
@@ -117,8 +113,6 @@ namespace Webcast.Openim {
         introduceDownloadInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "game_image" field.</summary>
     public const int GameImageFieldNumber = 3;
     private string gameImage_ = "";
     public string GameImage {
@@ -127,8 +121,6 @@ namespace Webcast.Openim {
         gameImage_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "game_name" field.</summary>
     public const int GameNameFieldNumber = 4;
     private string gameName_ = "";
     public string GameName {
@@ -137,8 +129,6 @@ namespace Webcast.Openim {
         gameName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "game_download_url" field.</summary>
     public const int GameDownloadUrlFieldNumber = 5;
     private string gameDownloadUrl_ = "";
     public string GameDownloadUrl {
@@ -147,8 +137,6 @@ namespace Webcast.Openim {
         gameDownloadUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "game_trace_info" field.</summary>
     public const int GameTraceInfoFieldNumber = 6;
     private string gameTraceInfo_ = "";
     public string GameTraceInfo {
@@ -157,8 +145,6 @@ namespace Webcast.Openim {
         gameTraceInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "game_tag_names" field.</summary>
     public const int GameTagNamesFieldNumber = 7;
     private static readonly pb::FieldCodec<string> _repeated_gameTagNames_codec
         = pb::FieldCodec.ForString(58);
@@ -166,8 +152,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<string> GameTagNames {
       get { return gameTagNames_; }
     }
-
-    /// <summary>Field number for the "game_background_color" field.</summary>
     public const int GameBackgroundColorFieldNumber = 8;
     private string gameBackgroundColor_ = "";
     public string GameBackgroundColor {
@@ -176,8 +160,6 @@ namespace Webcast.Openim {
         gameBackgroundColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "introduce_time_limit" field.</summary>
     public const int IntroduceTimeLimitFieldNumber = 9;
     private int introduceTimeLimit_;
     public int IntroduceTimeLimit {
@@ -186,8 +168,6 @@ namespace Webcast.Openim {
         introduceTimeLimit_ = value;
       }
     }
-
-    /// <summary>Field number for the "introduce_start_time" field.</summary>
     public const int IntroduceStartTimeFieldNumber = 10;
     private long introduceStartTime_;
     public long IntroduceStartTime {
@@ -196,8 +176,6 @@ namespace Webcast.Openim {
         introduceStartTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "introduce_stop_type" field.</summary>
     public const int IntroduceStopTypeFieldNumber = 11;
     private int introduceStopType_;
     public int IntroduceStopType {
@@ -206,8 +184,6 @@ namespace Webcast.Openim {
         introduceStopType_ = value;
       }
     }
-
-    /// <summary>Field number for the "introduce_stop_message" field.</summary>
     public const int IntroduceStopMessageFieldNumber = 12;
     private global::Webcast.Opendata.Text introduceStopMessage_;
     public global::Webcast.Opendata.Text IntroduceStopMessage {
@@ -216,8 +192,6 @@ namespace Webcast.Openim {
         introduceStopMessage_ = value;
       }
     }
-
-    /// <summary>Field number for the "game_id" field.</summary>
     public const int GameIdFieldNumber = 13;
     private string gameId_ = "";
     public string GameId {
@@ -226,8 +200,6 @@ namespace Webcast.Openim {
         gameId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "audit_result" field.</summary>
     public const int AuditResultFieldNumber = 14;
     private bool auditResult_;
     public bool AuditResult {
@@ -236,8 +208,6 @@ namespace Webcast.Openim {
         auditResult_ = value;
       }
     }
-
-    /// <summary>Field number for the "ios_app_id" field.</summary>
     public const int IosAppIdFieldNumber = 15;
     private string iosAppId_ = "";
     public string IosAppId {
@@ -246,8 +216,6 @@ namespace Webcast.Openim {
         iosAppId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "company_name" field.</summary>
     public const int CompanyNameFieldNumber = 16;
     private string companyName_ = "";
     public string CompanyName {
@@ -256,8 +224,6 @@ namespace Webcast.Openim {
         companyName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "download_extra" field.</summary>
     public const int DownloadExtraFieldNumber = 17;
     private string downloadExtra_ = "";
     public string DownloadExtra {
@@ -266,8 +232,6 @@ namespace Webcast.Openim {
         downloadExtra_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "android_privacy_url" field.</summary>
     public const int AndroidPrivacyUrlFieldNumber = 18;
     private string androidPrivacyUrl_ = "";
     public string AndroidPrivacyUrl {
@@ -276,8 +240,6 @@ namespace Webcast.Openim {
         androidPrivacyUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "android_authorization_url" field.</summary>
     public const int AndroidAuthorizationUrlFieldNumber = 19;
     private string androidAuthorizationUrl_ = "";
     public string AndroidAuthorizationUrl {
@@ -286,8 +248,6 @@ namespace Webcast.Openim {
         androidAuthorizationUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "ios_privacy_url" field.</summary>
     public const int IosPrivacyUrlFieldNumber = 20;
     private string iosPrivacyUrl_ = "";
     public string IosPrivacyUrl {
@@ -296,8 +256,6 @@ namespace Webcast.Openim {
         iosPrivacyUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "ios_authorization_url" field.</summary>
     public const int IosAuthorizationUrlFieldNumber = 21;
     private string iosAuthorizationUrl_ = "";
     public string IosAuthorizationUrl {
@@ -306,8 +264,6 @@ namespace Webcast.Openim {
         iosAuthorizationUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "android_version" field.</summary>
     public const int AndroidVersionFieldNumber = 22;
     private string androidVersion_ = "";
     public string AndroidVersion {
@@ -316,8 +272,6 @@ namespace Webcast.Openim {
         androidVersion_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "ios_version" field.</summary>
     public const int IosVersionFieldNumber = 23;
     private string iosVersion_ = "";
     public string IosVersion {
@@ -326,8 +280,6 @@ namespace Webcast.Openim {
         iosVersion_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "active_link" field.</summary>
     public const int ActiveLinkFieldNumber = 24;
     private string activeLink_ = "";
     public string ActiveLink {
@@ -336,8 +288,6 @@ namespace Webcast.Openim {
         activeLink_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "download_count" field.</summary>
     public const int DownloadCountFieldNumber = 25;
     private long downloadCount_;
     public long DownloadCount {
@@ -346,8 +296,6 @@ namespace Webcast.Openim {
         downloadCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_show_animate" field.</summary>
     public const int IsShowAnimateFieldNumber = 26;
     private bool isShowAnimate_;
     public bool IsShowAnimate {
@@ -356,8 +304,6 @@ namespace Webcast.Openim {
         isShowAnimate_ = value;
       }
     }
-
-    /// <summary>Field number for the "animate_start_time" field.</summary>
     public const int AnimateStartTimeFieldNumber = 27;
     private long animateStartTime_;
     public long AnimateStartTime {
@@ -366,8 +312,6 @@ namespace Webcast.Openim {
         animateStartTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "animate_duration" field.</summary>
     public const int AnimateDurationFieldNumber = 28;
     private long animateDuration_;
     public long AnimateDuration {
@@ -376,8 +320,6 @@ namespace Webcast.Openim {
         animateDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "anti_hijack_content" field.</summary>
     public const int AntiHijackContentFieldNumber = 29;
     private string antiHijackContent_ = "";
     public string AntiHijackContent {
@@ -386,8 +328,6 @@ namespace Webcast.Openim {
         antiHijackContent_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "anti_hijack_image" field.</summary>
     public const int AntiHijackImageFieldNumber = 30;
     private string antiHijackImage_ = "";
     public string AntiHijackImage {
@@ -396,8 +336,6 @@ namespace Webcast.Openim {
         antiHijackImage_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "ios_sale_point" field.</summary>
     public const int IosSalePointFieldNumber = 31;
     private string iosSalePoint_ = "";
     public string IosSalePoint {
@@ -406,8 +344,6 @@ namespace Webcast.Openim {
         iosSalePoint_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "is_forbid_jump_ios_app" field.</summary>
     public const int IsForbidJumpIosAppFieldNumber = 32;
     private bool isForbidJumpIosApp_;
     public bool IsForbidJumpIosApp {
@@ -416,8 +352,6 @@ namespace Webcast.Openim {
         isForbidJumpIosApp_ = value;
       }
     }
-
-    /// <summary>Field number for the "has_platform_gift" field.</summary>
     public const int HasPlatformGiftFieldNumber = 33;
     private bool hasPlatformGift_;
     public bool HasPlatformGift {
@@ -426,8 +360,6 @@ namespace Webcast.Openim {
         hasPlatformGift_ = value;
       }
     }
-
-    /// <summary>Field number for the "open_game_url" field.</summary>
     public const int OpenGameUrlFieldNumber = 44;
     private string openGameUrl_ = "";
     public string OpenGameUrl {
@@ -436,8 +368,6 @@ namespace Webcast.Openim {
         openGameUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "prop_icon" field.</summary>
     public const int PropIconFieldNumber = 45;
     private string propIcon_ = "";
     public string PropIcon {
@@ -446,8 +376,6 @@ namespace Webcast.Openim {
         propIcon_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "prop_name" field.</summary>
     public const int PropNameFieldNumber = 46;
     private string propName_ = "";
     public string PropName {
@@ -456,8 +384,6 @@ namespace Webcast.Openim {
         propName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "prop_id" field.</summary>
     public const int PropIdFieldNumber = 47;
     private string propId_ = "";
     public string PropId {
@@ -466,8 +392,6 @@ namespace Webcast.Openim {
         propId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "market_price" field.</summary>
     public const int MarketPriceFieldNumber = 48;
     private long marketPrice_;
     public long MarketPrice {
@@ -476,8 +400,6 @@ namespace Webcast.Openim {
         marketPrice_ = value;
       }
     }
-
-    /// <summary>Field number for the "selling_price" field.</summary>
     public const int SellingPriceFieldNumber = 49;
     private long sellingPrice_;
     public long SellingPrice {
@@ -486,8 +408,6 @@ namespace Webcast.Openim {
         sellingPrice_ = value;
       }
     }
-
-    /// <summary>Field number for the "prop_sku_id" field.</summary>
     public const int PropSkuIdFieldNumber = 50;
     private long propSkuId_;
     public long PropSkuId {
@@ -496,8 +416,6 @@ namespace Webcast.Openim {
         propSkuId_ = value;
       }
     }
-
-    /// <summary>Field number for the "reserve_item" field.</summary>
     public const int ReserveItemFieldNumber = 51;
     private global::Webcast.Openim.ReserveItem reserveItem_;
     public global::Webcast.Openim.ReserveItem ReserveItem {
@@ -506,8 +424,6 @@ namespace Webcast.Openim {
         reserveItem_ = value;
       }
     }
-
-    /// <summary>Field number for the "prop_type" field.</summary>
     public const int PropTypeFieldNumber = 52;
     private long propType_;
     public long PropType {
@@ -516,8 +432,6 @@ namespace Webcast.Openim {
         propType_ = value;
       }
     }
-
-    /// <summary>Field number for the "game_access_type" field.</summary>
     public const int GameAccessTypeFieldNumber = 53;
     private long gameAccessType_;
     public long GameAccessType {
@@ -526,8 +440,6 @@ namespace Webcast.Openim {
         gameAccessType_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_prop_exp_game" field.</summary>
     public const int IsPropExpGameFieldNumber = 54;
     private bool isPropExpGame_;
     public bool IsPropExpGame {
@@ -536,8 +448,6 @@ namespace Webcast.Openim {
         isPropExpGame_ = value;
       }
     }
-
-    /// <summary>Field number for the "component_ids" field.</summary>
     public const int ComponentIdsFieldNumber = 55;
     private static readonly pb::FieldCodec<string> _repeated_componentIds_codec
         = pb::FieldCodec.ForString(442);
@@ -545,8 +455,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<string> ComponentIds {
       get { return componentIds_; }
     }
-
-    /// <summary>Field number for the "biz_type" field.</summary>
     public const int BizTypeFieldNumber = 56;
     private global::Webcast.Openim.BizTypeEnum bizType_ = global::Webcast.Openim.BizTypeEnum.GameCp;
     public global::Webcast.Openim.BizTypeEnum BizType {
@@ -555,8 +463,6 @@ namespace Webcast.Openim {
         bizType_ = value;
       }
     }
-
-    /// <summary>Field number for the "install_user_count" field.</summary>
     public const int InstallUserCountFieldNumber = 57;
     private long installUserCount_;
     public long InstallUserCount {
@@ -565,8 +471,6 @@ namespace Webcast.Openim {
         installUserCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "android_sale_point" field.</summary>
     public const int AndroidSalePointFieldNumber = 58;
     private string androidSalePoint_ = "";
     public string AndroidSalePoint {
@@ -575,8 +479,6 @@ namespace Webcast.Openim {
         androidSalePoint_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "mini_game_meta" field.</summary>
     public const int MiniGameMetaFieldNumber = 59;
     private global::Webcast.Openim.MiniGameMeta miniGameMeta_;
     public global::Webcast.Openim.MiniGameMeta MiniGameMeta {
@@ -585,8 +487,6 @@ namespace Webcast.Openim {
         miniGameMeta_ = value;
       }
     }
-
-    /// <summary>Field number for the "support_platforms" field.</summary>
     public const int SupportPlatformsFieldNumber = 60;
     private long supportPlatforms_;
     public long SupportPlatforms {
@@ -595,8 +495,6 @@ namespace Webcast.Openim {
         supportPlatforms_ = value;
       }
     }
-
-    /// <summary>Field number for the "mini_play_meta" field.</summary>
     public const int MiniPlayMetaFieldNumber = 61;
     private global::Webcast.Openim.MiniPlayMeta miniPlayMeta_;
     public global::Webcast.Openim.MiniPlayMeta MiniPlayMeta {
@@ -605,8 +503,6 @@ namespace Webcast.Openim {
         miniPlayMeta_ = value;
       }
     }
-
-    /// <summary>Field number for the "play_introduce" field.</summary>
     public const int PlayIntroduceFieldNumber = 62;
     private string playIntroduce_ = "";
     public string PlayIntroduce {
@@ -615,8 +511,6 @@ namespace Webcast.Openim {
         playIntroduce_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "small_icon" field.</summary>
     public const int SmallIconFieldNumber = 63;
     private string smallIcon_ = "";
     public string SmallIcon {
@@ -625,8 +519,6 @@ namespace Webcast.Openim {
         smallIcon_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "game_introduction_url" field.</summary>
     public const int GameIntroductionUrlFieldNumber = 64;
     private string gameIntroductionUrl_ = "";
     public string GameIntroductionUrl {
@@ -635,8 +527,6 @@ namespace Webcast.Openim {
         gameIntroductionUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "game_icon" field.</summary>
     public const int GameIconFieldNumber = 65;
     private global::Webcast.Opendata.GameImageBundler gameIcon_;
     public global::Webcast.Opendata.GameImageBundler GameIcon {
@@ -645,8 +535,6 @@ namespace Webcast.Openim {
         gameIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "cloud_game_meta" field.</summary>
     public const int CloudGameMetaFieldNumber = 66;
     private global::Webcast.Openim.CloudGameMeta cloudGameMeta_;
     public global::Webcast.Openim.CloudGameMeta CloudGameMeta {
@@ -655,8 +543,6 @@ namespace Webcast.Openim {
         cloudGameMeta_ = value;
       }
     }
-
-    /// <summary>Field number for the "atmosphere_content" field.</summary>
     public const int AtmosphereContentFieldNumber = 67;
     private global::Webcast.Openim.AtmosphereContent atmosphereContent_;
     public global::Webcast.Openim.AtmosphereContent AtmosphereContent {
@@ -665,8 +551,6 @@ namespace Webcast.Openim {
         atmosphereContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "featured_content" field.</summary>
     public const int FeaturedContentFieldNumber = 68;
     private global::Webcast.Openim.FeaturedContent featuredContent_;
     public global::Webcast.Openim.FeaturedContent FeaturedContent {
@@ -675,8 +559,6 @@ namespace Webcast.Openim {
         featuredContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "promote_instance_id" field.</summary>
     public const int PromoteInstanceIdFieldNumber = 70;
     private string promoteInstanceId_ = "";
     public string PromoteInstanceId {
@@ -685,8 +567,6 @@ namespace Webcast.Openim {
         promoteInstanceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "prop_stock_num" field.</summary>
     public const int PropStockNumFieldNumber = 71;
     private long propStockNum_;
     public long PropStockNum {
@@ -695,8 +575,6 @@ namespace Webcast.Openim {
         propStockNum_ = value;
       }
     }
-
-    /// <summary>Field number for the "tag" field.</summary>
     public const int TagFieldNumber = 72;
     private global::Webcast.Openim.IntroduceCardTag tag_;
     public global::Webcast.Openim.IntroduceCardTag Tag {
@@ -705,8 +583,6 @@ namespace Webcast.Openim {
         tag_ = value;
       }
     }
-
-    /// <summary>Field number for the "card_display_info" field.</summary>
     public const int CardDisplayInfoFieldNumber = 73;
     private global::Webcast.Openim.IntroduceCardDisplayInfo cardDisplayInfo_;
     public global::Webcast.Openim.IntroduceCardDisplayInfo CardDisplayInfo {
@@ -715,8 +591,6 @@ namespace Webcast.Openim {
         cardDisplayInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_in_pre_download_period" field.</summary>
     public const int IsInPreDownloadPeriodFieldNumber = 74;
     private bool isInPreDownloadPeriod_;
     public bool IsInPreDownloadPeriod {
@@ -1869,8 +1743,6 @@ namespace Webcast.Openim {
     public IntroduceCardTag Clone() {
       return new IntroduceCardTag(this);
     }
-
-    /// <summary>Field number for the "icon_url" field.</summary>
     public const int IconUrlFieldNumber = 1;
     private string iconUrl_ = "";
     public string IconUrl {
@@ -1879,8 +1751,6 @@ namespace Webcast.Openim {
         iconUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "sub_text" field.</summary>
     public const int SubTextFieldNumber = 2;
     private string subText_ = "";
     public string SubText {
@@ -2006,8 +1876,6 @@ namespace Webcast.Openim {
     public ReserveItem Clone() {
       return new ReserveItem(this);
     }
-
-    /// <summary>Field number for the "reserve_today_num" field.</summary>
     public const int ReserveTodayNumFieldNumber = 1;
     private string reserveTodayNum_ = "";
     public string ReserveTodayNum {
@@ -2016,8 +1884,6 @@ namespace Webcast.Openim {
         reserveTodayNum_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "reserve_total_num" field.</summary>
     public const int ReserveTotalNumFieldNumber = 2;
     private string reserveTotalNum_ = "";
     public string ReserveTotalNum {
@@ -2026,8 +1892,6 @@ namespace Webcast.Openim {
         reserveTotalNum_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "reserve_status" field.</summary>
     public const int ReserveStatusFieldNumber = 3;
     private int reserveStatus_;
     public int ReserveStatus {
@@ -2172,8 +2036,6 @@ namespace Webcast.Openim {
     public GameCPUserDownloadMessage Clone() {
       return new GameCPUserDownloadMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -2182,8 +2044,6 @@ namespace Webcast.Openim {
         common_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_nick_name" field.</summary>
     public const int UserNickNameFieldNumber = 2;
     private string userNickName_ = "";
     public string UserNickName {
@@ -2192,8 +2052,6 @@ namespace Webcast.Openim {
         userNickName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "user_download_count" field.</summary>
     public const int UserDownloadCountFieldNumber = 3;
     private long userDownloadCount_;
     public long UserDownloadCount {
@@ -2202,8 +2060,6 @@ namespace Webcast.Openim {
         userDownloadCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_download_content" field.</summary>
     public const int UserDownloadContentFieldNumber = 4;
     private string userDownloadContent_ = "";
     public string UserDownloadContent {
@@ -2212,8 +2068,6 @@ namespace Webcast.Openim {
         userDownloadContent_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "download_game_name" field.</summary>
     public const int DownloadGameNameFieldNumber = 5;
     private string downloadGameName_ = "";
     public string DownloadGameName {
@@ -2222,8 +2076,6 @@ namespace Webcast.Openim {
         downloadGameName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 6;
     private global::Webcast.Openim.GameCPUserDownloadMessageEnum type_ = global::Webcast.Openim.GameCPUserDownloadMessageEnum.DefaultDownloadMessage;
     public global::Webcast.Openim.GameCPUserDownloadMessageEnum Type {
@@ -2422,8 +2274,6 @@ namespace Webcast.Openim {
     public GameCPAnchorReminderMessage Clone() {
       return new GameCPAnchorReminderMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -2432,8 +2282,6 @@ namespace Webcast.Openim {
         common_ = value;
       }
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 2;
     private global::Webcast.Opendata.GameCPAnchorReminderType type_ = global::Webcast.Opendata.GameCPAnchorReminderType.Unspecified;
     public global::Webcast.Opendata.GameCPAnchorReminderType Type {
@@ -2442,8 +2290,6 @@ namespace Webcast.Openim {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "game_id" field.</summary>
     public const int GameIdFieldNumber = 3;
     private string gameId_ = "";
     public string GameId {
@@ -2452,8 +2298,6 @@ namespace Webcast.Openim {
         gameId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 4;
     private string title_ = "";
     public string Title {
@@ -2462,8 +2306,6 @@ namespace Webcast.Openim {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "game_name" field.</summary>
     public const int GameNameFieldNumber = 5;
     private string gameName_ = "";
     public string GameName {
@@ -2472,8 +2314,6 @@ namespace Webcast.Openim {
         gameName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "game_icon_url" field.</summary>
     public const int GameIconUrlFieldNumber = 6;
     private string gameIconUrl_ = "";
     public string GameIconUrl {
@@ -2670,8 +2510,6 @@ namespace Webcast.Openim {
     public GameCPUserRoomMetaMessage Clone() {
       return new GameCPUserRoomMetaMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -2680,8 +2518,6 @@ namespace Webcast.Openim {
         common_ = value;
       }
     }
-
-    /// <summary>Field number for the "oper" field.</summary>
     public const int OperFieldNumber = 2;
     private long oper_;
     public long Oper {
@@ -2690,8 +2526,6 @@ namespace Webcast.Openim {
         oper_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_introduce_card_status" field.</summary>
     public const int UserIntroduceCardStatusFieldNumber = 3;
     private global::Webcast.Openim.UserIntroduceCardStatus userIntroduceCardStatus_;
     public global::Webcast.Openim.UserIntroduceCardStatus UserIntroduceCardStatus {
@@ -2700,8 +2534,6 @@ namespace Webcast.Openim {
         userIntroduceCardStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_gift_status" field.</summary>
     public const int UserGiftStatusFieldNumber = 4;
     private static readonly pb::FieldCodec<global::Webcast.Openim.UserGiftStatus> _repeated_userGiftStatus_codec
         = pb::FieldCodec.ForMessage(34, global::Webcast.Openim.UserGiftStatus.Parser);
@@ -2864,8 +2696,6 @@ namespace Webcast.Openim {
     public UserIntroduceCardStatus Clone() {
       return new UserIntroduceCardStatus(this);
     }
-
-    /// <summary>Field number for the "is_show_card" field.</summary>
     public const int IsShowCardFieldNumber = 1;
     private bool isShowCard_;
     public bool IsShowCard {
@@ -2874,8 +2704,6 @@ namespace Webcast.Openim {
         isShowCard_ = value;
       }
     }
-
-    /// <summary>Field number for the "introduce_duration" field.</summary>
     public const int IntroduceDurationFieldNumber = 2;
     private long introduceDuration_;
     public long IntroduceDuration {
@@ -2884,8 +2712,6 @@ namespace Webcast.Openim {
         introduceDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "timer_span" field.</summary>
     public const int TimerSpanFieldNumber = 3;
     private long timerSpan_;
     public long TimerSpan {
@@ -2894,8 +2720,6 @@ namespace Webcast.Openim {
         timerSpan_ = value;
       }
     }
-
-    /// <summary>Field number for the "timer_loop_cnt" field.</summary>
     public const int TimerLoopCntFieldNumber = 4;
     private long timerLoopCnt_;
     public long TimerLoopCnt {
@@ -3056,8 +2880,6 @@ namespace Webcast.Openim {
     public UserGiftStatus Clone() {
       return new UserGiftStatus(this);
     }
-
-    /// <summary>Field number for the "play_id" field.</summary>
     public const int PlayIdFieldNumber = 1;
     private string playId_ = "";
     public string PlayId {
@@ -3066,8 +2888,6 @@ namespace Webcast.Openim {
         playId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "game_id" field.</summary>
     public const int GameIdFieldNumber = 2;
     private string gameId_ = "";
     public string GameId {
@@ -3076,8 +2896,6 @@ namespace Webcast.Openim {
         gameId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "hint" field.</summary>
     public const int HintFieldNumber = 3;
     private string hint_ = "";
     public string Hint {
@@ -3086,8 +2904,6 @@ namespace Webcast.Openim {
         hint_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 4;
     private string title_ = "";
     public string Title {
@@ -3096,8 +2912,6 @@ namespace Webcast.Openim {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "focus_index" field.</summary>
     public const int FocusIndexFieldNumber = 5;
     private int focusIndex_;
     public int FocusIndex {
@@ -3106,8 +2920,6 @@ namespace Webcast.Openim {
         focusIndex_ = value;
       }
     }
-
-    /// <summary>Field number for the "login_days" field.</summary>
     public const int LoginDaysFieldNumber = 6;
     private int loginDays_;
     public int LoginDays {
@@ -3295,8 +3107,6 @@ namespace Webcast.Openim {
     public CloudGameMeta Clone() {
       return new CloudGameMeta(this);
     }
-
-    /// <summary>Field number for the "schema" field.</summary>
     public const int SchemaFieldNumber = 1;
     private string schema_ = "";
     public string Schema {
@@ -3405,8 +3215,6 @@ namespace Webcast.Openim {
     public MiniGameMeta Clone() {
       return new MiniGameMeta(this);
     }
-
-    /// <summary>Field number for the "schema" field.</summary>
     public const int SchemaFieldNumber = 1;
     private string schema_ = "";
     public string Schema {
@@ -3415,8 +3223,6 @@ namespace Webcast.Openim {
         schema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "version" field.</summary>
     public const int VersionFieldNumber = 2;
     private string version_ = "";
     public string Version {
@@ -3549,8 +3355,6 @@ namespace Webcast.Openim {
     public MiniPlayMeta Clone() {
       return new MiniPlayMeta(this);
     }
-
-    /// <summary>Field number for the "schema" field.</summary>
     public const int SchemaFieldNumber = 1;
     private string schema_ = "";
     public string Schema {
@@ -3559,8 +3363,6 @@ namespace Webcast.Openim {
         schema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "game_name" field.</summary>
     public const int GameNameFieldNumber = 2;
     private string gameName_ = "";
     public string GameName {
@@ -3569,8 +3371,6 @@ namespace Webcast.Openim {
         gameName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 3;
     private string icon_ = "";
     public string Icon {
@@ -3579,8 +3379,6 @@ namespace Webcast.Openim {
         icon_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "game_id" field.</summary>
     public const int GameIdFieldNumber = 4;
     private string gameId_ = "";
     public string GameId {
@@ -3589,8 +3387,6 @@ namespace Webcast.Openim {
         gameId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "app_id" field.</summary>
     public const int AppIdFieldNumber = 5;
     private string appId_ = "";
     public string AppId {
@@ -3599,8 +3395,6 @@ namespace Webcast.Openim {
         appId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "support_live_scene" field.</summary>
     public const int SupportLiveSceneFieldNumber = 6;
     private static readonly pb::FieldCodec<long> _repeated_supportLiveScene_codec
         = pb::FieldCodec.ForInt64(50);
@@ -3608,8 +3402,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<long> SupportLiveScene {
       get { return supportLiveScene_; }
     }
-
-    /// <summary>Field number for the "version" field.</summary>
     public const int VersionFieldNumber = 7;
     private string version_ = "";
     public string Version {
@@ -3618,8 +3410,6 @@ namespace Webcast.Openim {
         version_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "game_type" field.</summary>
     public const int GameTypeFieldNumber = 8;
     private int gameType_;
     public int GameType {
@@ -3628,8 +3418,6 @@ namespace Webcast.Openim {
         gameType_ = value;
       }
     }
-
-    /// <summary>Field number for the "developer" field.</summary>
     public const int DeveloperFieldNumber = 9;
     private string developer_ = "";
     public string Developer {
@@ -3638,8 +3426,6 @@ namespace Webcast.Openim {
         developer_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "extra" field.</summary>
     public const int ExtraFieldNumber = 10;
     private string extra_ = "";
     public string Extra {
@@ -3887,8 +3673,6 @@ namespace Webcast.Openim {
     public Content Clone() {
       return new Content(this);
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
     private global::Webcast.Openim.ContentType type_ = global::Webcast.Openim.ContentType.UnknownContentType;
     public global::Webcast.Openim.ContentType Type {
@@ -3897,8 +3681,6 @@ namespace Webcast.Openim {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int Content_FieldNumber = 2;
     private string content_ = "";
     public string Content_ {
@@ -3907,8 +3689,6 @@ namespace Webcast.Openim {
         content_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "avatar" field.</summary>
     public const int AvatarFieldNumber = 3;
     private static readonly pb::FieldCodec<string> _repeated_avatar_codec
         = pb::FieldCodec.ForString(26);
@@ -4041,8 +3821,6 @@ namespace Webcast.Openim {
     public FeaturedContent Clone() {
       return new FeaturedContent(this);
     }
-
-    /// <summary>Field number for the "rotation_time" field.</summary>
     public const int RotationTimeFieldNumber = 1;
     private int rotationTime_;
     public int RotationTime {
@@ -4051,8 +3829,6 @@ namespace Webcast.Openim {
         rotationTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "contents" field.</summary>
     public const int ContentsFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Openim.Content> _repeated_contents_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Openim.Content.Parser);
@@ -4171,8 +3947,6 @@ namespace Webcast.Openim {
     public IntroduceCardDisplayInfo Clone() {
       return new IntroduceCardDisplayInfo(this);
     }
-
-    /// <summary>Field number for the "display_duration" field.</summary>
     public const int DisplayDurationFieldNumber = 1;
     private long displayDuration_;
     public long DisplayDuration {
@@ -4181,8 +3955,6 @@ namespace Webcast.Openim {
         displayDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_open_timer_introduce_card" field.</summary>
     public const int IsOpenTimerIntroduceCardFieldNumber = 2;
     private bool isOpenTimerIntroduceCard_;
     public bool IsOpenTimerIntroduceCard {
@@ -4191,8 +3963,6 @@ namespace Webcast.Openim {
         isOpenTimerIntroduceCard_ = value;
       }
     }
-
-    /// <summary>Field number for the "display_timer_span" field.</summary>
     public const int DisplayTimerSpanFieldNumber = 3;
     private long displayTimerSpan_;
     public long DisplayTimerSpan {
@@ -4201,8 +3971,6 @@ namespace Webcast.Openim {
         displayTimerSpan_ = value;
       }
     }
-
-    /// <summary>Field number for the "display_timer_loop_cnt" field.</summary>
     public const int DisplayTimerLoopCntFieldNumber = 4;
     private long displayTimerLoopCnt_;
     public long DisplayTimerLoopCnt {

@@ -76,8 +76,6 @@ namespace Webcast.Openim {
     public GiftMessage Clone() {
       return new GiftMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -87,8 +85,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "gift_id" field.</summary>
     public const int GiftIdFieldNumber = 2;
     private long giftId_;
     public long GiftId {
@@ -97,8 +93,6 @@ namespace Webcast.Openim {
         giftId_ = value;
       }
     }
-
-    /// <summary>Field number for the "fan_ticket_count" field.</summary>
     public const int FanTicketCountFieldNumber = 3;
     private long fanTicketCount_;
     public long FanTicketCount {
@@ -107,8 +101,6 @@ namespace Webcast.Openim {
         fanTicketCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "group_count" field.</summary>
     public const int GroupCountFieldNumber = 4;
     private long groupCount_;
     public long GroupCount {
@@ -117,8 +109,6 @@ namespace Webcast.Openim {
         groupCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "repeat_count" field.</summary>
     public const int RepeatCountFieldNumber = 5;
     private long repeatCount_;
     public long RepeatCount {
@@ -127,8 +117,6 @@ namespace Webcast.Openim {
         repeatCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "combo_count" field.</summary>
     public const int ComboCountFieldNumber = 6;
     private long comboCount_;
     public long ComboCount {
@@ -137,8 +125,6 @@ namespace Webcast.Openim {
         comboCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 7;
     private global::Webcast.Opendata.User user_;
     public global::Webcast.Opendata.User User {
@@ -147,8 +133,6 @@ namespace Webcast.Openim {
         user_ = value;
       }
     }
-
-    /// <summary>Field number for the "to_user" field.</summary>
     public const int ToUserFieldNumber = 8;
     private global::Webcast.Opendata.User toUser_;
     public global::Webcast.Opendata.User ToUser {
@@ -157,8 +141,6 @@ namespace Webcast.Openim {
         toUser_ = value;
       }
     }
-
-    /// <summary>Field number for the "repeat_end" field.</summary>
     public const int RepeatEndFieldNumber = 9;
     private int repeatEnd_;
     public int RepeatEnd {
@@ -167,8 +149,6 @@ namespace Webcast.Openim {
         repeatEnd_ = value;
       }
     }
-
-    /// <summary>Field number for the "text_effect" field.</summary>
     public const int TextEffectFieldNumber = 10;
     private global::Webcast.Openim.GiftMessage.Types.TextEffect textEffect_;
     public global::Webcast.Openim.GiftMessage.Types.TextEffect TextEffect {
@@ -177,8 +157,6 @@ namespace Webcast.Openim {
         textEffect_ = value;
       }
     }
-
-    /// <summary>Field number for the "group_id" field.</summary>
     public const int GroupIdFieldNumber = 11;
     private long groupId_;
     public long GroupId {
@@ -187,8 +165,6 @@ namespace Webcast.Openim {
         groupId_ = value;
       }
     }
-
-    /// <summary>Field number for the "income_taskgifts" field.</summary>
     public const int IncomeTaskgiftsFieldNumber = 12;
     private long incomeTaskgifts_;
     public long IncomeTaskgifts {
@@ -197,8 +173,6 @@ namespace Webcast.Openim {
         incomeTaskgifts_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_fan_ticket_count" field.</summary>
     public const int RoomFanTicketCountFieldNumber = 13;
     private long roomFanTicketCount_;
     public long RoomFanTicketCount {
@@ -207,8 +181,6 @@ namespace Webcast.Openim {
         roomFanTicketCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "priority" field.</summary>
     public const int PriorityFieldNumber = 14;
     private global::Webcast.Opendata.GiftIMPriority priority_;
     public global::Webcast.Opendata.GiftIMPriority Priority {
@@ -217,8 +189,6 @@ namespace Webcast.Openim {
         priority_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift" field.</summary>
     public const int GiftFieldNumber = 15;
     private global::Webcast.Opendata.GiftStruct gift_;
     public global::Webcast.Opendata.GiftStruct Gift {
@@ -227,8 +197,6 @@ namespace Webcast.Openim {
         gift_ = value;
       }
     }
-
-    /// <summary>Field number for the "log_id" field.</summary>
     public const int LogIdFieldNumber = 16;
     private string logId_ = "";
     public string LogId {
@@ -237,8 +205,6 @@ namespace Webcast.Openim {
         logId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "send_type" field.</summary>
     public const int SendTypeFieldNumber = 17;
     private long sendType_;
     public long SendType {
@@ -247,8 +213,6 @@ namespace Webcast.Openim {
         sendType_ = value;
       }
     }
-
-    /// <summary>Field number for the "public_area_common" field.</summary>
     public const int PublicAreaCommonFieldNumber = 18;
     private global::Webcast.Openim.PublicAreaCommon publicAreaCommon_;
     public global::Webcast.Openim.PublicAreaCommon PublicAreaCommon {
@@ -257,8 +221,6 @@ namespace Webcast.Openim {
         publicAreaCommon_ = value;
       }
     }
-
-    /// <summary>Field number for the "tray_display_text" field.</summary>
     public const int TrayDisplayTextFieldNumber = 19;
     private global::Webcast.Opendata.Text trayDisplayText_;
     public global::Webcast.Opendata.Text TrayDisplayText {
@@ -267,8 +229,6 @@ namespace Webcast.Openim {
         trayDisplayText_ = value;
       }
     }
-
-    /// <summary>Field number for the "banned_display_effects" field.</summary>
     public const int BannedDisplayEffectsFieldNumber = 20;
     private long bannedDisplayEffects_;
     public long BannedDisplayEffects {
@@ -277,8 +237,6 @@ namespace Webcast.Openim {
         bannedDisplayEffects_ = value;
       }
     }
-
-    /// <summary>Field number for the "diy_item_info" field.</summary>
     public const int DiyItemInfoFieldNumber = 21;
     private string diyItemInfo_ = "";
     public string DiyItemInfo {
@@ -287,8 +245,6 @@ namespace Webcast.Openim {
         diyItemInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "tray_info" field.</summary>
     public const int TrayInfoFieldNumber = 22;
     private global::Webcast.Opendata.GiftTrayInfo trayInfo_;
     public global::Webcast.Opendata.GiftTrayInfo TrayInfo {
@@ -297,8 +253,6 @@ namespace Webcast.Openim {
         trayInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "client_gift_source" field.</summary>
     public const int ClientGiftSourceFieldNumber = 23;
     private int clientGiftSource_;
     public int ClientGiftSource {
@@ -307,8 +261,6 @@ namespace Webcast.Openim {
         clientGiftSource_ = value;
       }
     }
-
-    /// <summary>Field number for the "GiftPlayParam" field.</summary>
     public const int GiftPlayParamFieldNumber = 24;
     private string giftPlayParam_ = "";
     public string GiftPlayParam {
@@ -317,8 +269,6 @@ namespace Webcast.Openim {
         giftPlayParam_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "anchor_gift" field.</summary>
     public const int AnchorGiftFieldNumber = 25;
     private global::Webcast.Opendata.AnchorGiftData anchorGift_;
     public global::Webcast.Opendata.AnchorGiftData AnchorGift {
@@ -327,8 +277,6 @@ namespace Webcast.Openim {
         anchorGift_ = value;
       }
     }
-
-    /// <summary>Field number for the "interact_gift_info" field.</summary>
     public const int InteractGiftInfoFieldNumber = 26;
     private string interactGiftInfo_ = "";
     public string InteractGiftInfo {
@@ -337,8 +285,6 @@ namespace Webcast.Openim {
         interactGiftInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "min_asset_set" field.</summary>
     public const int MinAssetSetFieldNumber = 28;
     private static readonly pb::FieldCodec<long> _repeated_minAssetSet_codec
         = pb::FieldCodec.ForInt64(226);
@@ -346,8 +292,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<long> MinAssetSet {
       get { return minAssetSet_; }
     }
-
-    /// <summary>Field number for the "total_count" field.</summary>
     public const int TotalCountFieldNumber = 29;
     private long totalCount_;
     public long TotalCount {
@@ -356,8 +300,6 @@ namespace Webcast.Openim {
         totalCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "to_openids" field.</summary>
     public const int ToOpenidsFieldNumber = 32;
     private static readonly pb::FieldCodec<string> _repeated_toOpenids_codec
         = pb::FieldCodec.ForString(258);
@@ -365,8 +307,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<string> ToOpenids {
       get { return toOpenids_; }
     }
-
-    /// <summary>Field number for the "send_time" field.</summary>
     public const int SendTimeFieldNumber = 33;
     private long sendTime_;
     public long SendTime {
@@ -375,8 +315,6 @@ namespace Webcast.Openim {
         sendTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "force_display_effects" field.</summary>
     public const int ForceDisplayEffectsFieldNumber = 34;
     private long forceDisplayEffects_;
     public long ForceDisplayEffects {
@@ -385,8 +323,6 @@ namespace Webcast.Openim {
         forceDisplayEffects_ = value;
       }
     }
-
-    /// <summary>Field number for the "trace_id" field.</summary>
     public const int TraceIdFieldNumber = 35;
     private string traceId_ = "";
     public string TraceId {
@@ -395,8 +331,6 @@ namespace Webcast.Openim {
         traceId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "effect_display_ts" field.</summary>
     public const int EffectDisplayTsFieldNumber = 36;
     private long effectDisplayTs_;
     public long EffectDisplayTs {
@@ -405,8 +339,6 @@ namespace Webcast.Openim {
         effectDisplayTs_ = value;
       }
     }
-
-    /// <summary>Field number for the "send_together" field.</summary>
     public const int SendTogetherFieldNumber = 37;
     private global::Webcast.Opendata.SendTogether sendTogether_;
     public global::Webcast.Opendata.SendTogether SendTogether {
@@ -415,8 +347,6 @@ namespace Webcast.Openim {
         sendTogether_ = value;
       }
     }
-
-    /// <summary>Field number for the "extra_effect" field.</summary>
     public const int ExtraEffectFieldNumber = 38;
     private global::Webcast.Opendata.ExtraEffect extraEffect_;
     public global::Webcast.Opendata.ExtraEffect ExtraEffect {
@@ -425,8 +355,6 @@ namespace Webcast.Openim {
         extraEffect_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_hot_info" field.</summary>
     public const int RoomHotInfoFieldNumber = 39;
     private global::Webcast.Openim.RoomHotInfo roomHotInfo_;
     public global::Webcast.Openim.RoomHotInfo RoomHotInfo {
@@ -435,8 +363,6 @@ namespace Webcast.Openim {
         roomHotInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "asset_effect_mix_info" field.</summary>
     public const int AssetEffectMixInfoFieldNumber = 40;
     private global::Webcast.Opendata.AssetEffectMixInfo assetEffectMixInfo_;
     public global::Webcast.Opendata.AssetEffectMixInfo AssetEffectMixInfo {
@@ -445,8 +371,6 @@ namespace Webcast.Openim {
         assetEffectMixInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "display_for_self" field.</summary>
     public const int DisplayForSelfFieldNumber = 41;
     private bool displayForSelf_;
     public bool DisplayForSelf {
@@ -455,8 +379,6 @@ namespace Webcast.Openim {
         displayForSelf_ = value;
       }
     }
-
-    /// <summary>Field number for the "multi_send_effect_level" field.</summary>
     public const int MultiSendEffectLevelFieldNumber = 42;
     private int multiSendEffectLevel_;
     public int MultiSendEffectLevel {
@@ -465,8 +387,6 @@ namespace Webcast.Openim {
         multiSendEffectLevel_ = value;
       }
     }
-
-    /// <summary>Field number for the "series_gift_data" field.</summary>
     public const int SeriesGiftDataFieldNumber = 43;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.SeriesPlayGift> _repeated_seriesGiftData_codec
         = pb::FieldCodec.ForMessage(346, global::Webcast.Opendata.SeriesPlayGift.Parser);
@@ -474,8 +394,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<global::Webcast.Opendata.SeriesPlayGift> SeriesGiftData {
       get { return seriesGiftData_; }
     }
-
-    /// <summary>Field number for the "use_room_message" field.</summary>
     public const int UseRoomMessageFieldNumber = 44;
     private bool useRoomMessage_;
     public bool UseRoomMessage {
@@ -1262,7 +1180,6 @@ namespace Webcast.Openim {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the GiftMessage message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class TextEffect : pb::IMessage<TextEffect>
@@ -1289,8 +1206,6 @@ namespace Webcast.Openim {
         public TextEffect Clone() {
           return new TextEffect(this);
         }
-
-        /// <summary>Field number for the "portrait" field.</summary>
         public const int PortraitFieldNumber = 1;
         private global::Webcast.Openim.GiftMessage.Types.TextEffect.Types.Detail portrait_;
         public global::Webcast.Openim.GiftMessage.Types.TextEffect.Types.Detail Portrait {
@@ -1299,8 +1214,6 @@ namespace Webcast.Openim {
             portrait_ = value;
           }
         }
-
-        /// <summary>Field number for the "landscape" field.</summary>
         public const int LandscapeFieldNumber = 2;
         private global::Webcast.Openim.GiftMessage.Types.TextEffect.Types.Detail landscape_;
         public global::Webcast.Openim.GiftMessage.Types.TextEffect.Types.Detail Landscape {
@@ -1411,7 +1324,6 @@ namespace Webcast.Openim {
 
 
         #region Nested types
-        /// <summary>Container for nested types declared in the TextEffect message type.</summary>
         public static partial class Types {
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
           public sealed partial class Detail : pb::IMessage<Detail>
@@ -1451,8 +1363,6 @@ namespace Webcast.Openim {
             public Detail Clone() {
               return new Detail(this);
             }
-
-            /// <summary>Field number for the "text" field.</summary>
             public const int TextFieldNumber = 1;
             private global::Webcast.Opendata.Text text_;
             public global::Webcast.Opendata.Text Text {
@@ -1461,8 +1371,6 @@ namespace Webcast.Openim {
                 text_ = value;
               }
             }
-
-            /// <summary>Field number for the "text_font_size" field.</summary>
             public const int TextFontSizeFieldNumber = 2;
             private int textFontSize_;
             public int TextFontSize {
@@ -1471,8 +1379,6 @@ namespace Webcast.Openim {
                 textFontSize_ = value;
               }
             }
-
-            /// <summary>Field number for the "background" field.</summary>
             public const int BackgroundFieldNumber = 3;
             private global::Webcast.Opendata.Image background_;
             public global::Webcast.Opendata.Image Background {
@@ -1481,8 +1387,6 @@ namespace Webcast.Openim {
                 background_ = value;
               }
             }
-
-            /// <summary>Field number for the "start" field.</summary>
             public const int StartFieldNumber = 4;
             private int start_;
             public int Start {
@@ -1491,8 +1395,6 @@ namespace Webcast.Openim {
                 start_ = value;
               }
             }
-
-            /// <summary>Field number for the "duration" field.</summary>
             public const int DurationFieldNumber = 5;
             private int duration_;
             public int Duration {
@@ -1501,8 +1403,6 @@ namespace Webcast.Openim {
                 duration_ = value;
               }
             }
-
-            /// <summary>Field number for the "x" field.</summary>
             public const int XFieldNumber = 6;
             private int x_;
             public int X {
@@ -1511,8 +1411,6 @@ namespace Webcast.Openim {
                 x_ = value;
               }
             }
-
-            /// <summary>Field number for the "y" field.</summary>
             public const int YFieldNumber = 7;
             private int y_;
             public int Y {
@@ -1521,8 +1419,6 @@ namespace Webcast.Openim {
                 y_ = value;
               }
             }
-
-            /// <summary>Field number for the "width" field.</summary>
             public const int WidthFieldNumber = 8;
             private int width_;
             public int Width {
@@ -1531,8 +1427,6 @@ namespace Webcast.Openim {
                 width_ = value;
               }
             }
-
-            /// <summary>Field number for the "height" field.</summary>
             public const int HeightFieldNumber = 9;
             private int height_;
             public int Height {
@@ -1541,8 +1435,6 @@ namespace Webcast.Openim {
                 height_ = value;
               }
             }
-
-            /// <summary>Field number for the "shadow_dx" field.</summary>
             public const int ShadowDxFieldNumber = 10;
             private int shadowDx_;
             public int ShadowDx {
@@ -1551,8 +1443,6 @@ namespace Webcast.Openim {
                 shadowDx_ = value;
               }
             }
-
-            /// <summary>Field number for the "shadow_dy" field.</summary>
             public const int ShadowDyFieldNumber = 11;
             private int shadowDy_;
             public int ShadowDy {
@@ -1561,8 +1451,6 @@ namespace Webcast.Openim {
                 shadowDy_ = value;
               }
             }
-
-            /// <summary>Field number for the "shadow_radius" field.</summary>
             public const int ShadowRadiusFieldNumber = 12;
             private int shadowRadius_;
             public int ShadowRadius {
@@ -1571,8 +1459,6 @@ namespace Webcast.Openim {
                 shadowRadius_ = value;
               }
             }
-
-            /// <summary>Field number for the "shadow_color" field.</summary>
             public const int ShadowColorFieldNumber = 13;
             private string shadowColor_ = "";
             public string ShadowColor {
@@ -1581,8 +1467,6 @@ namespace Webcast.Openim {
                 shadowColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
               }
             }
-
-            /// <summary>Field number for the "stroke_color" field.</summary>
             public const int StrokeColorFieldNumber = 14;
             private string strokeColor_ = "";
             public string StrokeColor {
@@ -1591,8 +1475,6 @@ namespace Webcast.Openim {
                 strokeColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
               }
             }
-
-            /// <summary>Field number for the "stroke_width" field.</summary>
             public const int StrokeWidthFieldNumber = 15;
             private int strokeWidth_;
             public int StrokeWidth {
@@ -1948,8 +1830,6 @@ namespace Webcast.Openim {
     public BindingGiftMessage Clone() {
       return new BindingGiftMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -1959,8 +1839,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "msg" field.</summary>
     public const int MsgFieldNumber = 2;
     private global::Webcast.Openim.GiftMessage msg_;
     public global::Webcast.Openim.GiftMessage Msg {
@@ -2098,8 +1976,6 @@ namespace Webcast.Openim {
     public RoomHotInfo Clone() {
       return new RoomHotInfo(this);
     }
-
-    /// <summary>Field number for the "local_hot_strategy" field.</summary>
     public const int LocalHotStrategyFieldNumber = 1;
     private int localHotStrategy_;
     public int LocalHotStrategy {
@@ -2108,8 +1984,6 @@ namespace Webcast.Openim {
         localHotStrategy_ = value;
       }
     }
-
-    /// <summary>Field number for the "public_area_level" field.</summary>
     public const int PublicAreaLevelFieldNumber = 2;
     private int publicAreaLevel_;
     public int PublicAreaLevel {
@@ -2118,8 +1992,6 @@ namespace Webcast.Openim {
         publicAreaLevel_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_level" field.</summary>
     public const int GiftLevelFieldNumber = 3;
     private int giftLevel_;
     public int GiftLevel {

@@ -172,7 +172,8 @@ namespace Webcast.Openim {
             "ElByaXplTm90aWNlTWVzc2FnZRIuCgZjb21tb24YASABKAsyFi53ZWJjYXN0",
             "Lm9wZW5pbS5Db21tb25SBmNvbW1vbiJEChJUcmFja1JlcG9ydE1lc3NhZ2US",
             "LgoGY29tbW9uGAEgASgLMhYud2ViY2FzdC5vcGVuaW0uQ29tbW9uUgZjb21t",
-            "b25iBnByb3RvMw=="));
+            "b24iQgoQUHJvamVjdERNb2RpZnlINRIuCgZjb21tb24YASABKAsyFi53ZWJj",
+            "YXN0Lm9wZW5pbS5Db21tb25SBmNvbW1vbmIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Webcast.Openim.CommonReflection.Descriptor, global::Webcast.Opendata.UserReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
@@ -264,7 +265,8 @@ namespace Webcast.Openim {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.RoomIntroMessage), global::Webcast.Openim.RoomIntroMessage.Parser, new[]{ "Common" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.RoomBorderMessage), global::Webcast.Openim.RoomBorderMessage.Parser, new[]{ "Common" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.PrizeNoticeMessage), global::Webcast.Openim.PrizeNoticeMessage.Parser, new[]{ "Common" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.TrackReportMessage), global::Webcast.Openim.TrackReportMessage.Parser, new[]{ "Common" }, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.TrackReportMessage), global::Webcast.Openim.TrackReportMessage.Parser, new[]{ "Common" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.ProjectDModifyH5), global::Webcast.Openim.ProjectDModifyH5.Parser, new[]{ "Common" }, null, null, null, null)
           }));
     }
     #endregion
@@ -297,8 +299,6 @@ namespace Webcast.Openim {
     public ControlMessage Clone() {
       return new ControlMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -308,8 +308,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "action" field.</summary>
     public const int ActionFieldNumber = 2;
     private long action_;
     public long Action {
@@ -441,8 +439,6 @@ namespace Webcast.Openim {
     public RoomMessage Clone() {
       return new RoomMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -452,8 +448,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 2;
     private string content_ = "";
     public string Content {
@@ -586,8 +580,6 @@ namespace Webcast.Openim {
     public SocialMessage Clone() {
       return new SocialMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -597,8 +589,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 2;
     private global::Webcast.Opendata.User user_;
     public global::Webcast.Opendata.User User {
@@ -607,8 +597,6 @@ namespace Webcast.Openim {
         user_ = value;
       }
     }
-
-    /// <summary>Field number for the "action" field.</summary>
     public const int ActionFieldNumber = 3;
     private long action_;
     public long Action {
@@ -763,8 +751,6 @@ namespace Webcast.Openim {
     public ScreenChatMessage Clone() {
       return new ScreenChatMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -774,8 +760,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 2;
     private global::Webcast.Opendata.User user_;
     public global::Webcast.Opendata.User User {
@@ -784,8 +768,6 @@ namespace Webcast.Openim {
         user_ = value;
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 3;
     private string content_ = "";
     public string Content {
@@ -938,8 +920,6 @@ namespace Webcast.Openim {
     public NotifyMessage Clone() {
       return new NotifyMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -1055,8 +1035,6 @@ namespace Webcast.Openim {
     public NoticeMessage Clone() {
       return new NoticeMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -1172,8 +1150,6 @@ namespace Webcast.Openim {
     public RankListHourEnterMessage Clone() {
       return new RankListHourEnterMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -1289,8 +1265,6 @@ namespace Webcast.Openim {
     public DoodleGiftMessage Clone() {
       return new DoodleGiftMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -1406,8 +1380,6 @@ namespace Webcast.Openim {
     public RoomBottomMessage Clone() {
       return new RoomBottomMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -1523,8 +1495,6 @@ namespace Webcast.Openim {
     public UserStatsMessage Clone() {
       return new UserStatsMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -1640,8 +1610,6 @@ namespace Webcast.Openim {
     public UserPrivilegeChangeMessage Clone() {
       return new UserPrivilegeChangeMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -1757,8 +1725,6 @@ namespace Webcast.Openim {
     public InRoomBannerMessage Clone() {
       return new InRoomBannerMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -1874,8 +1840,6 @@ namespace Webcast.Openim {
     public SpecialPushMessage Clone() {
       return new SpecialPushMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -1991,8 +1955,6 @@ namespace Webcast.Openim {
     public BattleFrontRankMessage Clone() {
       return new BattleFrontRankMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -2108,8 +2070,6 @@ namespace Webcast.Openim {
     public BattleInviteMessage Clone() {
       return new BattleInviteMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -2225,8 +2185,6 @@ namespace Webcast.Openim {
     public BattleRejectMessage Clone() {
       return new BattleRejectMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -2342,8 +2300,6 @@ namespace Webcast.Openim {
     public BattleCancelMessage Clone() {
       return new BattleCancelMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -2459,8 +2415,6 @@ namespace Webcast.Openim {
     public PKIconBubbleMessage Clone() {
       return new PKIconBubbleMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -2576,8 +2530,6 @@ namespace Webcast.Openim {
     public LinkMicSignalingMethod Clone() {
       return new LinkMicSignalingMethod(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -2693,8 +2645,6 @@ namespace Webcast.Openim {
     public RoomImgMessage Clone() {
       return new RoomImgMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -2810,8 +2760,6 @@ namespace Webcast.Openim {
     public BattleModeMessage Clone() {
       return new BattleModeMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -2927,8 +2875,6 @@ namespace Webcast.Openim {
     public InRoomBannerEvent Clone() {
       return new InRoomBannerEvent(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -3044,8 +2990,6 @@ namespace Webcast.Openim {
     public GamblingStatusChangedMessage Clone() {
       return new GamblingStatusChangedMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -3161,8 +3105,6 @@ namespace Webcast.Openim {
     public LinkMicArmies Clone() {
       return new LinkMicArmies(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -3278,8 +3220,6 @@ namespace Webcast.Openim {
     public BattleTeamTaskMessage Clone() {
       return new BattleTeamTaskMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -3395,8 +3335,6 @@ namespace Webcast.Openim {
     public GiftUpdateMessage Clone() {
       return new GiftUpdateMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -3512,8 +3450,6 @@ namespace Webcast.Openim {
     public CommonToastMessage Clone() {
       return new CommonToastMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -3629,8 +3565,6 @@ namespace Webcast.Openim {
     public ShortTouchAreaMessage Clone() {
       return new ShortTouchAreaMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -3746,8 +3680,6 @@ namespace Webcast.Openim {
     public FansclubStatisticsMessage Clone() {
       return new FansclubStatisticsMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -3864,8 +3796,6 @@ namespace Webcast.Openim {
     public RoomUserSeqMessage Clone() {
       return new RoomUserSeqMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -3875,8 +3805,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "total_str" field.</summary>
     public const int TotalStrFieldNumber = 2;
     private string totalStr_ = "";
     public string TotalStr {
@@ -4008,8 +3936,6 @@ namespace Webcast.Openim {
     public RoomStatsMessage Clone() {
       return new RoomStatsMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -4019,8 +3945,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "display_middle" field.</summary>
     public const int DisplayMiddleFieldNumber = 2;
     private string displayMiddle_ = "";
     public string DisplayMiddle {
@@ -4151,8 +4075,6 @@ namespace Webcast.Openim {
     public RoomVerifyMessage Clone() {
       return new RoomVerifyMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -4269,8 +4191,6 @@ namespace Webcast.Openim {
     public FansclubMessage Clone() {
       return new FansclubMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -4280,8 +4200,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 2;
     private string content_ = "";
     public string Content {
@@ -4412,8 +4330,6 @@ namespace Webcast.Openim {
     public CreateRedPacketMessage Clone() {
       return new CreateRedPacketMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -4529,8 +4445,6 @@ namespace Webcast.Openim {
     public FansclubReviewMessage Clone() {
       return new FansclubReviewMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -4646,8 +4560,6 @@ namespace Webcast.Openim {
     public MediaLiveReplayVidMessage Clone() {
       return new MediaLiveReplayVidMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -4763,8 +4675,6 @@ namespace Webcast.Openim {
     public FollowGuideMessage Clone() {
       return new FollowGuideMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -4880,8 +4790,6 @@ namespace Webcast.Openim {
     public DutyGiftMessage Clone() {
       return new DutyGiftMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -4997,8 +4905,6 @@ namespace Webcast.Openim {
     public GuideMessage Clone() {
       return new GuideMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -5114,8 +5020,6 @@ namespace Webcast.Openim {
     public AssetMessage Clone() {
       return new AssetMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -5231,8 +5135,6 @@ namespace Webcast.Openim {
     public DouplusMessage Clone() {
       return new DouplusMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -5348,8 +5250,6 @@ namespace Webcast.Openim {
     public ImDeleteMessage Clone() {
       return new ImDeleteMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -5465,8 +5365,6 @@ namespace Webcast.Openim {
     public GameGiftMessage Clone() {
       return new GameGiftMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -5582,8 +5480,6 @@ namespace Webcast.Openim {
     public BrotherhoodMessage Clone() {
       return new BrotherhoodMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -5699,8 +5595,6 @@ namespace Webcast.Openim {
     public QuizStartMessage Clone() {
       return new QuizStartMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -5816,8 +5710,6 @@ namespace Webcast.Openim {
     public QuizChangeMessage Clone() {
       return new QuizChangeMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -5933,8 +5825,6 @@ namespace Webcast.Openim {
     public QuizResultMessage Clone() {
       return new QuizResultMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -6050,8 +5940,6 @@ namespace Webcast.Openim {
     public NobleUpgradeMessage Clone() {
       return new NobleUpgradeMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -6167,8 +6055,6 @@ namespace Webcast.Openim {
     public NobleToastMessage Clone() {
       return new NobleToastMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -6284,8 +6170,6 @@ namespace Webcast.Openim {
     public NobleEnterLeaveMessage Clone() {
       return new NobleEnterLeaveMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -6401,8 +6285,6 @@ namespace Webcast.Openim {
     public BeginnerGuideMessage Clone() {
       return new BeginnerGuideMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -6518,8 +6400,6 @@ namespace Webcast.Openim {
     public GiftVoteMessage Clone() {
       return new GiftVoteMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -6635,8 +6515,6 @@ namespace Webcast.Openim {
     public ChijiNoticeMessage Clone() {
       return new ChijiNoticeMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -6752,8 +6630,6 @@ namespace Webcast.Openim {
     public PopularCardMessage Clone() {
       return new PopularCardMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -6869,8 +6745,6 @@ namespace Webcast.Openim {
     public UpdateKoiRoomStatusMessage Clone() {
       return new UpdateKoiRoomStatusMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -6986,8 +6860,6 @@ namespace Webcast.Openim {
     public CommonPopupMessage Clone() {
       return new CommonPopupMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -7103,8 +6975,6 @@ namespace Webcast.Openim {
     public InRoomBannerRefreshMessage Clone() {
       return new InRoomBannerRefreshMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -7220,8 +7090,6 @@ namespace Webcast.Openim {
     public RoomAuthMessage Clone() {
       return new RoomAuthMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -7337,8 +7205,6 @@ namespace Webcast.Openim {
     public CarBallShowMessage Clone() {
       return new CarBallShowMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -7454,8 +7320,6 @@ namespace Webcast.Openim {
     public VIPSeatMessage Clone() {
       return new VIPSeatMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -7571,8 +7435,6 @@ namespace Webcast.Openim {
     public VIPInfoMessage Clone() {
       return new VIPInfoMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -7688,8 +7550,6 @@ namespace Webcast.Openim {
     public RoomHotSentenceMessage Clone() {
       return new RoomHotSentenceMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -7805,8 +7665,6 @@ namespace Webcast.Openim {
     public StampMessage Clone() {
       return new StampMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -7922,8 +7780,6 @@ namespace Webcast.Openim {
     public NabobImNoticeMessage Clone() {
       return new NabobImNoticeMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -8039,8 +7895,6 @@ namespace Webcast.Openim {
     public VerificationCodeMessage Clone() {
       return new VerificationCodeMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -8156,8 +8010,6 @@ namespace Webcast.Openim {
     public CommerceMessage Clone() {
       return new CommerceMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -8273,8 +8125,6 @@ namespace Webcast.Openim {
     public OChannelUserMessage Clone() {
       return new OChannelUserMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -8390,8 +8240,6 @@ namespace Webcast.Openim {
     public OChannelAnchorMessage Clone() {
       return new OChannelAnchorMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -8507,8 +8355,6 @@ namespace Webcast.Openim {
     public OChannelModifyMessage Clone() {
       return new OChannelModifyMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -8624,8 +8470,6 @@ namespace Webcast.Openim {
     public GameGiftStatusMessage Clone() {
       return new GameGiftStatusMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -8741,8 +8585,6 @@ namespace Webcast.Openim {
     public BackRecordVideoMessage Clone() {
       return new BackRecordVideoMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -8858,8 +8700,6 @@ namespace Webcast.Openim {
     public LinkerContributeMessage Clone() {
       return new LinkerContributeMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -8975,8 +8815,6 @@ namespace Webcast.Openim {
     public LinkSettingNotifyMessage Clone() {
       return new LinkSettingNotifyMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -9092,8 +8930,6 @@ namespace Webcast.Openim {
     public TaskMessage Clone() {
       return new TaskMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -9209,8 +9045,6 @@ namespace Webcast.Openim {
     public GameStatusMessage Clone() {
       return new GameStatusMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -9326,8 +9160,6 @@ namespace Webcast.Openim {
     public RoomConfigMessage Clone() {
       return new RoomConfigMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -9443,8 +9275,6 @@ namespace Webcast.Openim {
     public GameInviteReplyMessage Clone() {
       return new GameInviteReplyMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -9560,8 +9390,6 @@ namespace Webcast.Openim {
     public RankListAwardMessage Clone() {
       return new RankListAwardMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -9677,8 +9505,6 @@ namespace Webcast.Openim {
     public LiveStreamControlMessage Clone() {
       return new LiveStreamControlMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -9794,8 +9620,6 @@ namespace Webcast.Openim {
     public GameStatusUpdateMessage Clone() {
       return new GameStatusUpdateMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -9911,8 +9735,6 @@ namespace Webcast.Openim {
     public GameInviteMessage Clone() {
       return new GameInviteMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -10028,8 +9850,6 @@ namespace Webcast.Openim {
     public LinkMicSendEmojiMessage Clone() {
       return new LinkMicSendEmojiMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -10145,8 +9965,6 @@ namespace Webcast.Openim {
     public PullStreamUpdateMessage Clone() {
       return new PullStreamUpdateMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -10262,8 +10080,6 @@ namespace Webcast.Openim {
     public ToastMessage Clone() {
       return new ToastMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -10379,8 +10195,6 @@ namespace Webcast.Openim {
     public MagicGestureActivityMessage Clone() {
       return new MagicGestureActivityMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -10496,8 +10310,6 @@ namespace Webcast.Openim {
     public RoomIntroMessage Clone() {
       return new RoomIntroMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -10613,8 +10425,6 @@ namespace Webcast.Openim {
     public RoomBorderMessage Clone() {
       return new RoomBorderMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -10730,8 +10540,6 @@ namespace Webcast.Openim {
     public PrizeNoticeMessage Clone() {
       return new PrizeNoticeMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -10847,8 +10655,6 @@ namespace Webcast.Openim {
     public TrackReportMessage Clone() {
       return new TrackReportMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -10903,6 +10709,121 @@ namespace Webcast.Openim {
       return size;
     }
     public void MergeFrom(TrackReportMessage other) {
+      if (other == null) {
+        return;
+      }
+      if (other.common_ != null) {
+        if (common_ == null) {
+          Common = new global::Webcast.Openim.Common();
+        }
+        Common.MergeFrom(other.Common);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (common_ == null) {
+              Common = new global::Webcast.Openim.Common();
+            }
+            input.ReadMessage(Common);
+            break;
+          }
+        }
+      }
+    }
+
+
+  }
+
+  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+  public sealed partial class ProjectDModifyH5 : global::ElvaRa.Message.BaseLiveMessage, pb::IMessage<ProjectDModifyH5>
+  {
+    private static readonly pb::MessageParser<ProjectDModifyH5> _parser = new pb::MessageParser<ProjectDModifyH5>(() => new ProjectDModifyH5());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<ProjectDModifyH5> Parser { get { return _parser; } }
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Webcast.Openim.LiveMessageReflection.Descriptor.MessageTypes[89]; }
+    }
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+    public ProjectDModifyH5() {
+      type = ElvaRa.Message.MessageType.DH5Message;
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+    public ProjectDModifyH5(ProjectDModifyH5 other) : this() {
+      common_ = other.common_ != null ? other.common_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+    public ProjectDModifyH5 Clone() {
+      return new ProjectDModifyH5(this);
+    }
+    public const int CommonFieldNumber = 1;
+    private global::Webcast.Openim.Common common_;
+    public global::Webcast.Openim.Common Common {
+      get { return common_; }
+      set {
+        common_ = value;
+        baseMessage = common_;
+      }
+    }
+    public override bool Equals(object other) {
+      return Equals(other as ProjectDModifyH5);
+    }
+    public bool Equals(ProjectDModifyH5 other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(Common, other.Common)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+    public override int GetHashCode() {
+      int hash = 1;
+      if (common_ != null) hash ^= Common.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (common_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Common);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (common_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Common);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+    public void MergeFrom(ProjectDModifyH5 other) {
       if (other == null) {
         return;
       }

@@ -66,8 +66,6 @@ namespace Webcast.Openim {
     public LuckyBoxMessage Clone() {
       return new LuckyBoxMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -77,8 +75,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "diamond_count" field.</summary>
     public const int DiamondCountFieldNumber = 2;
     private long diamondCount_;
     public long DiamondCount {
@@ -87,8 +83,6 @@ namespace Webcast.Openim {
         diamondCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "box_id" field.</summary>
     public const int BoxIdFieldNumber = 3;
     private long boxId_;
     public long BoxId {
@@ -97,8 +91,6 @@ namespace Webcast.Openim {
         boxId_ = value;
       }
     }
-
-    /// <summary>Field number for the "send_time" field.</summary>
     public const int SendTimeFieldNumber = 4;
     private long sendTime_;
     public long SendTime {
@@ -107,8 +99,6 @@ namespace Webcast.Openim {
         sendTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "delay_time" field.</summary>
     public const int DelayTimeFieldNumber = 5;
     private long delayTime_;
     public long DelayTime {
@@ -117,8 +107,6 @@ namespace Webcast.Openim {
         delayTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "box_type" field.</summary>
     public const int BoxTypeFieldNumber = 6;
     private long boxType_;
     public long BoxType {
@@ -127,8 +115,6 @@ namespace Webcast.Openim {
         boxType_ = value;
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 7;
     private string title_ = "";
     public string Title {
@@ -137,8 +123,6 @@ namespace Webcast.Openim {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "large" field.</summary>
     public const int LargeFieldNumber = 8;
     private bool large_;
     public bool Large {
@@ -147,8 +131,6 @@ namespace Webcast.Openim {
         large_ = value;
       }
     }
-
-    /// <summary>Field number for the "background" field.</summary>
     public const int BackgroundFieldNumber = 9;
     private global::Webcast.Opendata.Image background_;
     public global::Webcast.Opendata.Image Background {
@@ -157,8 +139,6 @@ namespace Webcast.Openim {
         background_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_official" field.</summary>
     public const int IsOfficialFieldNumber = 10;
     private bool isOfficial_;
     public bool IsOfficial {
@@ -167,8 +147,6 @@ namespace Webcast.Openim {
         isOfficial_ = value;
       }
     }
-
-    /// <summary>Field number for the "priority" field.</summary>
     public const int PriorityFieldNumber = 11;
     private long priority_;
     public long Priority {
@@ -177,8 +155,6 @@ namespace Webcast.Openim {
         priority_ = value;
       }
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 12;
     private global::Webcast.Opendata.User user_;
     public global::Webcast.Opendata.User User {
@@ -187,8 +163,6 @@ namespace Webcast.Openim {
         user_ = value;
       }
     }
-
-    /// <summary>Field number for the "description_list" field.</summary>
     public const int DescriptionListFieldNumber = 13;
     private static readonly pb::FieldCodec<global::Webcast.Openim.LuckyBoxMessage.Types.ImgText> _repeated_descriptionList_codec
         = pb::FieldCodec.ForMessage(106, global::Webcast.Openim.LuckyBoxMessage.Types.ImgText.Parser);
@@ -196,8 +170,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<global::Webcast.Openim.LuckyBoxMessage.Types.ImgText> DescriptionList {
       get { return descriptionList_; }
     }
-
-    /// <summary>Field number for the "lucky_icon" field.</summary>
     public const int LuckyIconFieldNumber = 14;
     private global::Webcast.Opendata.Image luckyIcon_;
     public global::Webcast.Opendata.Image LuckyIcon {
@@ -206,8 +178,6 @@ namespace Webcast.Openim {
         luckyIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "display_duration" field.</summary>
     public const int DisplayDurationFieldNumber = 15;
     private long displayDuration_;
     public long DisplayDuration {
@@ -216,8 +186,6 @@ namespace Webcast.Openim {
         displayDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "box_status" field.</summary>
     public const int BoxStatusFieldNumber = 16;
     private int boxStatus_;
     public int BoxStatus {
@@ -226,8 +194,6 @@ namespace Webcast.Openim {
         boxStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "flat_duration" field.</summary>
     public const int FlatDurationFieldNumber = 17;
     private int flatDuration_;
     public int FlatDuration {
@@ -236,8 +202,6 @@ namespace Webcast.Openim {
         flatDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "unpack_type" field.</summary>
     public const int UnpackTypeFieldNumber = 18;
     private int unpackType_;
     public int UnpackType {
@@ -246,8 +210,6 @@ namespace Webcast.Openim {
         unpackType_ = value;
       }
     }
-
-    /// <summary>Field number for the "business_type" field.</summary>
     public const int BusinessTypeFieldNumber = 19;
     private long businessType_;
     public long BusinessType {
@@ -256,8 +218,6 @@ namespace Webcast.Openim {
         businessType_ = value;
       }
     }
-
-    /// <summary>Field number for the "top_cover_image" field.</summary>
     public const int TopCoverImageFieldNumber = 20;
     private global::Webcast.Opendata.Image topCoverImage_;
     public global::Webcast.Opendata.Image TopCoverImage {
@@ -266,8 +226,6 @@ namespace Webcast.Openim {
         topCoverImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "bottom_cover_image" field.</summary>
     public const int BottomCoverImageFieldNumber = 21;
     private global::Webcast.Opendata.Image bottomCoverImage_;
     public global::Webcast.Opendata.Image BottomCoverImage {
@@ -276,8 +234,6 @@ namespace Webcast.Openim {
         bottomCoverImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "box_id_str" field.</summary>
     public const int BoxIdStrFieldNumber = 22;
     private string boxIdStr_ = "";
     public string BoxIdStr {
@@ -286,8 +242,6 @@ namespace Webcast.Openim {
         boxIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "bottom_comment_msg" field.</summary>
     public const int BottomCommentMsgFieldNumber = 23;
     private global::Webcast.Openim.LuckyBoxMessage.Types.BottomCommentMsg bottomCommentMsg_;
     public global::Webcast.Openim.LuckyBoxMessage.Types.BottomCommentMsg BottomCommentMsg {
@@ -296,8 +250,6 @@ namespace Webcast.Openim {
         bottomCommentMsg_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_risky_owner" field.</summary>
     public const int IsRiskyOwnerFieldNumber = 24;
     private bool isRiskyOwner_;
     public bool IsRiskyOwner {
@@ -306,8 +258,6 @@ namespace Webcast.Openim {
         isRiskyOwner_ = value;
       }
     }
-
-    /// <summary>Field number for the "meta" field.</summary>
     public const int MetaFieldNumber = 26;
     private global::Webcast.Openim.LuckyBoxMessage.Types.BoxMeta meta_;
     public global::Webcast.Openim.LuckyBoxMessage.Types.BoxMeta Meta {
@@ -316,8 +266,6 @@ namespace Webcast.Openim {
         meta_ = value;
       }
     }
-
-    /// <summary>Field number for the "extra" field.</summary>
     public const int ExtraFieldNumber = 25;
     private global::Webcast.Openim.LuckyBoxMessage.Types.Extra extra_;
     public global::Webcast.Openim.LuckyBoxMessage.Types.Extra Extra {
@@ -326,8 +274,6 @@ namespace Webcast.Openim {
         extra_ = value;
       }
     }
-
-    /// <summary>Field number for the "activity_id" field.</summary>
     public const int ActivityIdFieldNumber = 27;
     private string activityId_ = "";
     public string ActivityId {
@@ -336,8 +282,6 @@ namespace Webcast.Openim {
         activityId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "dress" field.</summary>
     public const int DressFieldNumber = 28;
     private global::Webcast.Openim.LuckyBoxMessage.Types.Dress dress_;
     public global::Webcast.Openim.LuckyBoxMessage.Types.Dress Dress {
@@ -346,8 +290,6 @@ namespace Webcast.Openim {
         dress_ = value;
       }
     }
-
-    /// <summary>Field number for the "public_area_common" field.</summary>
     public const int PublicAreaCommonFieldNumber = 29;
     private global::Webcast.Openim.PublicAreaCommon publicAreaCommon_;
     public global::Webcast.Openim.PublicAreaCommon PublicAreaCommon {
@@ -356,8 +298,6 @@ namespace Webcast.Openim {
         publicAreaCommon_ = value;
       }
     }
-
-    /// <summary>Field number for the "join_frozen_duration" field.</summary>
     public const int JoinFrozenDurationFieldNumber = 30;
     private long joinFrozenDuration_;
     public long JoinFrozenDuration {
@@ -366,8 +306,6 @@ namespace Webcast.Openim {
         joinFrozenDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "biz_extra" field.</summary>
     public const int BizExtraFieldNumber = 31;
     private string bizExtra_ = "";
     public string BizExtra {
@@ -989,7 +927,6 @@ namespace Webcast.Openim {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the LuckyBoxMessage message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class ImgText : pb::IMessage<ImgText>
@@ -1016,8 +953,6 @@ namespace Webcast.Openim {
         public ImgText Clone() {
           return new ImgText(this);
         }
-
-        /// <summary>Field number for the "image" field.</summary>
         public const int ImageFieldNumber = 1;
         private global::Webcast.Opendata.Image image_;
         public global::Webcast.Opendata.Image Image {
@@ -1026,8 +961,6 @@ namespace Webcast.Openim {
             image_ = value;
           }
         }
-
-        /// <summary>Field number for the "text" field.</summary>
         public const int TextFieldNumber = 2;
         private string text_ = "";
         public string Text {
@@ -1165,8 +1098,6 @@ namespace Webcast.Openim {
         public BoxMeta Clone() {
           return new BoxMeta(this);
         }
-
-        /// <summary>Field number for the "title_desc" field.</summary>
         public const int TitleDescFieldNumber = 1;
         private string titleDesc_ = "";
         public string TitleDesc {
@@ -1175,8 +1106,6 @@ namespace Webcast.Openim {
             titleDesc_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "content_count_desc" field.</summary>
         public const int ContentCountDescFieldNumber = 2;
         private string contentCountDesc_ = "";
         public string ContentCountDesc {
@@ -1185,8 +1114,6 @@ namespace Webcast.Openim {
             contentCountDesc_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "content_amount_desc" field.</summary>
         public const int ContentAmountDescFieldNumber = 3;
         private string contentAmountDesc_ = "";
         public string ContentAmountDesc {
@@ -1195,8 +1122,6 @@ namespace Webcast.Openim {
             contentAmountDesc_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "animation_desc" field.</summary>
         public const int AnimationDescFieldNumber = 4;
         private string animationDesc_ = "";
         public string AnimationDesc {
@@ -1205,8 +1130,6 @@ namespace Webcast.Openim {
             animationDesc_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "before_unpack_desc" field.</summary>
         public const int BeforeUnpackDescFieldNumber = 5;
         private string beforeUnpackDesc_ = "";
         public string BeforeUnpackDesc {
@@ -1215,8 +1138,6 @@ namespace Webcast.Openim {
             beforeUnpackDesc_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "success_unpack_desc" field.</summary>
         public const int SuccessUnpackDescFieldNumber = 6;
         private string successUnpackDesc_ = "";
         public string SuccessUnpackDesc {
@@ -1225,8 +1146,6 @@ namespace Webcast.Openim {
             successUnpackDesc_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "fail_unpack_desc" field.</summary>
         public const int FailUnpackDescFieldNumber = 7;
         private string failUnpackDesc_ = "";
         public string FailUnpackDesc {
@@ -1235,8 +1154,6 @@ namespace Webcast.Openim {
             failUnpackDesc_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "ad_image" field.</summary>
         public const int AdImageFieldNumber = 8;
         private global::Webcast.Opendata.Image adImage_;
         public global::Webcast.Opendata.Image AdImage {
@@ -1245,8 +1162,6 @@ namespace Webcast.Openim {
             adImage_ = value;
           }
         }
-
-        /// <summary>Field number for the "im_desc" field.</summary>
         public const int ImDescFieldNumber = 9;
         private string imDesc_ = "";
         public string ImDesc {
@@ -1492,8 +1407,6 @@ namespace Webcast.Openim {
         public Extra Clone() {
           return new Extra(this);
         }
-
-        /// <summary>Field number for the "all_desc" field.</summary>
         public const int AllDescFieldNumber = 1;
         private static readonly pbc::MapField<string, string>.Codec _map_allDesc_codec
             = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 10);
@@ -1501,8 +1414,6 @@ namespace Webcast.Openim {
         public pbc::MapField<string, string> AllDesc {
           get { return allDesc_; }
         }
-
-        /// <summary>Field number for the "all_image" field.</summary>
         public const int AllImageFieldNumber = 2;
         private static readonly pbc::MapField<string, global::Webcast.Opendata.Image>.Codec _map_allImage_codec
             = new pbc::MapField<string, global::Webcast.Opendata.Image>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.Image.Parser), 18);
@@ -1510,8 +1421,6 @@ namespace Webcast.Openim {
         public pbc::MapField<string, global::Webcast.Opendata.Image> AllImage {
           get { return allImage_; }
         }
-
-        /// <summary>Field number for the "current_round" field.</summary>
         public const int CurrentRoundFieldNumber = 3;
         private int currentRound_;
         public int CurrentRound {
@@ -1520,8 +1429,6 @@ namespace Webcast.Openim {
             currentRound_ = value;
           }
         }
-
-        /// <summary>Field number for the "pct" field.</summary>
         public const int PctFieldNumber = 4;
         private int pct_;
         public int Pct {
@@ -1530,8 +1437,6 @@ namespace Webcast.Openim {
             pct_ = value;
           }
         }
-
-        /// <summary>Field number for the "round_target" field.</summary>
         public const int RoundTargetFieldNumber = 5;
         private static readonly pb::FieldCodec<long> _repeated_roundTarget_codec
             = pb::FieldCodec.ForInt64(42);
@@ -1685,8 +1590,6 @@ namespace Webcast.Openim {
         public BottomCommentMsg Clone() {
           return new BottomCommentMsg(this);
         }
-
-        /// <summary>Field number for the "text" field.</summary>
         public const int TextFieldNumber = 1;
         private global::Webcast.Opendata.Text text_;
         public global::Webcast.Opendata.Text Text {
@@ -1695,8 +1598,6 @@ namespace Webcast.Openim {
             text_ = value;
           }
         }
-
-        /// <summary>Field number for the "background" field.</summary>
         public const int BackgroundFieldNumber = 2;
         private global::Webcast.Opendata.Image background_;
         public global::Webcast.Opendata.Image Background {
@@ -1705,8 +1606,6 @@ namespace Webcast.Openim {
             background_ = value;
           }
         }
-
-        /// <summary>Field number for the "left_icon" field.</summary>
         public const int LeftIconFieldNumber = 3;
         private global::Webcast.Opendata.Image leftIcon_;
         public global::Webcast.Opendata.Image LeftIcon {
@@ -1715,8 +1614,6 @@ namespace Webcast.Openim {
             leftIcon_ = value;
           }
         }
-
-        /// <summary>Field number for the "right_icon" field.</summary>
         public const int RightIconFieldNumber = 4;
         private global::Webcast.Opendata.Image rightIcon_;
         public global::Webcast.Opendata.Image RightIcon {
@@ -1900,8 +1797,6 @@ namespace Webcast.Openim {
         public Dress Clone() {
           return new Dress(this);
         }
-
-        /// <summary>Field number for the "dress_id" field.</summary>
         public const int DressIdFieldNumber = 1;
         private string dressId_ = "";
         public string DressId {
@@ -1910,8 +1805,6 @@ namespace Webcast.Openim {
             dressId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "dress_offline_time" field.</summary>
         public const int DressOfflineTimeFieldNumber = 2;
         private long dressOfflineTime_;
         public long DressOfflineTime {
@@ -1920,8 +1813,6 @@ namespace Webcast.Openim {
             dressOfflineTime_ = value;
           }
         }
-
-        /// <summary>Field number for the "jump_text" field.</summary>
         public const int JumpTextFieldNumber = 3;
         private string jumpText_ = "";
         public string JumpText {
@@ -1930,8 +1821,6 @@ namespace Webcast.Openim {
             jumpText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "jump_schema_to_box" field.</summary>
         public const int JumpSchemaToBoxFieldNumber = 4;
         private static readonly pbc::MapField<long, string>.Codec _map_jumpSchemaToBox_codec
             = new pbc::MapField<long, string>.Codec(pb::FieldCodec.ForInt64(8, 0L), pb::FieldCodec.ForString(18, ""), 34);
@@ -1939,8 +1828,6 @@ namespace Webcast.Openim {
         public pbc::MapField<long, string> JumpSchemaToBox {
           get { return jumpSchemaToBox_; }
         }
-
-        /// <summary>Field number for the "jump_schema_to_dress" field.</summary>
         public const int JumpSchemaToDressFieldNumber = 5;
         private static readonly pbc::MapField<long, string>.Codec _map_jumpSchemaToDress_codec
             = new pbc::MapField<long, string>.Codec(pb::FieldCodec.ForInt64(8, 0L), pb::FieldCodec.ForString(18, ""), 42);
@@ -2104,8 +1991,6 @@ namespace Webcast.Openim {
     public LuckyBoxEndMessage Clone() {
       return new LuckyBoxEndMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -2114,8 +1999,6 @@ namespace Webcast.Openim {
         common_ = value;
       }
     }
-
-    /// <summary>Field number for the "box_id" field.</summary>
     public const int BoxIdFieldNumber = 2;
     private long boxId_;
     public long BoxId {
@@ -2124,8 +2007,6 @@ namespace Webcast.Openim {
         boxId_ = value;
       }
     }
-
-    /// <summary>Field number for the "box_id_str" field.</summary>
     public const int BoxIdStrFieldNumber = 3;
     private string boxIdStr_ = "";
     public string BoxIdStr {
@@ -2277,8 +2158,6 @@ namespace Webcast.Openim {
     public LuckyBoxRewardMessage Clone() {
       return new LuckyBoxRewardMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -2287,8 +2166,6 @@ namespace Webcast.Openim {
         common_ = value;
       }
     }
-
-    /// <summary>Field number for the "box_id" field.</summary>
     public const int BoxIdFieldNumber = 2;
     private long boxId_;
     public long BoxId {
@@ -2297,8 +2174,6 @@ namespace Webcast.Openim {
         boxId_ = value;
       }
     }
-
-    /// <summary>Field number for the "box_id_str" field.</summary>
     public const int BoxIdStrFieldNumber = 3;
     private string boxIdStr_ = "";
     public string BoxIdStr {
@@ -2307,8 +2182,6 @@ namespace Webcast.Openim {
         boxIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "rewarded_user_openid" field.</summary>
     public const int RewardedUserOpenidFieldNumber = 4;
     private static readonly pb::FieldCodec<string> _repeated_rewardedUserOpenid_codec
         = pb::FieldCodec.ForString(34);
@@ -2316,8 +2189,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<string> RewardedUserOpenid {
       get { return rewardedUserOpenid_; }
     }
-
-    /// <summary>Field number for the "rewarded_detail" field.</summary>
     public const int RewardedDetailFieldNumber = 5;
     private static readonly pb::FieldCodec<string> _repeated_rewardedDetail_codec
         = pb::FieldCodec.ForString(42);
@@ -2325,8 +2196,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<string> RewardedDetail {
       get { return rewardedDetail_; }
     }
-
-    /// <summary>Field number for the "reward_message_type" field.</summary>
     public const int RewardMessageTypeFieldNumber = 6;
     private long rewardMessageType_;
     public long RewardMessageType {
@@ -2335,8 +2204,6 @@ namespace Webcast.Openim {
         rewardMessageType_ = value;
       }
     }
-
-    /// <summary>Field number for the "related_item_id" field.</summary>
     public const int RelatedItemIdFieldNumber = 7;
     private string relatedItemId_ = "";
     public string RelatedItemId {

@@ -36,8 +36,6 @@ namespace Webcast.Openim {
     public ToolbarItemBehaviourParam Clone() {
       return new ToolbarItemBehaviourParam(this);
     }
-
-    /// <summary>Field number for the "behaviour_type" field.</summary>
     public const int BehaviourTypeFieldNumber = 1;
     private global::Webcast.Openim.ToolbarItemBehaviourType behaviourType_ = global::Webcast.Openim.ToolbarItemBehaviourType.ToolbarUndefined;
     public global::Webcast.Openim.ToolbarItemBehaviourType BehaviourType {
@@ -46,8 +44,6 @@ namespace Webcast.Openim {
         behaviourType_ = value;
       }
     }
-
-    /// <summary>Field number for the "values" field.</summary>
     public const int ValuesFieldNumber = 2;
     private string values_ = "";
     public string Values {
@@ -172,8 +168,6 @@ namespace Webcast.Openim {
     public ToolbarItemBehaviourParams Clone() {
       return new ToolbarItemBehaviourParams(this);
     }
-
-    /// <summary>Field number for the "key" field.</summary>
     public const int KeyFieldNumber = 1;
     private string key_ = "";
     public string Key {
@@ -182,8 +176,6 @@ namespace Webcast.Openim {
         key_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "params" field.</summary>
     public const int ParamsFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Openim.ToolbarItemBehaviourParam> _repeated_params_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Openim.ToolbarItemBehaviourParam.Parser);
@@ -306,8 +298,6 @@ namespace Webcast.Openim {
     public ToolbarItemMessage Clone() {
       return new ToolbarItemMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -317,8 +307,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "toolbar_item_id" field.</summary>
     public const int ToolbarItemIdFieldNumber = 2;
     private global::Webcast.Opendata.ToolbarItemId toolbarItemId_ = global::Webcast.Opendata.ToolbarItemId.TbUnknown;
     public global::Webcast.Opendata.ToolbarItemId ToolbarItemId {
@@ -327,8 +315,6 @@ namespace Webcast.Openim {
         toolbarItemId_ = value;
       }
     }
-
-    /// <summary>Field number for the "action_type" field.</summary>
     public const int ActionTypeFieldNumber = 3;
     private global::Webcast.Openim.ToolbarItemActionType actionType_ = global::Webcast.Openim.ToolbarItemActionType.TbUndefined;
     public global::Webcast.Openim.ToolbarItemActionType ActionType {
@@ -337,8 +323,6 @@ namespace Webcast.Openim {
         actionType_ = value;
       }
     }
-
-    /// <summary>Field number for the "bubble_config" field.</summary>
     public const int BubbleConfigFieldNumber = 4;
     private global::Webcast.Openim.BubbleConfig bubbleConfig_;
     public global::Webcast.Openim.BubbleConfig BubbleConfig {
@@ -347,8 +331,6 @@ namespace Webcast.Openim {
         bubbleConfig_ = value;
       }
     }
-
-    /// <summary>Field number for the "extra" field.</summary>
     public const int ExtraFieldNumber = 5;
     private static readonly pbc::MapField<string, string>.Codec _map_extra_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 42);
@@ -356,8 +338,6 @@ namespace Webcast.Openim {
     public pbc::MapField<string, string> Extra {
       get { return extra_; }
     }
-
-    /// <summary>Field number for the "message_type" field.</summary>
     public const int MessageTypeFieldNumber = 6;
     private global::Webcast.Openim.ToolbarItemMessage.Types.MessageType messageType_ = global::Webcast.Openim.ToolbarItemMessage.Types.MessageType.Unknown;
     public global::Webcast.Openim.ToolbarItemMessage.Types.MessageType MessageType {
@@ -366,8 +346,6 @@ namespace Webcast.Openim {
         messageType_ = value;
       }
     }
-
-    /// <summary>Field number for the "behaviour_params" field.</summary>
     public const int BehaviourParamsFieldNumber = 7;
     private global::Webcast.Openim.ToolbarItemBehaviourParams behaviourParams_;
     public global::Webcast.Openim.ToolbarItemBehaviourParams BehaviourParams {
@@ -557,7 +535,6 @@ namespace Webcast.Openim {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the ToolbarItemMessage message type.</summary>
     public static partial class Types {
       public enum MessageType {
         [pbr::OriginalName("MessageTypeUnknown")] Unknown = 0,

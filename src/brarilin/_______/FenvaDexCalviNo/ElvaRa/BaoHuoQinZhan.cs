@@ -258,7 +258,7 @@ namespace Webcast.Opendata
         num1 ^= num2.GetHashCode();
       if (this.VipLevelName.Length != 0)
         num1 ^= this.VipLevelName.GetHashCode();
-      if (this.Status != VIPStatus.VIPStatus_Unknown)
+      if (this.Status != VIPStatus.Unknown)
         num1 ^= this.Status.GetHashCode();
       num2 = this.StartTime;
       if (num2 != 0L)
@@ -312,7 +312,7 @@ namespace Webcast.Opendata
         output.WriteRawTag((byte) 18);
         output.WriteString(this.VipLevelName);
       }
-      if (this.Status != VIPStatus.VIPStatus_Unknown)
+      if (this.Status != VIPStatus.Unknown)
       {
         output.WriteRawTag((byte) 24);
         output.WriteEnum((int) this.Status);
@@ -368,7 +368,7 @@ namespace Webcast.Opendata
         num1 += 1 + CodedOutputStream.ComputeInt64Size(num2);
       if (this.VipLevelName.Length != 0)
         num1 += 1 + CodedOutputStream.ComputeStringSize(this.VipLevelName);
-      if (this.Status != VIPStatus.VIPStatus_Unknown)
+      if (this.Status != VIPStatus.Unknown)
         num1 += 1 + CodedOutputStream.ComputeEnumSize((int) this.Status);
       num2 = this.StartTime;
       if (num2 != 0L)
@@ -404,7 +404,7 @@ namespace Webcast.Opendata
         this.VipLevel = other.VipLevel;
       if (other.VipLevelName.Length != 0)
         this.VipLevelName = other.VipLevelName;
-      if (other.Status != VIPStatus.VIPStatus_Unknown)
+      if (other.Status != VIPStatus.Unknown)
         this.Status = other.Status;
       vipLevel = other.StartTime;
       if (vipLevel != 0L)

@@ -170,14 +170,14 @@ namespace Webcast.Opendata
     public override int GetHashCode()
     {
       int num = 1;
-      if (this.TaskStatus != TaskStatus.Unknown)
+      if (this.TaskStatus != TaskStatus.Ongoing)
         num ^= this.TaskStatus.GetHashCode();
       if (this.TaskClassId != 0L)
         num ^= this.TaskClassId.GetHashCode();
       int hashCode1 = num ^ this.todos_.GetHashCode();
       if (this.currentInfo_ != null)
         hashCode1 ^= this.CurrentInfo.GetHashCode();
-      if (this.WishType != WishType.Unknown)
+      if (this.WishType != WishType.Undefined)
         hashCode1 ^= this.WishType.GetHashCode();
       if (this.wishContributor_ != null)
         hashCode1 ^= this.WishContributor.GetHashCode();
@@ -204,7 +204,7 @@ namespace Webcast.Opendata
     [GeneratedCode("protoc", null)]
     void IBufferMessage.InternalWriteTo(ref WriteContext output)
     {
-      if (this.TaskStatus != TaskStatus.Unknown)
+      if (this.TaskStatus != TaskStatus.Ongoing)
       {
         output.WriteRawTag((byte) 8);
         output.WriteEnum((int) this.TaskStatus);
@@ -220,7 +220,7 @@ namespace Webcast.Opendata
         output.WriteRawTag((byte) 34);
         output.WriteMessage((IMessage) this.CurrentInfo);
       }
-      if (this.WishType != WishType.Unknown)
+      if (this.WishType != WishType.Undefined)
       {
         output.WriteRawTag((byte) 40);
         output.WriteEnum((int) this.WishType);
@@ -240,14 +240,14 @@ namespace Webcast.Opendata
     public int CalculateSize()
     {
       int size = 0;
-      if (this.TaskStatus != TaskStatus.Unknown)
+      if (this.TaskStatus != TaskStatus.Ongoing)
         size += 1 + CodedOutputStream.ComputeEnumSize((int) this.TaskStatus);
       if (this.TaskClassId != 0L)
         size += 1 + CodedOutputStream.ComputeInt64Size(this.TaskClassId);
       int num = size + this.todos_.CalculateSize(TaskRecord._repeated_todos_codec);
       if (this.currentInfo_ != null)
         num += 1 + CodedOutputStream.ComputeMessageSize((IMessage) this.CurrentInfo);
-      if (this.WishType != WishType.Unknown)
+      if (this.WishType != WishType.Undefined)
         num += 1 + CodedOutputStream.ComputeEnumSize((int) this.WishType);
       if (this.wishContributor_ != null)
         num += 1 + CodedOutputStream.ComputeMessageSize((IMessage) this.WishContributor);
@@ -263,7 +263,7 @@ namespace Webcast.Opendata
       if (other == null)
         return;
       TaskStatus taskStatus = other.TaskStatus;
-      if (taskStatus != TaskStatus.Unknown)
+      if (taskStatus != TaskStatus.Ongoing)
         this.TaskStatus = taskStatus;
       if (other.TaskClassId != 0L)
         this.TaskClassId = other.TaskClassId;
@@ -275,7 +275,7 @@ namespace Webcast.Opendata
         this.CurrentInfo.MergeFrom(other.CurrentInfo);
       }
       WishType wishType = other.WishType;
-      if (wishType != WishType.Unknown)
+      if (wishType != WishType.Undefined)
         this.WishType = wishType;
       if (other.wishContributor_ != null)
       {

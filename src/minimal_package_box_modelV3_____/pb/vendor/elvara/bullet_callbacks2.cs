@@ -555,7 +555,7 @@ namespace Webcast.Opendata {
 
     /// <summary>Field number for the "show_type" field.</summary>
     public const int ShowTypeFieldNumber = 2;
-    private global::Webcast.Opendata.LinkmicBadgeShowType showType_ = global::Webcast.Opendata.LinkmicBadgeShowType.ShowWhenInLinkmic;
+    private global::Webcast.Opendata.LinkmicBadgeShowType showType_ = global::Webcast.Opendata.LinkmicBadgeShowType.NormalDisplay;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Webcast.Opendata.LinkmicBadgeShowType ShowType {
       get { return showType_; }
@@ -586,7 +586,7 @@ namespace Webcast.Opendata {
     public override int GetHashCode() {
       int hash = 1;
       if (DressId.Length != 0) hash ^= DressId.GetHashCode();
-      if (ShowType != global::Webcast.Opendata.LinkmicBadgeShowType.ShowWhenInLinkmic) hash ^= ShowType.GetHashCode();
+      if (ShowType != global::Webcast.Opendata.LinkmicBadgeShowType.NormalDisplay) hash ^= ShowType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -609,7 +609,7 @@ namespace Webcast.Opendata {
         output.WriteRawTag(10);
         output.WriteString(DressId);
       }
-      if (ShowType != global::Webcast.Opendata.LinkmicBadgeShowType.ShowWhenInLinkmic) {
+      if (ShowType != global::Webcast.Opendata.LinkmicBadgeShowType.NormalDisplay) {
         output.WriteRawTag(16);
         output.WriteEnum((int) ShowType);
       }
@@ -624,7 +624,7 @@ namespace Webcast.Opendata {
       if (DressId.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(DressId);
       }
-      if (ShowType != global::Webcast.Opendata.LinkmicBadgeShowType.ShowWhenInLinkmic) {
+      if (ShowType != global::Webcast.Opendata.LinkmicBadgeShowType.NormalDisplay) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ShowType);
       }
       if (_unknownFields != null) {
@@ -641,7 +641,7 @@ namespace Webcast.Opendata {
       if (other.DressId.Length != 0) {
         DressId = other.DressId;
       }
-      if (other.ShowType != global::Webcast.Opendata.LinkmicBadgeShowType.ShowWhenInLinkmic) {
+      if (other.ShowType != global::Webcast.Opendata.LinkmicBadgeShowType.NormalDisplay) {
         ShowType = other.ShowType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
