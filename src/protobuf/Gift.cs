@@ -82,7 +82,7 @@ namespace Webcast.Opendata {
 
     /// <summary>Field number for the "cardType" field.</summary>
     public const int CardTypeFieldNumber = 19;
-    private global::Webcast.Opendata.DIYGiftCardType cardType_ = global::Webcast.Opendata.DIYGiftCardType.DiygiftcardtypeUnknown;
+    private global::Webcast.Opendata.DIYGiftCardType cardType_ = global::Webcast.Opendata.DIYGiftCardType.DefaultType;
 
     /// <summary>Field number for the "defaultChoseAction" field.</summary>
     public const int DefaultChoseActionFieldNumber = 20;
@@ -413,7 +413,7 @@ namespace Webcast.Opendata {
       if (StartTime != 0L) hash ^= StartTime.GetHashCode();
       if (EndTime != 0L) hash ^= EndTime.GetHashCode();
       if (ShowRemindPoint != false) hash ^= ShowRemindPoint.GetHashCode();
-      if (CardType != global::Webcast.Opendata.DIYGiftCardType.DiygiftcardtypeUnknown) hash ^= CardType.GetHashCode();
+      if (CardType != global::Webcast.Opendata.DIYGiftCardType.DefaultType) hash ^= CardType.GetHashCode();
       if (DefaultChoseAction != 0L) hash ^= DefaultChoseAction.GetHashCode();
       if (NotCache != false) hash ^= NotCache.GetHashCode();
       hash ^= TabChoseAction.GetHashCode();
@@ -505,7 +505,7 @@ namespace Webcast.Opendata {
         output.WriteRawTag(144, 1);
         output.WriteInt64(EndTime);
       }
-      if (CardType != global::Webcast.Opendata.DIYGiftCardType.DiygiftcardtypeUnknown) {
+      if (CardType != global::Webcast.Opendata.DIYGiftCardType.DefaultType) {
         output.WriteRawTag(152, 1);
         output.WriteEnum((int) CardType);
       }
@@ -586,7 +586,7 @@ namespace Webcast.Opendata {
       if (ShowRemindPoint != false) {
         size += 2 + 1;
       }
-      if (CardType != global::Webcast.Opendata.DIYGiftCardType.DiygiftcardtypeUnknown) {
+      if (CardType != global::Webcast.Opendata.DIYGiftCardType.DefaultType) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) CardType);
       }
       if (DefaultChoseAction != 0L) {
@@ -680,7 +680,7 @@ namespace Webcast.Opendata {
       if (other.ShowRemindPoint != false) {
         ShowRemindPoint = other.ShowRemindPoint;
       }
-      if (other.CardType != global::Webcast.Opendata.DIYGiftCardType.DiygiftcardtypeUnknown) {
+      if (other.CardType != global::Webcast.Opendata.DIYGiftCardType.DefaultType) {
         CardType = other.CardType;
       }
       if (other.DefaultChoseAction != 0L) {

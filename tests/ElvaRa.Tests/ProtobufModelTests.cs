@@ -8,7 +8,7 @@ namespace ElvaRa.Tests
 {
     public class ProtobufModelTests
     {
-        private static object Sample(FieldDescriptor field, int depth)
+        private static object Sample(FieldDescriptor field, Type clrType, int depth)
         {
             switch (field.FieldType)
             {
@@ -20,9 +20,9 @@ namespace ElvaRa.Tests
                 case FieldType.Int32: case FieldType.SInt32: case FieldType.SFixed32: return field.FieldNumber;
                 case FieldType.UInt32: case FieldType.Fixed32: return (uint)field.FieldNumber;
                 case FieldType.UInt64: case FieldType.Fixed64: return (ulong)field.FieldNumber;
-                case FieldType.Enum: return Enum.ToObject(field.EnumType.ClrType, 1);
+                case FieldType.Enum: return Enum.ToObject(clrType, 1);
                 case FieldType.Message:
-                    var inner = (IMessage)Activator.CreateInstance(field.MessageType.ClrType);
+                    var inner = (IMessage)Activator.CreateInstance(clrType);
                     if (depth < 2) Fill(inner, depth + 1);
                     return inner;
                 default: return (long)field.FieldNumber;
@@ -34,10 +34,12 @@ namespace ElvaRa.Tests
             foreach (var field in message.Descriptor.Fields.InFieldNumberOrder())
             {
                 if (field.IsMap || field.ContainingOneof != null && depth > 0) continue;
+                // the CLR type from the property: a message of a webcast.data / webcast.im descriptor stands as its opendata / openim class
+                Type clrType = message.GetType().GetProperty(field.PropertyName).PropertyType;
                 if (field.IsRepeated)
-                    ((System.Collections.IList)field.Accessor.GetValue(message)).Add(Sample(field, depth));
+                    ((System.Collections.IList)field.Accessor.GetValue(message)).Add(Sample(field, clrType.GetGenericArguments()[0], depth));
                 else
-                    field.Accessor.SetValue(message, Sample(field, depth));
+                    field.Accessor.SetValue(message, Sample(field, clrType, depth));
             }
         }
 

@@ -46,9 +46,11 @@ namespace ElvaRa.Tests
         [Fact]
         public void NormalStorageKeepsWhatWasCommitted()
         {
-            CacheDir();
+            string dir = CacheDir();
             var storage = new NormalStorage("normal_test");
-            Thread.Sleep(200); // it loads in the background
+            // it loads in the background: first it makes its folder
+            SpinWait.SpinUntil(() => Directory.Exists(Path.Combine(dir, "fenvadex_prefs")), 5000);
+            Thread.Sleep(200);
             storage.PutString("name", "value");
             storage.PutBool("flag", true);
             storage.PutString("uncommitted", "x");
@@ -56,7 +58,7 @@ namespace ElvaRa.Tests
             storage.PutString("after", "y");
 
             var again = new NormalStorage("normal_test");
-            Thread.Sleep(200);
+            SpinWait.SpinUntil(() => again.Contains("name"), 5000);
             Assert.Equal("value", again.GetString("name"));
             Assert.True(again.GetBool("flag"));
             Assert.False(again.Contains("after"));

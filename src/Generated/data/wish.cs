@@ -44,8 +44,6 @@ namespace Webcast.Opendata {
     public WishInfoExtra Clone() {
       return new WishInfoExtra(this);
     }
-
-    /// <summary>Field number for the "gift_id" field.</summary>
     public const int GiftIdFieldNumber = 1;
     private long giftId_;
     public long GiftId {
@@ -54,8 +52,6 @@ namespace Webcast.Opendata {
         giftId_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_icon" field.</summary>
     public const int GiftIconFieldNumber = 2;
     private global::Webcast.Opendata.Image giftIcon_;
     public global::Webcast.Opendata.Image GiftIcon {
@@ -64,8 +60,6 @@ namespace Webcast.Opendata {
         giftIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_type" field.</summary>
     public const int GiftTypeFieldNumber = 3;
     private long giftType_;
     public long GiftType {
@@ -74,8 +68,6 @@ namespace Webcast.Opendata {
         giftType_ = value;
       }
     }
-
-    /// <summary>Field number for the "diamond_count" field.</summary>
     public const int DiamondCountFieldNumber = 4;
     private long diamondCount_;
     public long DiamondCount {
@@ -84,8 +76,6 @@ namespace Webcast.Opendata {
         diamondCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_alias" field.</summary>
     public const int GiftAliasFieldNumber = 5;
     private string giftAlias_ = "";
     public string GiftAlias {
@@ -94,8 +84,6 @@ namespace Webcast.Opendata {
         giftAlias_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "cards" field.</summary>
     public const int CardsFieldNumber = 6;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.DIYGiftCardInfo> _repeated_cards_codec
         = pb::FieldCodec.ForMessage(50, global::Webcast.Opendata.DIYGiftCardInfo.Parser);
@@ -103,8 +91,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.DIYGiftCardInfo> Cards {
       get { return cards_; }
     }
-
-    /// <summary>Field number for the "card_name" field.</summary>
     public const int CardNameFieldNumber = 7;
     private string cardName_ = "";
     public string CardName {
@@ -113,8 +99,6 @@ namespace Webcast.Opendata {
         cardName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "is_locked" field.</summary>
     public const int IsLockedFieldNumber = 8;
     private bool isLocked_;
     public bool IsLocked {
@@ -123,8 +107,6 @@ namespace Webcast.Opendata {
         isLocked_ = value;
       }
     }
-
-    /// <summary>Field number for the "toast" field.</summary>
     public const int ToastFieldNumber = 9;
     private string toast_ = "";
     public string Toast {
@@ -133,8 +115,6 @@ namespace Webcast.Opendata {
         toast_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "status_icon" field.</summary>
     public const int StatusIconFieldNumber = 10;
     private global::Webcast.Opendata.Image statusIcon_;
     public global::Webcast.Opendata.Image StatusIcon {
@@ -393,8 +373,6 @@ namespace Webcast.Opendata {
     public WishContributor Clone() {
       return new WishContributor(this);
     }
-
-    /// <summary>Field number for the "contributors" field.</summary>
     public const int ContributorsFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.WishContributor.Types.Contributor> _repeated_contributors_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.WishContributor.Types.Contributor.Parser);
@@ -402,8 +380,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.WishContributor.Types.Contributor> Contributors {
       get { return contributors_; }
     }
-
-    /// <summary>Field number for the "total_count" field.</summary>
     public const int TotalCountFieldNumber = 2;
     private long totalCount_;
     public long TotalCount {
@@ -412,8 +388,6 @@ namespace Webcast.Opendata {
         totalCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "show_score" field.</summary>
     public const int ShowScoreFieldNumber = 3;
     private bool showScore_;
     public bool ShowScore {
@@ -521,7 +495,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the WishContributor message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class Contributor : pb::IMessage<Contributor>
@@ -552,8 +525,6 @@ namespace Webcast.Opendata {
         public Contributor Clone() {
           return new Contributor(this);
         }
-
-        /// <summary>Field number for the "user_id" field.</summary>
         public const int UserIdFieldNumber = 1;
         private long userId_;
         public long UserId {
@@ -562,8 +533,6 @@ namespace Webcast.Opendata {
             userId_ = value;
           }
         }
-
-        /// <summary>Field number for the "sec_user_id" field.</summary>
         public const int SecUserIdFieldNumber = 2;
         private string secUserId_ = "";
         public string SecUserId {
@@ -572,8 +541,6 @@ namespace Webcast.Opendata {
             secUserId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "avatar" field.</summary>
         public const int AvatarFieldNumber = 3;
         private global::Webcast.Opendata.Image avatar_;
         public global::Webcast.Opendata.Image Avatar {
@@ -582,8 +549,6 @@ namespace Webcast.Opendata {
             avatar_ = value;
           }
         }
-
-        /// <summary>Field number for the "nick_name" field.</summary>
         public const int NickNameFieldNumber = 4;
         private string nickName_ = "";
         public string NickName {
@@ -592,8 +557,6 @@ namespace Webcast.Opendata {
             nickName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "score_desc" field.</summary>
         public const int ScoreDescFieldNumber = 5;
         private string scoreDesc_ = "";
         public string ScoreDesc {
@@ -602,8 +565,6 @@ namespace Webcast.Opendata {
             scoreDesc_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "open_id" field.</summary>
         public const int OpenIdFieldNumber = 5000;
         private string openId_ = "";
         public string OpenId {
@@ -809,8 +770,6 @@ namespace Webcast.Opendata {
     public WishInfo Clone() {
       return new WishInfo(this);
     }
-
-    /// <summary>Field number for the "wish_name" field.</summary>
     public const int WishNameFieldNumber = 1;
     private string wishName_ = "";
     public string WishName {
@@ -819,8 +778,6 @@ namespace Webcast.Opendata {
         wishName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "wish_type" field.</summary>
     public const int WishTypeFieldNumber = 2;
     private global::Webcast.Opendata.WishType wishType_ = global::Webcast.Opendata.WishType.Undefined;
     public global::Webcast.Opendata.WishType WishType {
@@ -829,8 +786,6 @@ namespace Webcast.Opendata {
         wishType_ = value;
       }
     }
-
-    /// <summary>Field number for the "wish_status" field.</summary>
     public const int WishStatusFieldNumber = 3;
     private global::Webcast.Opendata.WishStatus wishStatus_ = global::Webcast.Opendata.WishStatus.Unknown;
     public global::Webcast.Opendata.WishStatus WishStatus {
@@ -839,8 +794,6 @@ namespace Webcast.Opendata {
         wishStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "current_progress" field.</summary>
     public const int CurrentProgressFieldNumber = 4;
     private long currentProgress_;
     public long CurrentProgress {
@@ -849,8 +802,6 @@ namespace Webcast.Opendata {
         currentProgress_ = value;
       }
     }
-
-    /// <summary>Field number for the "target_progress" field.</summary>
     public const int TargetProgressFieldNumber = 5;
     private long targetProgress_;
     public long TargetProgress {
@@ -859,8 +810,6 @@ namespace Webcast.Opendata {
         targetProgress_ = value;
       }
     }
-
-    /// <summary>Field number for the "wish_info_extra" field.</summary>
     public const int WishInfoExtraFieldNumber = 6;
     private global::Webcast.Opendata.WishInfoExtra wishInfoExtra_;
     public global::Webcast.Opendata.WishInfoExtra WishInfoExtra {
@@ -869,8 +818,6 @@ namespace Webcast.Opendata {
         wishInfoExtra_ = value;
       }
     }
-
-    /// <summary>Field number for the "wish_contributor" field.</summary>
     public const int WishContributorFieldNumber = 7;
     private global::Webcast.Opendata.WishContributor wishContributor_;
     public global::Webcast.Opendata.WishContributor WishContributor {
@@ -879,8 +826,6 @@ namespace Webcast.Opendata {
         wishContributor_ = value;
       }
     }
-
-    /// <summary>Field number for the "progress_protect_key" field.</summary>
     public const int ProgressProtectKeyFieldNumber = 8;
     private string progressProtectKey_ = "";
     public string ProgressProtectKey {
@@ -1113,8 +1058,6 @@ namespace Webcast.Opendata {
     public StageInfo Clone() {
       return new StageInfo(this);
     }
-
-    /// <summary>Field number for the "stage_name" field.</summary>
     public const int StageNameFieldNumber = 1;
     private string stageName_ = "";
     public string StageName {
@@ -1123,8 +1066,6 @@ namespace Webcast.Opendata {
         stageName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "wish_list" field.</summary>
     public const int WishListFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.WishInfo> _repeated_wishList_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.WishInfo.Parser);
@@ -1242,8 +1183,6 @@ namespace Webcast.Opendata {
     public ThemeWish Clone() {
       return new ThemeWish(this);
     }
-
-    /// <summary>Field number for the "theme_name" field.</summary>
     public const int ThemeNameFieldNumber = 1;
     private string themeName_ = "";
     public string ThemeName {
@@ -1252,8 +1191,6 @@ namespace Webcast.Opendata {
         themeName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "backgrounds" field.</summary>
     public const int BackgroundsFieldNumber = 2;
     private static readonly pbc::MapField<string, global::Webcast.Opendata.Image>.Codec _map_backgrounds_codec
         = new pbc::MapField<string, global::Webcast.Opendata.Image>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.Image.Parser), 18);
@@ -1261,8 +1198,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, global::Webcast.Opendata.Image> Backgrounds {
       get { return backgrounds_; }
     }
-
-    /// <summary>Field number for the "stage_list" field.</summary>
     public const int StageListFieldNumber = 3;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.StageInfo> _repeated_stageList_codec
         = pb::FieldCodec.ForMessage(26, global::Webcast.Opendata.StageInfo.Parser);
@@ -1399,8 +1334,6 @@ namespace Webcast.Opendata {
     public ActivityWishConfig Clone() {
       return new ActivityWishConfig(this);
     }
-
-    /// <summary>Field number for the "wish_name" field.</summary>
     public const int WishNameFieldNumber = 1;
     private string wishName_ = "";
     public string WishName {
@@ -1409,8 +1342,6 @@ namespace Webcast.Opendata {
         wishName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "backgrounds" field.</summary>
     public const int BackgroundsFieldNumber = 2;
     private static readonly pbc::MapField<string, global::Webcast.Opendata.Image>.Codec _map_backgrounds_codec
         = new pbc::MapField<string, global::Webcast.Opendata.Image>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.Image.Parser), 18);
@@ -1418,8 +1349,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, global::Webcast.Opendata.Image> Backgrounds {
       get { return backgrounds_; }
     }
-
-    /// <summary>Field number for the "activity_id" field.</summary>
     public const int ActivityIdFieldNumber = 3;
     private long activityId_;
     public long ActivityId {
@@ -1428,8 +1357,6 @@ namespace Webcast.Opendata {
         activityId_ = value;
       }
     }
-
-    /// <summary>Field number for the "task_name" field.</summary>
     public const int TaskNameFieldNumber = 4;
     private string taskName_ = "";
     public string TaskName {
@@ -1438,8 +1365,6 @@ namespace Webcast.Opendata {
         taskName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "start_time" field.</summary>
     public const int StartTimeFieldNumber = 5;
     private long startTime_;
     public long StartTime {
@@ -1448,8 +1373,6 @@ namespace Webcast.Opendata {
         startTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "end_time" field.</summary>
     public const int EndTimeFieldNumber = 6;
     private long endTime_;
     public long EndTime {
@@ -1458,8 +1381,6 @@ namespace Webcast.Opendata {
         endTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "time_describe" field.</summary>
     public const int TimeDescribeFieldNumber = 7;
     private string timeDescribe_ = "";
     public string TimeDescribe {
@@ -1468,8 +1389,6 @@ namespace Webcast.Opendata {
         timeDescribe_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "url" field.</summary>
     public const int UrlFieldNumber = 8;
     private string url_ = "";
     public string Url {
@@ -1478,8 +1397,6 @@ namespace Webcast.Opendata {
         url_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "url_describe" field.</summary>
     public const int UrlDescribeFieldNumber = 9;
     private string urlDescribe_ = "";
     public string UrlDescribe {
@@ -1488,8 +1405,6 @@ namespace Webcast.Opendata {
         urlDescribe_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "user_assist_describe" field.</summary>
     public const int UserAssistDescribeFieldNumber = 10;
     private string userAssistDescribe_ = "";
     public string UserAssistDescribe {
@@ -1498,8 +1413,6 @@ namespace Webcast.Opendata {
         userAssistDescribe_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "activity_wish_type" field.</summary>
     public const int ActivityWishTypeFieldNumber = 11;
     private global::Webcast.Opendata.ActivityWishType activityWishType_ = global::Webcast.Opendata.ActivityWishType.Undefined;
     public global::Webcast.Opendata.ActivityWishType ActivityWishType {
@@ -1508,8 +1421,6 @@ namespace Webcast.Opendata {
         activityWishType_ = value;
       }
     }
-
-    /// <summary>Field number for the "priority" field.</summary>
     public const int PriorityFieldNumber = 12;
     private long priority_;
     public long Priority {
@@ -1518,8 +1429,6 @@ namespace Webcast.Opendata {
         priority_ = value;
       }
     }
-
-    /// <summary>Field number for the "wish_event_type" field.</summary>
     public const int WishEventTypeFieldNumber = 13;
     private string wishEventType_ = "";
     public string WishEventType {
@@ -1815,8 +1724,6 @@ namespace Webcast.Opendata {
     public ActivityWishData Clone() {
       return new ActivityWishData(this);
     }
-
-    /// <summary>Field number for the "target_num" field.</summary>
     public const int TargetNumFieldNumber = 1;
     private long targetNum_;
     public long TargetNum {
@@ -1825,8 +1732,6 @@ namespace Webcast.Opendata {
         targetNum_ = value;
       }
     }
-
-    /// <summary>Field number for the "current_num" field.</summary>
     public const int CurrentNumFieldNumber = 2;
     private long currentNum_;
     public long CurrentNum {
@@ -1835,8 +1740,6 @@ namespace Webcast.Opendata {
         currentNum_ = value;
       }
     }
-
-    /// <summary>Field number for the "anchor_join_number" field.</summary>
     public const int AnchorJoinNumberFieldNumber = 3;
     private long anchorJoinNumber_;
     public long AnchorJoinNumber {
@@ -1845,8 +1748,6 @@ namespace Webcast.Opendata {
         anchorJoinNumber_ = value;
       }
     }
-
-    /// <summary>Field number for the "wish_contributor" field.</summary>
     public const int WishContributorFieldNumber = 4;
     private global::Webcast.Opendata.WishContributor wishContributor_;
     public global::Webcast.Opendata.WishContributor WishContributor {
@@ -2012,8 +1913,6 @@ namespace Webcast.Opendata {
     public ActivityWish Clone() {
       return new ActivityWish(this);
     }
-
-    /// <summary>Field number for the "cfg" field.</summary>
     public const int CfgFieldNumber = 1;
     private global::Webcast.Opendata.ActivityWishConfig cfg_;
     public global::Webcast.Opendata.ActivityWishConfig Cfg {
@@ -2022,8 +1921,6 @@ namespace Webcast.Opendata {
         cfg_ = value;
       }
     }
-
-    /// <summary>Field number for the "wish_list" field.</summary>
     public const int WishListFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.WishInfo> _repeated_wishList_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.WishInfo.Parser);
@@ -2031,8 +1928,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.WishInfo> WishList {
       get { return wishList_; }
     }
-
-    /// <summary>Field number for the "wish_data" field.</summary>
     public const int WishDataFieldNumber = 3;
     private global::Webcast.Opendata.ActivityWishData wishData_;
     public global::Webcast.Opendata.ActivityWishData WishData {
@@ -2041,8 +1936,6 @@ namespace Webcast.Opendata {
         wishData_ = value;
       }
     }
-
-    /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 4;
     private global::Webcast.Opendata.WishStatus status_ = global::Webcast.Opendata.WishStatus.Unknown;
     public global::Webcast.Opendata.WishStatus Status {
@@ -2051,8 +1944,6 @@ namespace Webcast.Opendata {
         status_ = value;
       }
     }
-
-    /// <summary>Field number for the "wish_type" field.</summary>
     public const int WishTypeFieldNumber = 5;
     private global::Webcast.Opendata.WishType wishType_ = global::Webcast.Opendata.WishType.Undefined;
     public global::Webcast.Opendata.WishType WishType {
@@ -2233,8 +2124,6 @@ namespace Webcast.Opendata {
     public DailyWishConfig Clone() {
       return new DailyWishConfig(this);
     }
-
-    /// <summary>Field number for the "backgrounds" field.</summary>
     public const int BackgroundsFieldNumber = 1;
     private static readonly pbc::MapField<string, global::Webcast.Opendata.Image>.Codec _map_backgrounds_codec
         = new pbc::MapField<string, global::Webcast.Opendata.Image>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.Image.Parser), 10);
@@ -2242,8 +2131,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, global::Webcast.Opendata.Image> Backgrounds {
       get { return backgrounds_; }
     }
-
-    /// <summary>Field number for the "wish_event_type" field.</summary>
     public const int WishEventTypeFieldNumber = 2;
     private string wishEventType_ = "";
     public string WishEventType {
@@ -2252,8 +2139,6 @@ namespace Webcast.Opendata {
         wishEventType_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "user_assist_describe" field.</summary>
     public const int UserAssistDescribeFieldNumber = 3;
     private string userAssistDescribe_ = "";
     public string UserAssistDescribe {
@@ -2262,8 +2147,6 @@ namespace Webcast.Opendata {
         userAssistDescribe_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "schema_url" field.</summary>
     public const int SchemaUrlFieldNumber = 4;
     private string schemaUrl_ = "";
     public string SchemaUrl {
@@ -2272,8 +2155,6 @@ namespace Webcast.Opendata {
         schemaUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "schema_url_desc" field.</summary>
     public const int SchemaUrlDescFieldNumber = 5;
     private string schemaUrlDesc_ = "";
     public string SchemaUrlDesc {
@@ -2446,8 +2327,6 @@ namespace Webcast.Opendata {
     public BannerWishInfo Clone() {
       return new BannerWishInfo(this);
     }
-
-    /// <summary>Field number for the "wish_info_list" field.</summary>
     public const int WishInfoListFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.WishInfo> _repeated_wishInfoList_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.WishInfo.Parser);
@@ -2455,8 +2334,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.WishInfo> WishInfoList {
       get { return wishInfoList_; }
     }
-
-    /// <summary>Field number for the "backgrounds" field.</summary>
     public const int BackgroundsFieldNumber = 2;
     private static readonly pbc::MapField<string, global::Webcast.Opendata.Image>.Codec _map_backgrounds_codec
         = new pbc::MapField<string, global::Webcast.Opendata.Image>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.Image.Parser), 18);
@@ -2464,8 +2341,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, global::Webcast.Opendata.Image> Backgrounds {
       get { return backgrounds_; }
     }
-
-    /// <summary>Field number for the "wish_status" field.</summary>
     public const int WishStatusFieldNumber = 3;
     private global::Webcast.Opendata.WishStatus wishStatus_ = global::Webcast.Opendata.WishStatus.Unknown;
     public global::Webcast.Opendata.WishStatus WishStatus {
@@ -2474,8 +2349,6 @@ namespace Webcast.Opendata {
         wishStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_primary" field.</summary>
     public const int IsPrimaryFieldNumber = 4;
     private bool isPrimary_;
     public bool IsPrimary {
@@ -2484,8 +2357,6 @@ namespace Webcast.Opendata {
         isPrimary_ = value;
       }
     }
-
-    /// <summary>Field number for the "wish_name" field.</summary>
     public const int WishNameFieldNumber = 5;
     private string wishName_ = "";
     public string WishName {
@@ -2494,8 +2365,6 @@ namespace Webcast.Opendata {
         wishName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "activity_id" field.</summary>
     public const int ActivityIdFieldNumber = 6;
     private long activityId_;
     public long ActivityId {
@@ -2504,8 +2373,6 @@ namespace Webcast.Opendata {
         activityId_ = value;
       }
     }
-
-    /// <summary>Field number for the "wish_contributor" field.</summary>
     public const int WishContributorFieldNumber = 7;
     private global::Webcast.Opendata.WishContributor wishContributor_;
     public global::Webcast.Opendata.WishContributor WishContributor {
@@ -2514,8 +2381,6 @@ namespace Webcast.Opendata {
         wishContributor_ = value;
       }
     }
-
-    /// <summary>Field number for the "daily_series_id" field.</summary>
     public const int DailySeriesIdFieldNumber = 8;
     private long dailySeriesId_;
     public long DailySeriesId {
@@ -2524,8 +2389,6 @@ namespace Webcast.Opendata {
         dailySeriesId_ = value;
       }
     }
-
-    /// <summary>Field number for the "wish_type" field.</summary>
     public const int WishTypeFieldNumber = 9;
     private global::Webcast.Opendata.WishType wishType_ = global::Webcast.Opendata.WishType.Undefined;
     public global::Webcast.Opendata.WishType WishType {
@@ -2760,8 +2623,6 @@ namespace Webcast.Opendata {
     public WishBannerData Clone() {
       return new WishBannerData(this);
     }
-
-    /// <summary>Field number for the "now_time" field.</summary>
     public const int NowTimeFieldNumber = 1;
     private long nowTime_;
     public long NowTime {
@@ -2770,8 +2631,6 @@ namespace Webcast.Opendata {
         nowTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_id" field.</summary>
     public const int UserIdFieldNumber = 2;
     private long userId_;
     public long UserId {
@@ -2780,8 +2639,6 @@ namespace Webcast.Opendata {
         userId_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_id" field.</summary>
     public const int GiftIdFieldNumber = 3;
     private long giftId_;
     public long GiftId {
@@ -2790,8 +2647,6 @@ namespace Webcast.Opendata {
         giftId_ = value;
       }
     }
-
-    /// <summary>Field number for the "count" field.</summary>
     public const int CountFieldNumber = 4;
     private long count_;
     public long Count {
@@ -2800,8 +2655,6 @@ namespace Webcast.Opendata {
         count_ = value;
       }
     }
-
-    /// <summary>Field number for the "activity_id" field.</summary>
     public const int ActivityIdFieldNumber = 5;
     private long activityId_;
     public long ActivityId {
@@ -2810,8 +2663,6 @@ namespace Webcast.Opendata {
         activityId_ = value;
       }
     }
-
-    /// <summary>Field number for the "wish_type" field.</summary>
     public const int WishTypeFieldNumber = 6;
     private global::Webcast.Opendata.WishType wishType_ = global::Webcast.Opendata.WishType.Undefined;
     public global::Webcast.Opendata.WishType WishType {
@@ -2820,8 +2671,6 @@ namespace Webcast.Opendata {
         wishType_ = value;
       }
     }
-
-    /// <summary>Field number for the "banner_wish_list" field.</summary>
     public const int BannerWishListFieldNumber = 7;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.BannerWishInfo> _repeated_bannerWishList_codec
         = pb::FieldCodec.ForMessage(58, global::Webcast.Opendata.BannerWishInfo.Parser);
@@ -2829,8 +2678,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.BannerWishInfo> BannerWishList {
       get { return bannerWishList_; }
     }
-
-    /// <summary>Field number for the "user_open_id" field.</summary>
     public const int UserOpenIdFieldNumber = 5000;
     private string userOpenId_ = "";
     public string UserOpenId {
@@ -3046,8 +2893,6 @@ namespace Webcast.Opendata {
     public CommonWishInfo Clone() {
       return new CommonWishInfo(this);
     }
-
-    /// <summary>Field number for the "wish_list" field.</summary>
     public const int WishListFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.WishInfo> _repeated_wishList_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.WishInfo.Parser);
@@ -3055,8 +2900,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.WishInfo> WishList {
       get { return wishList_; }
     }
-
-    /// <summary>Field number for the "wish_type" field.</summary>
     public const int WishTypeFieldNumber = 2;
     private global::Webcast.Opendata.WishType wishType_ = global::Webcast.Opendata.WishType.Undefined;
     public global::Webcast.Opendata.WishType WishType {
@@ -3065,8 +2908,6 @@ namespace Webcast.Opendata {
         wishType_ = value;
       }
     }
-
-    /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 3;
     private global::Webcast.Opendata.WishStatus status_ = global::Webcast.Opendata.WishStatus.Unknown;
     public global::Webcast.Opendata.WishStatus Status {
@@ -3075,8 +2916,6 @@ namespace Webcast.Opendata {
         status_ = value;
       }
     }
-
-    /// <summary>Field number for the "contributors" field.</summary>
     public const int ContributorsFieldNumber = 4;
     private global::Webcast.Opendata.WishContributor contributors_;
     public global::Webcast.Opendata.WishContributor Contributors {
@@ -3235,8 +3074,6 @@ namespace Webcast.Opendata {
     public SubscribeWishInfo Clone() {
       return new SubscribeWishInfo(this);
     }
-
-    /// <summary>Field number for the "wish_info" field.</summary>
     public const int WishInfoFieldNumber = 1;
     private global::Webcast.Opendata.WishInfo wishInfo_;
     public global::Webcast.Opendata.WishInfo WishInfo {
@@ -3245,8 +3082,6 @@ namespace Webcast.Opendata {
         wishInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "wish_type" field.</summary>
     public const int WishTypeFieldNumber = 2;
     private global::Webcast.Opendata.WishType wishType_ = global::Webcast.Opendata.WishType.Undefined;
     public global::Webcast.Opendata.WishType WishType {
@@ -3255,8 +3090,6 @@ namespace Webcast.Opendata {
         wishType_ = value;
       }
     }
-
-    /// <summary>Field number for the "target_options" field.</summary>
     public const int TargetOptionsFieldNumber = 3;
     private static readonly pb::FieldCodec<long> _repeated_targetOptions_codec
         = pb::FieldCodec.ForInt64(26);
@@ -3264,8 +3097,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> TargetOptions {
       get { return targetOptions_; }
     }
-
-    /// <summary>Field number for the "max_wish_target" field.</summary>
     public const int MaxWishTargetFieldNumber = 4;
     private long maxWishTarget_;
     public long MaxWishTarget {
@@ -3274,8 +3105,6 @@ namespace Webcast.Opendata {
         maxWishTarget_ = value;
       }
     }
-
-    /// <summary>Field number for the "use_month_count" field.</summary>
     public const int UseMonthCountFieldNumber = 5;
     private bool useMonthCount_;
     public bool UseMonthCount {

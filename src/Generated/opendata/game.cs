@@ -41,95 +41,13 @@ namespace Webcast.Opendata {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Webcast.Opendata.GameKind), typeof(global::Webcast.Opendata.GameCPAnchorReminderType), }, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Opendata.GamePlaceholder), global::Webcast.Opendata.GamePlaceholder.Parser, null, null, null, null, null),
+            null,
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Opendata.SwitchExtraBase), global::Webcast.Opendata.SwitchExtraBase.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Opendata.SwitchExtraForOpen), global::Webcast.Opendata.SwitchExtraForOpen.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Opendata.InvitationSwitch), global::Webcast.Opendata.InvitationSwitch.Parser, new[]{ "Id", "GameKind", "GameId", "PlayKind", "Status", "Message", "ExtraBase", "ExtraForOpen", "IdStr" }, null, null, null, null)
           }));
     }
     #endregion
-
-  }
-
-  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed partial class GamePlaceholder : pb::IMessage<GamePlaceholder>
-  {
-    private static readonly pb::MessageParser<GamePlaceholder> _parser = new pb::MessageParser<GamePlaceholder>(() => new GamePlaceholder());
-    private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<GamePlaceholder> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor {
-      get { return global::Webcast.Opendata.GameReflection.Descriptor.MessageTypes[0]; }
-    }
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-    public GamePlaceholder() {
-      OnConstruction();
-    }
-
-    partial void OnConstruction();
-    public GamePlaceholder(GamePlaceholder other) : this() {
-      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-    public GamePlaceholder Clone() {
-      return new GamePlaceholder(this);
-    }
-    public override bool Equals(object other) {
-      return Equals(other as GamePlaceholder);
-    }
-    public bool Equals(GamePlaceholder other) {
-      if (ReferenceEquals(other, null)) {
-        return false;
-      }
-      if (ReferenceEquals(other, this)) {
-        return true;
-      }
-      return Equals(_unknownFields, other._unknownFields);
-    }
-    public override int GetHashCode() {
-      int hash = 1;
-      if (_unknownFields != null) {
-        hash ^= _unknownFields.GetHashCode();
-      }
-      return hash;
-    }
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-    public void WriteTo(pb::CodedOutputStream output) {
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(output);
-      }
-    }
-
-    public int CalculateSize() {
-      int size = 0;
-      if (_unknownFields != null) {
-        size += _unknownFields.CalculateSize();
-      }
-      return size;
-    }
-    public void MergeFrom(GamePlaceholder other) {
-      if (other == null) {
-        return;
-      }
-      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-    public void MergeFrom(pb::CodedInputStream input) {
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
-            break;
-        }
-      }
-    }
-
 
   }
 

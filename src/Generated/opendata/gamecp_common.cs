@@ -39,8 +39,6 @@ namespace Webcast.Opendata {
     public GameImage Clone() {
       return new GameImage(this);
     }
-
-    /// <summary>Field number for the "url_list" field.</summary>
     public const int UrlListFieldNumber = 1;
     private static readonly pb::FieldCodec<string> _repeated_urlList_codec
         = pb::FieldCodec.ForString(10);
@@ -48,8 +46,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> UrlList {
       get { return urlList_; }
     }
-
-    /// <summary>Field number for the "uri" field.</summary>
     public const int UriFieldNumber = 2;
     private string uri_ = "";
     public string Uri {
@@ -58,8 +54,6 @@ namespace Webcast.Opendata {
         uri_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "height" field.</summary>
     public const int HeightFieldNumber = 3;
     private long height_;
     public long Height {
@@ -68,8 +62,6 @@ namespace Webcast.Opendata {
         height_ = value;
       }
     }
-
-    /// <summary>Field number for the "width" field.</summary>
     public const int WidthFieldNumber = 4;
     private long width_;
     public long Width {
@@ -78,8 +70,6 @@ namespace Webcast.Opendata {
         width_ = value;
       }
     }
-
-    /// <summary>Field number for the "rotation" field.</summary>
     public const int RotationFieldNumber = 5;
     private long rotation_;
     public long Rotation {
@@ -246,8 +236,6 @@ namespace Webcast.Opendata {
     public GameImageBundler Clone() {
       return new GameImageBundler(this);
     }
-
-    /// <summary>Field number for the "origin_image" field.</summary>
     public const int OriginImageFieldNumber = 1;
     private global::Webcast.Opendata.GameImage originImage_;
     public global::Webcast.Opendata.GameImage OriginImage {
@@ -256,8 +244,6 @@ namespace Webcast.Opendata {
         originImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "thumb_image" field.</summary>
     public const int ThumbImageFieldNumber = 2;
     private global::Webcast.Opendata.GameImage thumbImage_;
     public global::Webcast.Opendata.GameImage ThumbImage {
@@ -266,8 +252,6 @@ namespace Webcast.Opendata {
         thumbImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "thumb_heif_image" field.</summary>
     public const int ThumbHeifImageFieldNumber = 3;
     private global::Webcast.Opendata.GameImage thumbHeifImage_;
     public global::Webcast.Opendata.GameImage ThumbHeifImage {

@@ -45,8 +45,6 @@ namespace Webcast.Opendata {
     public Image Clone() {
       return new Image(this);
     }
-
-    /// <summary>Field number for the "url_list" field.</summary>
     public const int UrlListFieldNumber = 1;
     private static readonly pb::FieldCodec<string> _repeated_urlList_codec
         = pb::FieldCodec.ForString(10);
@@ -54,8 +52,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> UrlList {
       get { return urlList_; }
     }
-
-    /// <summary>Field number for the "uri" field.</summary>
     public const int UriFieldNumber = 2;
     private string uri_ = "";
     public string Uri {
@@ -64,8 +60,6 @@ namespace Webcast.Opendata {
         uri_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "height" field.</summary>
     public const int HeightFieldNumber = 3;
     private long height_;
     public long Height {
@@ -74,8 +68,6 @@ namespace Webcast.Opendata {
         height_ = value;
       }
     }
-
-    /// <summary>Field number for the "width" field.</summary>
     public const int WidthFieldNumber = 4;
     private long width_;
     public long Width {
@@ -84,8 +76,6 @@ namespace Webcast.Opendata {
         width_ = value;
       }
     }
-
-    /// <summary>Field number for the "avg_color" field.</summary>
     public const int AvgColorFieldNumber = 5;
     private string avgColor_ = "";
     public string AvgColor {
@@ -94,8 +84,6 @@ namespace Webcast.Opendata {
         avgColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "image_type" field.</summary>
     public const int ImageTypeFieldNumber = 6;
     private int imageType_;
     public int ImageType {
@@ -104,8 +92,6 @@ namespace Webcast.Opendata {
         imageType_ = value;
       }
     }
-
-    /// <summary>Field number for the "open_web_url" field.</summary>
     public const int OpenWebUrlFieldNumber = 7;
     private string openWebUrl_ = "";
     public string OpenWebUrl {
@@ -114,8 +100,6 @@ namespace Webcast.Opendata {
         openWebUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 8;
     private global::Webcast.Opendata.Image.Types.Content content_;
     public global::Webcast.Opendata.Image.Types.Content Content {
@@ -124,8 +108,6 @@ namespace Webcast.Opendata {
         content_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_animated" field.</summary>
     public const int IsAnimatedFieldNumber = 9;
     private bool isAnimated_;
     public bool IsAnimated {
@@ -134,8 +116,6 @@ namespace Webcast.Opendata {
         isAnimated_ = value;
       }
     }
-
-    /// <summary>Field number for the "flex_setting_list" field.</summary>
     public const int FlexSettingListFieldNumber = 10;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.Image.Types.NinePatchSetting> _repeated_flexSettingList_codec
         = pb::FieldCodec.ForMessage(82, global::Webcast.Opendata.Image.Types.NinePatchSetting.Parser);
@@ -143,8 +123,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.Image.Types.NinePatchSetting> FlexSettingList {
       get { return flexSettingList_; }
     }
-
-    /// <summary>Field number for the "text_setting_list" field.</summary>
     public const int TextSettingListFieldNumber = 11;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.Image.Types.NinePatchSetting> _repeated_textSettingList_codec
         = pb::FieldCodec.ForMessage(90, global::Webcast.Opendata.Image.Types.NinePatchSetting.Parser);
@@ -371,7 +349,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the Image message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class Content : pb::IMessage<Content>
@@ -400,8 +377,6 @@ namespace Webcast.Opendata {
         public Content Clone() {
           return new Content(this);
         }
-
-        /// <summary>Field number for the "name" field.</summary>
         public const int NameFieldNumber = 1;
         private string name_ = "";
         public string Name {
@@ -410,8 +385,6 @@ namespace Webcast.Opendata {
             name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "font_color" field.</summary>
         public const int FontColorFieldNumber = 2;
         private string fontColor_ = "";
         public string FontColor {
@@ -420,8 +393,6 @@ namespace Webcast.Opendata {
             fontColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "level" field.</summary>
         public const int LevelFieldNumber = 3;
         private long level_;
         public long Level {
@@ -430,8 +401,6 @@ namespace Webcast.Opendata {
             level_ = value;
           }
         }
-
-        /// <summary>Field number for the "alternative_text" field.</summary>
         public const int AlternativeTextFieldNumber = 4;
         private string alternativeText_ = "";
         public string AlternativeText {
@@ -587,8 +556,6 @@ namespace Webcast.Opendata {
         public NinePatchSetting Clone() {
           return new NinePatchSetting(this);
         }
-
-        /// <summary>Field number for the "setting_list" field.</summary>
         public const int SettingListFieldNumber = 1;
         private static readonly pb::FieldCodec<long> _repeated_settingList_codec
             = pb::FieldCodec.ForInt64(10);

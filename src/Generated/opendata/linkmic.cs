@@ -45,8 +45,6 @@ namespace Webcast.Opendata {
     public AnchorLinkmicUserSettings Clone() {
       return new AnchorLinkmicUserSettings(this);
     }
-
-    /// <summary>Field number for the "is_turn_on" field.</summary>
     public const int IsTurnOnFieldNumber = 1;
     private bool isTurnOn_;
     public bool IsTurnOn {
@@ -55,8 +53,6 @@ namespace Webcast.Opendata {
         isTurnOn_ = value;
       }
     }
-
-    /// <summary>Field number for the "accept_multi_linkmic" field.</summary>
     public const int AcceptMultiLinkmicFieldNumber = 2;
     private bool acceptMultiLinkmic_;
     public bool AcceptMultiLinkmic {
@@ -65,8 +61,6 @@ namespace Webcast.Opendata {
         acceptMultiLinkmic_ = value;
       }
     }
-
-    /// <summary>Field number for the "accept_not_follower_invite" field.</summary>
     public const int AcceptNotFollowerInviteFieldNumber = 3;
     private bool acceptNotFollowerInvite_;
     public bool AcceptNotFollowerInvite {
@@ -75,8 +69,6 @@ namespace Webcast.Opendata {
         acceptNotFollowerInvite_ = value;
       }
     }
-
-    /// <summary>Field number for the "allow_gift_to_other_anchors" field.</summary>
     public const int AllowGiftToOtherAnchorsFieldNumber = 4;
     private bool allowGiftToOtherAnchors_;
     public bool AllowGiftToOtherAnchors {
@@ -85,8 +77,6 @@ namespace Webcast.Opendata {
         allowGiftToOtherAnchors_ = value;
       }
     }
-
-    /// <summary>Field number for the "accept_friend_invite" field.</summary>
     public const int AcceptFriendInviteFieldNumber = 5;
     private bool acceptFriendInvite_;
     public bool AcceptFriendInvite {
@@ -95,8 +85,6 @@ namespace Webcast.Opendata {
         acceptFriendInvite_ = value;
       }
     }
-
-    /// <summary>Field number for the "accept_hourly_rank_invite" field.</summary>
     public const int AcceptHourlyRankInviteFieldNumber = 6;
     private bool acceptHourlyRankInvite_;
     public bool AcceptHourlyRankInvite {
@@ -105,8 +93,6 @@ namespace Webcast.Opendata {
         acceptHourlyRankInvite_ = value;
       }
     }
-
-    /// <summary>Field number for the "accept_popularity_rank_invite" field.</summary>
     public const int AcceptPopularityRankInviteFieldNumber = 7;
     private bool acceptPopularityRankInvite_;
     public bool AcceptPopularityRankInvite {
@@ -115,8 +101,6 @@ namespace Webcast.Opendata {
         acceptPopularityRankInvite_ = value;
       }
     }
-
-    /// <summary>Field number for the "accept_recommend_search_invite" field.</summary>
     public const int AcceptRecommendSearchInviteFieldNumber = 8;
     private bool acceptRecommendSearchInvite_;
     public bool AcceptRecommendSearchInvite {
@@ -125,8 +109,6 @@ namespace Webcast.Opendata {
         acceptRecommendSearchInvite_ = value;
       }
     }
-
-    /// <summary>Field number for the "accept_big_small_layout" field.</summary>
     public const int AcceptBigSmallLayoutFieldNumber = 9;
     private bool acceptBigSmallLayout_;
     public bool AcceptBigSmallLayout {
@@ -135,8 +117,6 @@ namespace Webcast.Opendata {
         acceptBigSmallLayout_ = value;
       }
     }
-
-    /// <summary>Field number for the "linkmic_allow_gift_to_other_anchors" field.</summary>
     public const int LinkmicAllowGiftToOtherAnchorsFieldNumber = 10;
     private bool linkmicAllowGiftToOtherAnchors_;
     public bool LinkmicAllowGiftToOtherAnchors {
@@ -145,8 +125,6 @@ namespace Webcast.Opendata {
         linkmicAllowGiftToOtherAnchors_ = value;
       }
     }
-
-    /// <summary>Field number for the "pk_allow_gift_to_other_anchors" field.</summary>
     public const int PkAllowGiftToOtherAnchorsFieldNumber = 11;
     private bool pkAllowGiftToOtherAnchors_;
     public bool PkAllowGiftToOtherAnchors {
@@ -414,8 +392,6 @@ namespace Webcast.Opendata {
     public LinkMicBizExtra Clone() {
       return new LinkMicBizExtra(this);
     }
-
-    /// <summary>Field number for the "open_game_config" field.</summary>
     public const int OpenGameConfigFieldNumber = 1;
     private global::Webcast.Opendata.OpenGameConfig openGameConfig_;
     public global::Webcast.Opendata.OpenGameConfig OpenGameConfig {
@@ -532,8 +508,6 @@ namespace Webcast.Opendata {
     public OpenGameConfig Clone() {
       return new OpenGameConfig(this);
     }
-
-    /// <summary>Field number for the "app_id" field.</summary>
     public const int AppIdFieldNumber = 1;
     private string appId_ = "";
     public string AppId {
@@ -542,8 +516,6 @@ namespace Webcast.Opendata {
         appId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "app_extra" field.</summary>
     public const int AppExtraFieldNumber = 2;
     private string appExtra_ = "";
     public string AppExtra {
@@ -552,8 +524,6 @@ namespace Webcast.Opendata {
         appExtra_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "icon_image" field.</summary>
     public const int IconImageFieldNumber = 3;
     private global::Webcast.Opendata.Image iconImage_;
     public global::Webcast.Opendata.Image IconImage {
@@ -562,8 +532,6 @@ namespace Webcast.Opendata {
         iconImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "game_title" field.</summary>
     public const int GameTitleFieldNumber = 4;
     private string gameTitle_ = "";
     public string GameTitle {
@@ -738,8 +706,6 @@ namespace Webcast.Opendata {
     public BattleUserSettings Clone() {
       return new BattleUserSettings(this);
     }
-
-    /// <summary>Field number for the "is_turn_on" field.</summary>
     public const int IsTurnOnFieldNumber = 1;
     private bool isTurnOn_;
     public bool IsTurnOn {
@@ -748,8 +714,6 @@ namespace Webcast.Opendata {
         isTurnOn_ = value;
       }
     }
-
-    /// <summary>Field number for the "accept_not_follower_invite" field.</summary>
     public const int AcceptNotFollowerInviteFieldNumber = 2;
     private bool acceptNotFollowerInvite_;
     public bool AcceptNotFollowerInvite {
@@ -758,8 +722,6 @@ namespace Webcast.Opendata {
         acceptNotFollowerInvite_ = value;
       }
     }
-
-    /// <summary>Field number for the "allow_gift_to_other_anchors" field.</summary>
     public const int AllowGiftToOtherAnchorsFieldNumber = 3;
     private bool allowGiftToOtherAnchors_;
     public bool AllowGiftToOtherAnchors {
@@ -768,8 +730,6 @@ namespace Webcast.Opendata {
         allowGiftToOtherAnchors_ = value;
       }
     }
-
-    /// <summary>Field number for the "accept_friend_invite" field.</summary>
     public const int AcceptFriendInviteFieldNumber = 4;
     private bool acceptFriendInvite_;
     public bool AcceptFriendInvite {
@@ -778,8 +738,6 @@ namespace Webcast.Opendata {
         acceptFriendInvite_ = value;
       }
     }
-
-    /// <summary>Field number for the "accept_hourly_rank_invite" field.</summary>
     public const int AcceptHourlyRankInviteFieldNumber = 5;
     private bool acceptHourlyRankInvite_;
     public bool AcceptHourlyRankInvite {
@@ -788,8 +746,6 @@ namespace Webcast.Opendata {
         acceptHourlyRankInvite_ = value;
       }
     }
-
-    /// <summary>Field number for the "accept_popularity_rank_invite" field.</summary>
     public const int AcceptPopularityRankInviteFieldNumber = 6;
     private bool acceptPopularityRankInvite_;
     public bool AcceptPopularityRankInvite {
@@ -798,8 +754,6 @@ namespace Webcast.Opendata {
         acceptPopularityRankInvite_ = value;
       }
     }
-
-    /// <summary>Field number for the "invite_reject_permanent_total" field.</summary>
     public const int InviteRejectPermanentTotalFieldNumber = 7;
     private long inviteRejectPermanentTotal_;
     public long InviteRejectPermanentTotal {
@@ -808,8 +762,6 @@ namespace Webcast.Opendata {
         inviteRejectPermanentTotal_ = value;
       }
     }
-
-    /// <summary>Field number for the "invite_reject_temporary_total" field.</summary>
     public const int InviteRejectTemporaryTotalFieldNumber = 8;
     private long inviteRejectTemporaryTotal_;
     public long InviteRejectTemporaryTotal {
@@ -818,8 +770,6 @@ namespace Webcast.Opendata {
         inviteRejectTemporaryTotal_ = value;
       }
     }
-
-    /// <summary>Field number for the "invite_reject_temporary_text" field.</summary>
     public const int InviteRejectTemporaryTextFieldNumber = 9;
     private string inviteRejectTemporaryText_ = "";
     public string InviteRejectTemporaryText {
@@ -828,8 +778,6 @@ namespace Webcast.Opendata {
         inviteRejectTemporaryText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "pk_accept_volume_up" field.</summary>
     public const int PkAcceptVolumeUpFieldNumber = 10;
     private bool pkAcceptVolumeUp_;
     public bool PkAcceptVolumeUp {
@@ -838,8 +786,6 @@ namespace Webcast.Opendata {
         pkAcceptVolumeUp_ = value;
       }
     }
-
-    /// <summary>Field number for the "pk_auto_confirm" field.</summary>
     public const int PkAutoConfirmFieldNumber = 11;
     private bool pkAutoConfirm_;
     public bool PkAutoConfirm {
@@ -848,8 +794,6 @@ namespace Webcast.Opendata {
         pkAutoConfirm_ = value;
       }
     }
-
-    /// <summary>Field number for the "accept_union_recommend_invite" field.</summary>
     public const int AcceptUnionRecommendInviteFieldNumber = 12;
     private bool acceptUnionRecommendInvite_;
     public bool AcceptUnionRecommendInvite {
@@ -858,8 +802,6 @@ namespace Webcast.Opendata {
         acceptUnionRecommendInvite_ = value;
       }
     }
-
-    /// <summary>Field number for the "linkmic_allow_gift_to_other_anchors" field.</summary>
     public const int LinkmicAllowGiftToOtherAnchorsFieldNumber = 13;
     private bool linkmicAllowGiftToOtherAnchors_;
     public bool LinkmicAllowGiftToOtherAnchors {
@@ -868,8 +810,6 @@ namespace Webcast.Opendata {
         linkmicAllowGiftToOtherAnchors_ = value;
       }
     }
-
-    /// <summary>Field number for the "pk_allow_gift_to_other_anchors" field.</summary>
     public const int PkAllowGiftToOtherAnchorsFieldNumber = 14;
     private bool pkAllowGiftToOtherAnchors_;
     public bool PkAllowGiftToOtherAnchors {
@@ -1186,8 +1126,6 @@ namespace Webcast.Opendata {
     public BattleUserSettingsList Clone() {
       return new BattleUserSettingsList(this);
     }
-
-    /// <summary>Field number for the "list" field.</summary>
     public const int ListFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.BattleUserSettingsList.Types.UserInfo> _repeated_list_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.BattleUserSettingsList.Types.UserInfo.Parser);
@@ -1195,8 +1133,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.BattleUserSettingsList.Types.UserInfo> List {
       get { return list_; }
     }
-
-    /// <summary>Field number for the "next_cursor" field.</summary>
     public const int NextCursorFieldNumber = 2;
     private string nextCursor_ = "";
     public string NextCursor {
@@ -1288,7 +1224,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the BattleUserSettingsList message type.</summary>
     public static partial class Types {
       public enum AnchorSex {
         [pbr::OriginalName("AnchorSex_All")] All = 0,
@@ -1326,8 +1261,6 @@ namespace Webcast.Opendata {
         public UserInfo Clone() {
           return new UserInfo(this);
         }
-
-        /// <summary>Field number for the "user_id" field.</summary>
         public const int UserIdFieldNumber = 1;
         private long userId_;
         public long UserId {
@@ -1336,8 +1269,6 @@ namespace Webcast.Opendata {
             userId_ = value;
           }
         }
-
-        /// <summary>Field number for the "nick_name" field.</summary>
         public const int NickNameFieldNumber = 2;
         private string nickName_ = "";
         public string NickName {
@@ -1346,8 +1277,6 @@ namespace Webcast.Opendata {
             nickName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "avatar_thumb" field.</summary>
         public const int AvatarThumbFieldNumber = 3;
         private global::Webcast.Opendata.Image avatarThumb_;
         public global::Webcast.Opendata.Image AvatarThumb {
@@ -1356,8 +1285,6 @@ namespace Webcast.Opendata {
             avatarThumb_ = value;
           }
         }
-
-        /// <summary>Field number for the "auto_remove_time" field.</summary>
         public const int AutoRemoveTimeFieldNumber = 4;
         private long autoRemoveTime_;
         public long AutoRemoveTime {
@@ -1366,8 +1293,6 @@ namespace Webcast.Opendata {
             autoRemoveTime_ = value;
           }
         }
-
-        /// <summary>Field number for the "sex" field.</summary>
         public const int SexFieldNumber = 5;
         private global::Webcast.Opendata.BattleUserSettingsList.Types.AnchorSex sex_ = global::Webcast.Opendata.BattleUserSettingsList.Types.AnchorSex.All;
         public global::Webcast.Opendata.BattleUserSettingsList.Types.AnchorSex Sex {
@@ -1376,8 +1301,6 @@ namespace Webcast.Opendata {
             sex_ = value;
           }
         }
-
-        /// <summary>Field number for the "rival_living_room_id" field.</summary>
         public const int RivalLivingRoomIdFieldNumber = 6;
         private long rivalLivingRoomId_;
         public long RivalLivingRoomId {
@@ -1386,8 +1309,6 @@ namespace Webcast.Opendata {
             rivalLivingRoomId_ = value;
           }
         }
-
-        /// <summary>Field number for the "user_open_id" field.</summary>
         public const int UserOpenIdFieldNumber = 7;
         private string userOpenId_ = "";
         public string UserOpenId {
@@ -1613,8 +1534,6 @@ namespace Webcast.Opendata {
     public RivalExtraInfo Clone() {
       return new RivalExtraInfo(this);
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 1;
     private string text_ = "";
     public string Text {
@@ -1623,8 +1542,6 @@ namespace Webcast.Opendata {
         text_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "text_type" field.</summary>
     public const int TextTypeFieldNumber = 2;
     private global::Webcast.Opendata.RivalExtraInfo.Types.TextType textType_ = global::Webcast.Opendata.RivalExtraInfo.Types.TextType.Unknown;
     public global::Webcast.Opendata.RivalExtraInfo.Types.TextType TextType {
@@ -1633,8 +1550,6 @@ namespace Webcast.Opendata {
         textType_ = value;
       }
     }
-
-    /// <summary>Field number for the "label" field.</summary>
     public const int LabelFieldNumber = 3;
     private string label_ = "";
     public string Label {
@@ -1643,8 +1558,6 @@ namespace Webcast.Opendata {
         label_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "anchor_layer" field.</summary>
     public const int AnchorLayerFieldNumber = 4;
     private global::Webcast.Opendata.RivalExtraInfo.Types.AnchorLayer anchorLayer_ = global::Webcast.Opendata.RivalExtraInfo.Types.AnchorLayer.Unknown;
     public global::Webcast.Opendata.RivalExtraInfo.Types.AnchorLayer AnchorLayer {
@@ -1653,8 +1566,6 @@ namespace Webcast.Opendata {
         anchorLayer_ = value;
       }
     }
-
-    /// <summary>Field number for the "linker_info" field.</summary>
     public const int LinkerInfoFieldNumber = 5;
     private global::Webcast.Opendata.RivalExtraInfo.Types.LinkerInfo linkerInfo_;
     public global::Webcast.Opendata.RivalExtraInfo.Types.LinkerInfo LinkerInfo {
@@ -1663,8 +1574,6 @@ namespace Webcast.Opendata {
         linkerInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "linkmic_user_settings" field.</summary>
     public const int LinkmicUserSettingsFieldNumber = 6;
     private global::Webcast.Opendata.AnchorLinkmicUserSettings linkmicUserSettings_;
     public global::Webcast.Opendata.AnchorLinkmicUserSettings LinkmicUserSettings {
@@ -1673,8 +1582,6 @@ namespace Webcast.Opendata {
         linkmicUserSettings_ = value;
       }
     }
-
-    /// <summary>Field number for the "battle_user_settings" field.</summary>
     public const int BattleUserSettingsFieldNumber = 7;
     private global::Webcast.Opendata.BattleUserSettings battleUserSettings_;
     public global::Webcast.Opendata.BattleUserSettings BattleUserSettings {
@@ -1683,8 +1590,6 @@ namespace Webcast.Opendata {
         battleUserSettings_ = value;
       }
     }
-
-    /// <summary>Field number for the "video_show_score" field.</summary>
     public const int VideoShowScoreFieldNumber = 8;
     private long videoShowScore_;
     public long VideoShowScore {
@@ -1693,8 +1598,6 @@ namespace Webcast.Opendata {
         videoShowScore_ = value;
       }
     }
-
-    /// <summary>Field number for the "game_info" field.</summary>
     public const int GameInfoFieldNumber = 9;
     private global::Webcast.Opendata.RivalExtraInfo.Types.GameInfo gameInfo_;
     public global::Webcast.Opendata.RivalExtraInfo.Types.GameInfo GameInfo {
@@ -1703,8 +1606,6 @@ namespace Webcast.Opendata {
         gameInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "sign_extra" field.</summary>
     public const int SignExtraFieldNumber = 10;
     private string signExtra_ = "";
     public string SignExtra {
@@ -1713,8 +1614,6 @@ namespace Webcast.Opendata {
         signExtra_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "recommend_info" field.</summary>
     public const int RecommendInfoFieldNumber = 11;
     private string recommendInfo_ = "";
     public string RecommendInfo {
@@ -1723,8 +1622,6 @@ namespace Webcast.Opendata {
         recommendInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "from_server_invite_type" field.</summary>
     public const int FromServerInviteTypeFieldNumber = 12;
     private global::Webcast.Opendata.RivalExtraInfo.Types.ServerInviteType fromServerInviteType_ = global::Webcast.Opendata.RivalExtraInfo.Types.ServerInviteType.TypeNoUse;
     public global::Webcast.Opendata.RivalExtraInfo.Types.ServerInviteType FromServerInviteType {
@@ -2007,7 +1904,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the RivalExtraInfo message type.</summary>
     public static partial class Types {
       public enum TextType {
         [pbr::OriginalName("TextTypeUnknown")] Unknown = 0,
@@ -2056,8 +1952,6 @@ namespace Webcast.Opendata {
         public LinkerInfo Clone() {
           return new LinkerInfo(this);
         }
-
-        /// <summary>Field number for the "linked_users" field.</summary>
         public const int LinkedUsersFieldNumber = 1;
         private static readonly pb::FieldCodec<global::Webcast.Opendata.RivalExtraInfo.Types.LinkerInfo.Types.UserInfo> _repeated_linkedUsers_codec
             = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.RivalExtraInfo.Types.LinkerInfo.Types.UserInfo.Parser);
@@ -2132,7 +2026,6 @@ namespace Webcast.Opendata {
 
 
         #region Nested types
-        /// <summary>Container for nested types declared in the LinkerInfo message type.</summary>
         public static partial class Types {
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
           public sealed partial class UserInfo : pb::IMessage<UserInfo>
@@ -2161,8 +2054,6 @@ namespace Webcast.Opendata {
             public UserInfo Clone() {
               return new UserInfo(this);
             }
-
-            /// <summary>Field number for the "user_id" field.</summary>
             public const int UserIdFieldNumber = 1;
             private long userId_;
             public long UserId {
@@ -2171,8 +2062,6 @@ namespace Webcast.Opendata {
                 userId_ = value;
               }
             }
-
-            /// <summary>Field number for the "nick_name" field.</summary>
             public const int NickNameFieldNumber = 2;
             private string nickName_ = "";
             public string NickName {
@@ -2181,8 +2070,6 @@ namespace Webcast.Opendata {
                 nickName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
               }
             }
-
-            /// <summary>Field number for the "avatar_thumb" field.</summary>
             public const int AvatarThumbFieldNumber = 3;
             private global::Webcast.Opendata.Image avatarThumb_;
             public global::Webcast.Opendata.Image AvatarThumb {
@@ -2191,8 +2078,6 @@ namespace Webcast.Opendata {
                 avatarThumb_ = value;
               }
             }
-
-            /// <summary>Field number for the "open_id" field.</summary>
             public const int OpenIdFieldNumber = 4;
             private string openId_ = "";
             public string OpenId {
@@ -2360,8 +2245,6 @@ namespace Webcast.Opendata {
         public GameInfo Clone() {
           return new GameInfo(this);
         }
-
-        /// <summary>Field number for the "game_text" field.</summary>
         public const int GameTextFieldNumber = 1;
         private string gameText_ = "";
         public string GameText {
@@ -2370,8 +2253,6 @@ namespace Webcast.Opendata {
             gameText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "game_name" field.</summary>
         public const int GameNameFieldNumber = 2;
         private string gameName_ = "";
         public string GameName {
@@ -2505,8 +2386,6 @@ namespace Webcast.Opendata {
     public MultiPKModeInfo Clone() {
       return new MultiPKModeInfo(this);
     }
-
-    /// <summary>Field number for the "mode_tab" field.</summary>
     public const int ModeTabFieldNumber = 1;
     private global::Webcast.Opendata.MultiPKModeTab modeTab_ = global::Webcast.Opendata.MultiPKModeTab.Unknown;
     public global::Webcast.Opendata.MultiPKModeTab ModeTab {
@@ -2515,8 +2394,6 @@ namespace Webcast.Opendata {
         modeTab_ = value;
       }
     }
-
-    /// <summary>Field number for the "open_user_id_to_team_id" field.</summary>
     public const int OpenUserIdToTeamIdFieldNumber = 2;
     private static readonly pbc::MapField<string, long>.Codec _map_openUserIdToTeamId_codec
         = new pbc::MapField<string, long>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForInt64(16, 0L), 18);
@@ -2524,8 +2401,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, long> OpenUserIdToTeamId {
       get { return openUserIdToTeamId_; }
     }
-
-    /// <summary>Field number for the "version" field.</summary>
     public const int VersionFieldNumber = 3;
     private long version_;
     public long Version {
@@ -2534,8 +2409,6 @@ namespace Webcast.Opendata {
         version_ = value;
       }
     }
-
-    /// <summary>Field number for the "switch_source" field.</summary>
     public const int SwitchSourceFieldNumber = 4;
     private global::Webcast.Opendata.SwitchSource switchSource_ = global::Webcast.Opendata.SwitchSource.DefaultSwitch;
     public global::Webcast.Opendata.SwitchSource SwitchSource {
@@ -2544,8 +2417,6 @@ namespace Webcast.Opendata {
         switchSource_ = value;
       }
     }
-
-    /// <summary>Field number for the "version_str" field.</summary>
     public const int VersionStrFieldNumber = 5;
     private string versionStr_ = "";
     public string VersionStr {
@@ -2554,8 +2425,6 @@ namespace Webcast.Opendata {
         versionStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "battle_config_setting" field.</summary>
     public const int BattleConfigSettingFieldNumber = 6;
     private string battleConfigSetting_ = "";
     public string BattleConfigSetting {
@@ -2741,8 +2610,6 @@ namespace Webcast.Opendata {
     public LinkerStats Clone() {
       return new LinkerStats(this);
     }
-
-    /// <summary>Field number for the "multi_pk_mode_info" field.</summary>
     public const int MultiPkModeInfoFieldNumber = 1;
     private global::Webcast.Opendata.MultiPKModeInfo multiPkModeInfo_;
     public global::Webcast.Opendata.MultiPKModeInfo MultiPkModeInfo {
@@ -2751,8 +2618,6 @@ namespace Webcast.Opendata {
         multiPkModeInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "battle_display_entrance" field.</summary>
     public const int BattleDisplayEntranceFieldNumber = 2;
     private bool battleDisplayEntrance_;
     public bool BattleDisplayEntrance {
@@ -2761,8 +2626,6 @@ namespace Webcast.Opendata {
         battleDisplayEntrance_ = value;
       }
     }
-
-    /// <summary>Field number for the "forbid_invite_by_general" field.</summary>
     public const int ForbidInviteByGeneralFieldNumber = 3;
     private bool forbidInviteByGeneral_;
     public bool ForbidInviteByGeneral {
@@ -2771,8 +2634,6 @@ namespace Webcast.Opendata {
         forbidInviteByGeneral_ = value;
       }
     }
-
-    /// <summary>Field number for the "forbid_apply_from_other" field.</summary>
     public const int ForbidApplyFromOtherFieldNumber = 4;
     private bool forbidApplyFromOther_;
     public bool ForbidApplyFromOther {
@@ -2781,8 +2642,6 @@ namespace Webcast.Opendata {
         forbidApplyFromOther_ = value;
       }
     }
-
-    /// <summary>Field number for the "lynx_data" field.</summary>
     public const int LynxDataFieldNumber = 5;
     private string lynxData_ = "";
     public string LynxData {
@@ -2791,8 +2650,6 @@ namespace Webcast.Opendata {
         lynxData_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "ui_config" field.</summary>
     public const int UiConfigFieldNumber = 6;
     private global::Webcast.Opendata.LinkmicUIConfig uiConfig_;
     public global::Webcast.Opendata.LinkmicUIConfig UiConfig {
@@ -2992,8 +2849,6 @@ namespace Webcast.Opendata {
     public GameInviteInfo Clone() {
       return new GameInviteInfo(this);
     }
-
-    /// <summary>Field number for the "invite_source" field.</summary>
     public const int InviteSourceFieldNumber = 1;
     private global::Webcast.Opendata.GameInviteSource inviteSource_ = global::Webcast.Opendata.GameInviteSource.InviteSourceUnkown;
     public global::Webcast.Opendata.GameInviteSource InviteSource {
@@ -3102,8 +2957,6 @@ namespace Webcast.Opendata {
     public LinkmicInfoData Clone() {
       return new LinkmicInfoData(this);
     }
-
-    /// <summary>Field number for the "rtc_ext_info" field.</summary>
     public const int RtcExtInfoFieldNumber = 1;
     private string rtcExtInfo_ = "";
     public string RtcExtInfo {
@@ -3112,8 +2965,6 @@ namespace Webcast.Opendata {
         rtcExtInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "live_core_info" field.</summary>
     public const int LiveCoreInfoFieldNumber = 2;
     private string liveCoreInfo_ = "";
     public string LiveCoreInfo {
@@ -3238,8 +3089,6 @@ namespace Webcast.Opendata {
     public MultiChannelInfo Clone() {
       return new MultiChannelInfo(this);
     }
-
-    /// <summary>Field number for the "use_multi_channel" field.</summary>
     public const int UseMultiChannelFieldNumber = 1;
     private bool useMultiChannel_;
     public bool UseMultiChannel {
@@ -3248,8 +3097,6 @@ namespace Webcast.Opendata {
         useMultiChannel_ = value;
       }
     }
-
-    /// <summary>Field number for the "linkmic_infos" field.</summary>
     public const int LinkmicInfosFieldNumber = 2;
     private static readonly pbc::MapField<long, string>.Codec _map_linkmicInfos_codec
         = new pbc::MapField<long, string>.Codec(pb::FieldCodec.ForInt64(8, 0L), pb::FieldCodec.ForString(18, ""), 18);
@@ -3365,8 +3212,6 @@ namespace Webcast.Opendata {
     public LinkIconConfig Clone() {
       return new LinkIconConfig(this);
     }
-
-    /// <summary>Field number for the "yellow_dots" field.</summary>
     public const int YellowDotsFieldNumber = 1;
     private static readonly pb::FieldCodec<string> _repeated_yellowDots_codec
         = pb::FieldCodec.ForString(10);
@@ -3471,8 +3316,6 @@ namespace Webcast.Opendata {
     public ClientAttachedInfo Clone() {
       return new ClientAttachedInfo(this);
     }
-
-    /// <summary>Field number for the "point_tag" field.</summary>
     public const int PointTagFieldNumber = 1;
     private string pointTag_ = "";
     public string PointTag {
@@ -3481,8 +3324,6 @@ namespace Webcast.Opendata {
         pointTag_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "impr_id" field.</summary>
     public const int ImprIdFieldNumber = 2;
     private string imprId_ = "";
     public string ImprId {
@@ -3491,8 +3332,6 @@ namespace Webcast.Opendata {
         imprId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "invite_mode" field.</summary>
     public const int InviteModeFieldNumber = 3;
     private string inviteMode_ = "";
     public string InviteMode {
@@ -3501,8 +3340,6 @@ namespace Webcast.Opendata {
         inviteMode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "list_num" field.</summary>
     public const int ListNumFieldNumber = 4;
     private string listNum_ = "";
     public string ListNum {
@@ -3511,8 +3348,6 @@ namespace Webcast.Opendata {
         listNum_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "inviter_room_status" field.</summary>
     public const int InviterRoomStatusFieldNumber = 5;
     private string inviterRoomStatus_ = "";
     public string InviterRoomStatus {
@@ -3521,8 +3356,6 @@ namespace Webcast.Opendata {
         inviterRoomStatus_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "inviter_connect_cnt" field.</summary>
     public const int InviterConnectCntFieldNumber = 6;
     private string inviterConnectCnt_ = "";
     public string InviterConnectCnt {
@@ -3712,8 +3545,6 @@ namespace Webcast.Opendata {
     public LinkmicUIConfig Clone() {
       return new LinkmicUIConfig(this);
     }
-
-    /// <summary>Field number for the "room_bg_full_image" field.</summary>
     public const int RoomBgFullImageFieldNumber = 1;
     private global::Webcast.Opendata.Image roomBgFullImage_;
     public global::Webcast.Opendata.Image RoomBgFullImage {
@@ -3722,8 +3553,6 @@ namespace Webcast.Opendata {
         roomBgFullImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_bg_top_image" field.</summary>
     public const int RoomBgTopImageFieldNumber = 2;
     private global::Webcast.Opendata.Image roomBgTopImage_;
     public global::Webcast.Opendata.Image RoomBgTopImage {
@@ -3732,8 +3561,6 @@ namespace Webcast.Opendata {
         roomBgTopImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_bg_bottom_image" field.</summary>
     public const int RoomBgBottomImageFieldNumber = 3;
     private global::Webcast.Opendata.Image roomBgBottomImage_;
     public global::Webcast.Opendata.Image RoomBgBottomImage {

@@ -38,8 +38,6 @@ namespace Webcast.Opendata {
     public EmojiPermission Clone() {
       return new EmojiPermission(this);
     }
-
-    /// <summary>Field number for the "has_permission" field.</summary>
     public const int HasPermissionFieldNumber = 1;
     private bool hasPermission_;
     public bool HasPermission {
@@ -48,8 +46,6 @@ namespace Webcast.Opendata {
         hasPermission_ = value;
       }
     }
-
-    /// <summary>Field number for the "toast_without_permission" field.</summary>
     public const int ToastWithoutPermissionFieldNumber = 2;
     private string toastWithoutPermission_ = "";
     public string ToastWithoutPermission {
@@ -58,8 +54,6 @@ namespace Webcast.Opendata {
         toastWithoutPermission_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "bottom_text" field.</summary>
     public const int BottomTextFieldNumber = 3;
     private string bottomText_ = "";
     public string BottomText {
@@ -68,8 +62,6 @@ namespace Webcast.Opendata {
         bottomText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "schema" field.</summary>
     public const int SchemaFieldNumber = 4;
     private string schema_ = "";
     public string Schema {
@@ -234,8 +226,6 @@ namespace Webcast.Opendata {
     public SendInteractEmojiConfig Clone() {
       return new SendInteractEmojiConfig(this);
     }
-
-    /// <summary>Field number for the "interact_emoji" field.</summary>
     public const int InteractEmojiFieldNumber = 1;
     private global::Webcast.Opendata.Image interactEmoji_;
     public global::Webcast.Opendata.Image InteractEmoji {
@@ -244,8 +234,6 @@ namespace Webcast.Opendata {
         interactEmoji_ = value;
       }
     }
-
-    /// <summary>Field number for the "duration_ms" field.</summary>
     public const int DurationMsFieldNumber = 2;
     private long durationMs_;
     public long DurationMs {
@@ -254,8 +242,6 @@ namespace Webcast.Opendata {
         durationMs_ = value;
       }
     }
-
-    /// <summary>Field number for the "start" field.</summary>
     public const int StartFieldNumber = 3;
     private long start_;
     public long Start {
@@ -264,8 +250,6 @@ namespace Webcast.Opendata {
         start_ = value;
       }
     }
-
-    /// <summary>Field number for the "own_emoji" field.</summary>
     public const int OwnEmojiFieldNumber = 4;
     private global::Webcast.Opendata.Image ownEmoji_;
     public global::Webcast.Opendata.Image OwnEmoji {
@@ -274,8 +258,6 @@ namespace Webcast.Opendata {
         ownEmoji_ = value;
       }
     }
-
-    /// <summary>Field number for the "own_emoji_duration_ms" field.</summary>
     public const int OwnEmojiDurationMsFieldNumber = 5;
     private long ownEmojiDurationMs_;
     public long OwnEmojiDurationMs {
@@ -284,8 +266,6 @@ namespace Webcast.Opendata {
         ownEmojiDurationMs_ = value;
       }
     }
-
-    /// <summary>Field number for the "offset" field.</summary>
     public const int OffsetFieldNumber = 6;
     private long offset_;
     public long Offset {
@@ -294,8 +274,6 @@ namespace Webcast.Opendata {
         offset_ = value;
       }
     }
-
-    /// <summary>Field number for the "scale_up" field.</summary>
     public const int ScaleUpFieldNumber = 7;
     private long scaleUp_;
     public long ScaleUp {
@@ -304,8 +282,6 @@ namespace Webcast.Opendata {
         scaleUp_ = value;
       }
     }
-
-    /// <summary>Field number for the "reshape" field.</summary>
     public const int ReshapeFieldNumber = 8;
     private bool reshape_;
     public bool Reshape {
@@ -314,8 +290,6 @@ namespace Webcast.Opendata {
         reshape_ = value;
       }
     }
-
-    /// <summary>Field number for the "sound_url" field.</summary>
     public const int SoundUrlFieldNumber = 9;
     private string soundUrl_ = "";
     public string SoundUrl {
@@ -324,8 +298,6 @@ namespace Webcast.Opendata {
         soundUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "reshape_start" field.</summary>
     public const int ReshapeStartFieldNumber = 10;
     private long reshapeStart_;
     public long ReshapeStart {
@@ -591,8 +563,6 @@ namespace Webcast.Opendata {
     public EmojiInteractResource Clone() {
       return new EmojiInteractResource(this);
     }
-
-    /// <summary>Field number for the "from_image" field.</summary>
     public const int FromImageFieldNumber = 1;
     private global::Webcast.Opendata.SendInteractEmojiConfig fromImage_;
     public global::Webcast.Opendata.SendInteractEmojiConfig FromImage {
@@ -601,8 +571,6 @@ namespace Webcast.Opendata {
         fromImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "pass_image" field.</summary>
     public const int PassImageFieldNumber = 2;
     private global::Webcast.Opendata.SendInteractEmojiConfig passImage_;
     public global::Webcast.Opendata.SendInteractEmojiConfig PassImage {
@@ -611,8 +579,6 @@ namespace Webcast.Opendata {
         passImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "to_image" field.</summary>
     public const int ToImageFieldNumber = 3;
     private global::Webcast.Opendata.SendInteractEmojiConfig toImage_;
     public global::Webcast.Opendata.SendInteractEmojiConfig ToImage {
@@ -770,8 +736,6 @@ namespace Webcast.Opendata {
     public EmojiAvatarResource Clone() {
       return new EmojiAvatarResource(this);
     }
-
-    /// <summary>Field number for the "action_id" field.</summary>
     public const int ActionIdFieldNumber = 1;
     private long actionId_;
     public long ActionId {
@@ -881,8 +845,6 @@ namespace Webcast.Opendata {
     public EmojiCustomizedRandomResource Clone() {
       return new EmojiCustomizedRandomResource(this);
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
     private global::Webcast.Opendata.CustomizedRandomEmojiType type_ = global::Webcast.Opendata.CustomizedRandomEmojiType.CustomizedRandomTypeUnknown;
     public global::Webcast.Opendata.CustomizedRandomEmojiType Type {
@@ -891,8 +853,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "random_num" field.</summary>
     public const int RandomNumFieldNumber = 2;
     private long randomNum_;
     public long RandomNum {
@@ -901,8 +861,6 @@ namespace Webcast.Opendata {
         randomNum_ = value;
       }
     }
-
-    /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 3;
     private global::Webcast.Opendata.CustomizedRandomEmojiStatus status_ = global::Webcast.Opendata.CustomizedRandomEmojiStatus.Unknown;
     public global::Webcast.Opendata.CustomizedRandomEmojiStatus Status {
@@ -1042,8 +1000,6 @@ namespace Webcast.Opendata {
     public EmojiTag Clone() {
       return new EmojiTag(this);
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 1;
     private string content_ = "";
     public string Content {
@@ -1170,8 +1126,6 @@ namespace Webcast.Opendata {
     public LinkmicAudienceEmoji Clone() {
       return new LinkmicAudienceEmoji(this);
     }
-
-    /// <summary>Field number for the "emoji_id" field.</summary>
     public const int EmojiIdFieldNumber = 1;
     private long emojiId_;
     public long EmojiId {
@@ -1180,8 +1134,6 @@ namespace Webcast.Opendata {
         emojiId_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_random" field.</summary>
     public const int IsRandomFieldNumber = 2;
     private bool isRandom_;
     public bool IsRandom {
@@ -1190,8 +1142,6 @@ namespace Webcast.Opendata {
         isRandom_ = value;
       }
     }
-
-    /// <summary>Field number for the "emoji_image" field.</summary>
     public const int EmojiImageFieldNumber = 3;
     private global::Webcast.Opendata.Image emojiImage_;
     public global::Webcast.Opendata.Image EmojiImage {
@@ -1200,8 +1150,6 @@ namespace Webcast.Opendata {
         emojiImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "emoji_dynamic_image" field.</summary>
     public const int EmojiDynamicImageFieldNumber = 4;
     private global::Webcast.Opendata.Image emojiDynamicImage_;
     public global::Webcast.Opendata.Image EmojiDynamicImage {
@@ -1210,8 +1158,6 @@ namespace Webcast.Opendata {
         emojiDynamicImage_ = value;
       }
     }
-
-    /// <summary>Field number for the "emoji_name" field.</summary>
     public const int EmojiNameFieldNumber = 5;
     private string emojiName_ = "";
     public string EmojiName {
@@ -1220,8 +1166,6 @@ namespace Webcast.Opendata {
         emojiName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "animation_duration_ms" field.</summary>
     public const int AnimationDurationMsFieldNumber = 6;
     private long animationDurationMs_;
     public long AnimationDurationMs {
@@ -1230,8 +1174,6 @@ namespace Webcast.Opendata {
         animationDurationMs_ = value;
       }
     }
-
-    /// <summary>Field number for the "emoji_result_duration_ms" field.</summary>
     public const int EmojiResultDurationMsFieldNumber = 7;
     private long emojiResultDurationMs_;
     public long EmojiResultDurationMs {
@@ -1240,8 +1182,6 @@ namespace Webcast.Opendata {
         emojiResultDurationMs_ = value;
       }
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 8;
     private global::Webcast.Opendata.EmojiType type_ = global::Webcast.Opendata.EmojiType.UnknownEmojiType;
     public global::Webcast.Opendata.EmojiType Type {
@@ -1250,8 +1190,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "permission" field.</summary>
     public const int PermissionFieldNumber = 9;
     private global::Webcast.Opendata.EmojiPermission permission_;
     public global::Webcast.Opendata.EmojiPermission Permission {
@@ -1260,8 +1198,6 @@ namespace Webcast.Opendata {
         permission_ = value;
       }
     }
-
-    /// <summary>Field number for the "emoji_sound" field.</summary>
     public const int EmojiSoundFieldNumber = 10;
     private string emojiSound_ = "";
     public string EmojiSound {
@@ -1270,8 +1206,6 @@ namespace Webcast.Opendata {
         emojiSound_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "interact_resource" field.</summary>
     public const int InteractResourceFieldNumber = 11;
     private global::Webcast.Opendata.EmojiInteractResource interactResource_;
     public global::Webcast.Opendata.EmojiInteractResource InteractResource {
@@ -1280,8 +1214,6 @@ namespace Webcast.Opendata {
         interactResource_ = value;
       }
     }
-
-    /// <summary>Field number for the "category_type" field.</summary>
     public const int CategoryTypeFieldNumber = 12;
     private global::Webcast.Opendata.EmojiCategory categoryType_ = global::Webcast.Opendata.EmojiCategory.Unset;
     public global::Webcast.Opendata.EmojiCategory CategoryType {
@@ -1290,8 +1222,6 @@ namespace Webcast.Opendata {
         categoryType_ = value;
       }
     }
-
-    /// <summary>Field number for the "avatar_resource" field.</summary>
     public const int AvatarResourceFieldNumber = 13;
     private global::Webcast.Opendata.EmojiAvatarResource avatarResource_;
     public global::Webcast.Opendata.EmojiAvatarResource AvatarResource {
@@ -1300,8 +1230,6 @@ namespace Webcast.Opendata {
         avatarResource_ = value;
       }
     }
-
-    /// <summary>Field number for the "need_reverse" field.</summary>
     public const int NeedReverseFieldNumber = 14;
     private bool needReverse_;
     public bool NeedReverse {
@@ -1310,8 +1238,6 @@ namespace Webcast.Opendata {
         needReverse_ = value;
       }
     }
-
-    /// <summary>Field number for the "emoji_tag" field.</summary>
     public const int EmojiTagFieldNumber = 15;
     private global::Webcast.Opendata.EmojiTag emojiTag_;
     public global::Webcast.Opendata.EmojiTag EmojiTag {
@@ -1320,8 +1246,6 @@ namespace Webcast.Opendata {
         emojiTag_ = value;
       }
     }
-
-    /// <summary>Field number for the "emoji_status" field.</summary>
     public const int EmojiStatusFieldNumber = 16;
     private global::Webcast.Opendata.EmojiStatus emojiStatus_ = global::Webcast.Opendata.EmojiStatus.Normal;
     public global::Webcast.Opendata.EmojiStatus EmojiStatus {
@@ -1330,8 +1254,6 @@ namespace Webcast.Opendata {
         emojiStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "emoji_id_str" field.</summary>
     public const int EmojiIdStrFieldNumber = 17;
     private string emojiIdStr_ = "";
     public string EmojiIdStr {
@@ -1340,8 +1262,6 @@ namespace Webcast.Opendata {
         emojiIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "emoji_label" field.</summary>
     public const int EmojiLabelFieldNumber = 18;
     private string emojiLabel_ = "";
     public string EmojiLabel {
@@ -1350,8 +1270,6 @@ namespace Webcast.Opendata {
         emojiLabel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "disable" field.</summary>
     public const int DisableFieldNumber = 19;
     private bool disable_;
     public bool Disable {
@@ -1360,8 +1278,6 @@ namespace Webcast.Opendata {
         disable_ = value;
       }
     }
-
-    /// <summary>Field number for the "customized_random_resource" field.</summary>
     public const int CustomizedRandomResourceFieldNumber = 20;
     private global::Webcast.Opendata.EmojiCustomizedRandomResource customizedRandomResource_;
     public global::Webcast.Opendata.EmojiCustomizedRandomResource CustomizedRandomResource {
@@ -1815,8 +1731,6 @@ namespace Webcast.Opendata {
     public LinkmicAudienceEnterMessageExtra Clone() {
       return new LinkmicAudienceEnterMessageExtra(this);
     }
-
-    /// <summary>Field number for the "enter_user" field.</summary>
     public const int EnterUserFieldNumber = 1;
     private global::Webcast.Opendata.LinkmicAudienceEnterMessageExtra.Types.UserInfo enterUser_;
     public global::Webcast.Opendata.LinkmicAudienceEnterMessageExtra.Types.UserInfo EnterUser {
@@ -1905,7 +1819,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the LinkmicAudienceEnterMessageExtra message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class UserInfo : pb::IMessage<UserInfo>
@@ -1932,8 +1845,6 @@ namespace Webcast.Opendata {
         public UserInfo Clone() {
           return new UserInfo(this);
         }
-
-        /// <summary>Field number for the "user_id" field.</summary>
         public const int UserIdFieldNumber = 1;
         private long userId_;
         public long UserId {
@@ -1942,8 +1853,6 @@ namespace Webcast.Opendata {
             userId_ = value;
           }
         }
-
-        /// <summary>Field number for the "fan_ticket" field.</summary>
         public const int FanTicketFieldNumber = 2;
         private long fanTicket_;
         public long FanTicket {
@@ -2073,8 +1982,6 @@ namespace Webcast.Opendata {
     public LinkmicAudienceSettingValue Clone() {
       return new LinkmicAudienceSettingValue(this);
     }
-
-    /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 1;
     private global::Webcast.Opendata.LinkmicSettingStatus status_ = global::Webcast.Opendata.LinkmicSettingStatus.SettingUnset;
     public global::Webcast.Opendata.LinkmicSettingStatus Status {
@@ -2083,8 +1990,6 @@ namespace Webcast.Opendata {
         status_ = value;
       }
     }
-
-    /// <summary>Field number for the "extra" field.</summary>
     public const int ExtraFieldNumber = 2;
     private string extra_ = "";
     public string Extra {
@@ -2209,8 +2114,6 @@ namespace Webcast.Opendata {
     public LinkmicAudienceSetting Clone() {
       return new LinkmicAudienceSetting(this);
     }
-
-    /// <summary>Field number for the "key" field.</summary>
     public const int KeyFieldNumber = 1;
     private global::Webcast.Opendata.LinkmicAudienceSettingKey key_ = global::Webcast.Opendata.LinkmicAudienceSettingKey.Unkown;
     public global::Webcast.Opendata.LinkmicAudienceSettingKey Key {
@@ -2219,8 +2122,6 @@ namespace Webcast.Opendata {
         key_ = value;
       }
     }
-
-    /// <summary>Field number for the "value" field.</summary>
     public const int ValueFieldNumber = 2;
     private global::Webcast.Opendata.LinkmicAudienceSettingValue value_;
     public global::Webcast.Opendata.LinkmicAudienceSettingValue Value {
@@ -2352,8 +2253,6 @@ namespace Webcast.Opendata {
     public AnchorLinkmicInfo Clone() {
       return new AnchorLinkmicInfo(this);
     }
-
-    /// <summary>Field number for the "rtc_ext_info" field.</summary>
     public const int RtcExtInfoFieldNumber = 1;
     private string rtcExtInfo_ = "";
     public string RtcExtInfo {
@@ -2362,8 +2261,6 @@ namespace Webcast.Opendata {
         rtcExtInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "linkmic_id_str" field.</summary>
     public const int LinkmicIdStrFieldNumber = 2;
     private string linkmicIdStr_ = "";
     public string LinkmicIdStr {
@@ -2372,8 +2269,6 @@ namespace Webcast.Opendata {
         linkmicIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "use_backup_stream" field.</summary>
     public const int UseBackupStreamFieldNumber = 3;
     private bool useBackupStream_;
     public bool UseBackupStream {
@@ -2518,8 +2413,6 @@ namespace Webcast.Opendata {
     public LinkmicPositionItem Clone() {
       return new LinkmicPositionItem(this);
     }
-
-    /// <summary>Field number for the "position" field.</summary>
     public const int PositionFieldNumber = 1;
     private long position_;
     public long Position {
@@ -2528,8 +2421,6 @@ namespace Webcast.Opendata {
         position_ = value;
       }
     }
-
-    /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 2;
     private global::Webcast.Opendata.LinkmicPositionStatus status_ = global::Webcast.Opendata.LinkmicPositionStatus.Normal;
     public global::Webcast.Opendata.LinkmicPositionStatus Status {
@@ -2538,8 +2429,6 @@ namespace Webcast.Opendata {
         status_ = value;
       }
     }
-
-    /// <summary>Field number for the "active_name" field.</summary>
     public const int ActiveNameFieldNumber = 3;
     private string activeName_ = "";
     public string ActiveName {
@@ -2548,8 +2437,6 @@ namespace Webcast.Opendata {
         activeName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "verify_status" field.</summary>
     public const int VerifyStatusFieldNumber = 4;
     private global::Webcast.Opendata.LinkmicPositionVerifyStatus verifyStatus_ = global::Webcast.Opendata.LinkmicPositionVerifyStatus.UnKnown;
     public global::Webcast.Opendata.LinkmicPositionVerifyStatus VerifyStatus {
@@ -2558,8 +2445,6 @@ namespace Webcast.Opendata {
         verifyStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "position_type" field.</summary>
     public const int PositionTypeFieldNumber = 5;
     private global::Webcast.Opendata.LinkmicPositionType positionType_ = global::Webcast.Opendata.LinkmicPositionType.Normal;
     public global::Webcast.Opendata.LinkmicPositionType PositionType {
@@ -2568,8 +2453,6 @@ namespace Webcast.Opendata {
         positionType_ = value;
       }
     }
-
-    /// <summary>Field number for the "client_ui_position" field.</summary>
     public const int ClientUiPositionFieldNumber = 6;
     private long clientUiPosition_;
     public long ClientUiPosition {
@@ -2757,8 +2640,6 @@ namespace Webcast.Opendata {
     public LinkmicAudiencePairUserInfo Clone() {
       return new LinkmicAudiencePairUserInfo(this);
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 1;
     private global::Webcast.Opendata.User user_;
     public global::Webcast.Opendata.User User {
@@ -2873,8 +2754,6 @@ namespace Webcast.Opendata {
     public LinkmicAudiencePairUser Clone() {
       return new LinkmicAudiencePairUser(this);
     }
-
-    /// <summary>Field number for the "guest" field.</summary>
     public const int GuestFieldNumber = 1;
     private global::Webcast.Opendata.LinkmicAudiencePairUserInfo guest_;
     public global::Webcast.Opendata.LinkmicAudiencePairUserInfo Guest {
@@ -2883,8 +2762,6 @@ namespace Webcast.Opendata {
         guest_ = value;
       }
     }
-
-    /// <summary>Field number for the "investor" field.</summary>
     public const int InvestorFieldNumber = 2;
     private global::Webcast.Opendata.LinkmicAudiencePairUserInfo investor_;
     public global::Webcast.Opendata.LinkmicAudiencePairUserInfo Investor {
@@ -3021,8 +2898,6 @@ namespace Webcast.Opendata {
     public FastMatchResultTag Clone() {
       return new FastMatchResultTag(this);
     }
-
-    /// <summary>Field number for the "tag_name" field.</summary>
     public const int TagNameFieldNumber = 1;
     private string tagName_ = "";
     public string TagName {
@@ -3031,8 +2906,6 @@ namespace Webcast.Opendata {
         tagName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "value" field.</summary>
     public const int ValueFieldNumber = 2;
     private string value_ = "";
     public string Value {
@@ -3157,8 +3030,6 @@ namespace Webcast.Opendata {
     public MicDressButton Clone() {
       return new MicDressButton(this);
     }
-
-    /// <summary>Field number for the "switch" field.</summary>
     public const int SwitchFieldNumber = 1;
     private global::Webcast.Opendata.MicDressButtonStatus switch_ = global::Webcast.Opendata.MicDressButtonStatus.ButtonUnknown;
     public global::Webcast.Opendata.MicDressButtonStatus Switch {
@@ -3167,8 +3038,6 @@ namespace Webcast.Opendata {
         switch_ = value;
       }
     }
-
-    /// <summary>Field number for the "button_info" field.</summary>
     public const int ButtonInfoFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.MicDressButton.Types.ButtonInfo> _repeated_buttonInfo_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.MicDressButton.Types.ButtonInfo.Parser);
@@ -3259,7 +3128,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the MicDressButton message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class ButtonInfo : pb::IMessage<ButtonInfo>
@@ -3288,8 +3156,6 @@ namespace Webcast.Opendata {
         public ButtonInfo Clone() {
           return new ButtonInfo(this);
         }
-
-        /// <summary>Field number for the "toast" field.</summary>
         public const int ToastFieldNumber = 1;
         private string toast_ = "";
         public string Toast {
@@ -3298,8 +3164,6 @@ namespace Webcast.Opendata {
             toast_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "disable" field.</summary>
         public const int DisableFieldNumber = 2;
         private bool disable_;
         public bool Disable {
@@ -3308,8 +3172,6 @@ namespace Webcast.Opendata {
             disable_ = value;
           }
         }
-
-        /// <summary>Field number for the "schema" field.</summary>
         public const int SchemaFieldNumber = 3;
         private string schema_ = "";
         public string Schema {
@@ -3318,8 +3180,6 @@ namespace Webcast.Opendata {
             schema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "click_to_next" field.</summary>
         public const int ClickToNextFieldNumber = 4;
         private bool clickToNext_;
         public bool ClickToNext {
@@ -3483,8 +3343,6 @@ namespace Webcast.Opendata {
     public LinkmicQuickInteract Clone() {
       return new LinkmicQuickInteract(this);
     }
-
-    /// <summary>Field number for the "send_gift_user" field.</summary>
     public const int SendGiftUserFieldNumber = 1;
     private global::Webcast.Opendata.User sendGiftUser_;
     public global::Webcast.Opendata.User SendGiftUser {
@@ -3493,8 +3351,6 @@ namespace Webcast.Opendata {
         sendGiftUser_ = value;
       }
     }
-
-    /// <summary>Field number for the "thanks_carousel_duration" field.</summary>
     public const int ThanksCarouselDurationFieldNumber = 2;
     private long thanksCarouselDuration_;
     public long ThanksCarouselDuration {
@@ -3503,8 +3359,6 @@ namespace Webcast.Opendata {
         thanksCarouselDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "thanks_content" field.</summary>
     public const int ThanksContentFieldNumber = 3;
     private string thanksContent_ = "";
     public string ThanksContent {
@@ -3513,8 +3367,6 @@ namespace Webcast.Opendata {
         thanksContent_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "receive_gift_user_id" field.</summary>
     public const int ReceiveGiftUserIdFieldNumber = 4;
     private string receiveGiftUserId_ = "";
     public string ReceiveGiftUserId {
@@ -3684,8 +3536,6 @@ namespace Webcast.Opendata {
     public InviteRoomInfo Clone() {
       return new InviteRoomInfo(this);
     }
-
-    /// <summary>Field number for the "inviter_room_id" field.</summary>
     public const int InviterRoomIdFieldNumber = 1;
     private long inviterRoomId_;
     public long InviterRoomId {
@@ -3694,8 +3544,6 @@ namespace Webcast.Opendata {
         inviterRoomId_ = value;
       }
     }
-
-    /// <summary>Field number for the "live_room_mode" field.</summary>
     public const int LiveRoomModeFieldNumber = 2;
     private long liveRoomMode_;
     public long LiveRoomMode {
@@ -3704,8 +3552,6 @@ namespace Webcast.Opendata {
         liveRoomMode_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_count" field.</summary>
     public const int UserCountFieldNumber = 3;
     private long userCount_;
     public long UserCount {
@@ -3714,8 +3560,6 @@ namespace Webcast.Opendata {
         userCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "score" field.</summary>
     public const int ScoreFieldNumber = 4;
     private long score_;
     public long Score {
@@ -3724,8 +3568,6 @@ namespace Webcast.Opendata {
         score_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_count_fuzzy" field.</summary>
     public const int UserCountFuzzyFieldNumber = 5;
     private string userCountFuzzy_ = "";
     public string UserCountFuzzy {
@@ -3734,8 +3576,6 @@ namespace Webcast.Opendata {
         userCountFuzzy_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "score_fuzzy" field.</summary>
     public const int ScoreFuzzyFieldNumber = 6;
     private string scoreFuzzy_ = "";
     public string ScoreFuzzy {
@@ -3744,8 +3584,6 @@ namespace Webcast.Opendata {
         scoreFuzzy_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "room_desc" field.</summary>
     public const int RoomDescFieldNumber = 7;
     private string roomDesc_ = "";
     public string RoomDesc {
@@ -3754,8 +3592,6 @@ namespace Webcast.Opendata {
         roomDesc_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "inviter_room_id_str" field.</summary>
     public const int InviterRoomIdStrFieldNumber = 8;
     private string inviterRoomIdStr_ = "";
     public string InviterRoomIdStr {
@@ -3764,8 +3600,6 @@ namespace Webcast.Opendata {
         inviterRoomIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "tags" field.</summary>
     public const int TagsFieldNumber = 9;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.Text> _repeated_tags_codec
         = pb::FieldCodec.ForMessage(74, global::Webcast.Opendata.Text.Parser);
@@ -3997,8 +3831,6 @@ namespace Webcast.Opendata {
     public CrossRoomLinkReplyGuestInfo Clone() {
       return new CrossRoomLinkReplyGuestInfo(this);
     }
-
-    /// <summary>Field number for the "open_id" field.</summary>
     public const int OpenIdFieldNumber = 1;
     private string openId_ = "";
     public string OpenId {
@@ -4007,8 +3839,6 @@ namespace Webcast.Opendata {
         openId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "is_low_client_version" field.</summary>
     public const int IsLowClientVersionFieldNumber = 2;
     private bool isLowClientVersion_;
     public bool IsLowClientVersion {
@@ -4017,8 +3847,6 @@ namespace Webcast.Opendata {
         isLowClientVersion_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_selected" field.</summary>
     public const int IsSelectedFieldNumber = 3;
     private bool isSelected_;
     public bool IsSelected {
@@ -4027,8 +3855,6 @@ namespace Webcast.Opendata {
         isSelected_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_not_support_app" field.</summary>
     public const int IsNotSupportAppFieldNumber = 4;
     private bool isNotSupportApp_;
     public bool IsNotSupportApp {
@@ -4037,8 +3863,6 @@ namespace Webcast.Opendata {
         isNotSupportApp_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_id_str" field.</summary>
     public const int UserIdStrFieldNumber = 5;
     private string userIdStr_ = "";
     public string UserIdStr {
@@ -4214,8 +4038,6 @@ namespace Webcast.Opendata {
     public EnlargeGuestInfo Clone() {
       return new EnlargeGuestInfo(this);
     }
-
-    /// <summary>Field number for the "guest_type" field.</summary>
     public const int GuestTypeFieldNumber = 1;
     private global::Webcast.Opendata.EnlargeGuestType guestType_ = global::Webcast.Opendata.EnlargeGuestType.Unkown;
     public global::Webcast.Opendata.EnlargeGuestType GuestType {
@@ -4224,8 +4046,6 @@ namespace Webcast.Opendata {
         guestType_ = value;
       }
     }
-
-    /// <summary>Field number for the "enlarged_open_ids" field.</summary>
     public const int EnlargedOpenIdsFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _repeated_enlargedOpenIds_codec
         = pb::FieldCodec.ForString(18);
@@ -4233,8 +4053,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> EnlargedOpenIds {
       get { return enlargedOpenIds_; }
     }
-
-    /// <summary>Field number for the "source_ui_layout_max_members" field.</summary>
     public const int SourceUiLayoutMaxMembersFieldNumber = 3;
     private long sourceUiLayoutMaxMembers_;
     public long SourceUiLayoutMaxMembers {
@@ -4243,8 +4061,6 @@ namespace Webcast.Opendata {
         sourceUiLayoutMaxMembers_ = value;
       }
     }
-
-    /// <summary>Field number for the "max_members_except_enlarge" field.</summary>
     public const int MaxMembersExceptEnlargeFieldNumber = 4;
     private long maxMembersExceptEnlarge_;
     public long MaxMembersExceptEnlarge {
@@ -4253,8 +4069,6 @@ namespace Webcast.Opendata {
         maxMembersExceptEnlarge_ = value;
       }
     }
-
-    /// <summary>Field number for the "turn_on_type" field.</summary>
     public const int TurnOnTypeFieldNumber = 5;
     private global::Webcast.Opendata.EnlargeGuestTurnOnType turnOnType_ = global::Webcast.Opendata.EnlargeGuestTurnOnType.Normal;
     public global::Webcast.Opendata.EnlargeGuestTurnOnType TurnOnType {
@@ -4421,8 +4235,6 @@ namespace Webcast.Opendata {
     public linkmicAudienceRecommendItem Clone() {
       return new linkmicAudienceRecommendItem(this);
     }
-
-    /// <summary>Field number for the "room_id" field.</summary>
     public const int RoomIdFieldNumber = 1;
     private long roomId_;
     public long RoomId {
@@ -4431,8 +4243,6 @@ namespace Webcast.Opendata {
         roomId_ = value;
       }
     }
-
-    /// <summary>Field number for the "anchor" field.</summary>
     public const int AnchorFieldNumber = 2;
     private global::Webcast.Opendata.User anchor_;
     public global::Webcast.Opendata.User Anchor {
@@ -4441,8 +4251,6 @@ namespace Webcast.Opendata {
         anchor_ = value;
       }
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 3;
     private string text_ = "";
     public string Text {
@@ -4592,8 +4400,6 @@ namespace Webcast.Opendata {
     public LinkmicAudioAvatarItem Clone() {
       return new LinkmicAudioAvatarItem(this);
     }
-
-    /// <summary>Field number for the "avatar_id" field.</summary>
     public const int AvatarIdFieldNumber = 1;
     private long avatarId_;
     public long AvatarId {
@@ -4602,8 +4408,6 @@ namespace Webcast.Opendata {
         avatarId_ = value;
       }
     }
-
-    /// <summary>Field number for the "image" field.</summary>
     public const int ImageFieldNumber = 2;
     private global::Webcast.Opendata.Image image_;
     public global::Webcast.Opendata.Image Image {
@@ -4612,8 +4416,6 @@ namespace Webcast.Opendata {
         image_ = value;
       }
     }
-
-    /// <summary>Field number for the "verify_status" field.</summary>
     public const int VerifyStatusFieldNumber = 3;
     private global::Webcast.Opendata.LinkmicAudioAvatarVerifyStatus verifyStatus_ = global::Webcast.Opendata.LinkmicAudioAvatarVerifyStatus.Unknown;
     public global::Webcast.Opendata.LinkmicAudioAvatarVerifyStatus VerifyStatus {
@@ -4622,8 +4424,6 @@ namespace Webcast.Opendata {
         verifyStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "un_pass_reason" field.</summary>
     public const int UnPassReasonFieldNumber = 4;
     private string unPassReason_ = "";
     public string UnPassReason {
@@ -4632,8 +4432,6 @@ namespace Webcast.Opendata {
         unPassReason_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "update_time" field.</summary>
     public const int UpdateTimeFieldNumber = 5;
     private long updateTime_;
     public long UpdateTime {
@@ -4812,8 +4610,6 @@ namespace Webcast.Opendata {
     public Linkmic2DAvatar Clone() {
       return new Linkmic2DAvatar(this);
     }
-
-    /// <summary>Field number for the "image" field.</summary>
     public const int ImageFieldNumber = 1;
     private global::Webcast.Opendata.Image image_;
     public global::Webcast.Opendata.Image Image {
@@ -4822,8 +4618,6 @@ namespace Webcast.Opendata {
         image_ = value;
       }
     }
-
-    /// <summary>Field number for the "enable_avatar" field.</summary>
     public const int EnableAvatarFieldNumber = 2;
     private bool enableAvatar_;
     public bool EnableAvatar {

@@ -37,8 +37,6 @@ namespace Webcast.Opendata {
     public LinkmicSetting Clone() {
       return new LinkmicSetting(this);
     }
-
-    /// <summary>Field number for the "key" field.</summary>
     public const int KeyFieldNumber = 1;
     private global::Webcast.Opendata.LinkmicSettingsKey key_ = global::Webcast.Opendata.LinkmicSettingsKey.None;
     public global::Webcast.Opendata.LinkmicSettingsKey Key {
@@ -47,8 +45,6 @@ namespace Webcast.Opendata {
         key_ = value;
       }
     }
-
-    /// <summary>Field number for the "value" field.</summary>
     public const int ValueFieldNumber = 2;
     private global::Webcast.Opendata.LinkmicSettingsValue value_ = global::Webcast.Opendata.LinkmicSettingsValue.Unset;
     public global::Webcast.Opendata.LinkmicSettingsValue Value {
@@ -57,8 +53,6 @@ namespace Webcast.Opendata {
         value_ = value;
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 3;
     private global::Webcast.Opendata.SettingContent content_;
     public global::Webcast.Opendata.SettingContent Content {
@@ -219,8 +213,6 @@ namespace Webcast.Opendata {
     public SettingContent Clone() {
       return new SettingContent(this);
     }
-
-    /// <summary>Field number for the "application_reason_content" field.</summary>
     public const int ApplicationReasonContentFieldNumber = 1;
     private global::Webcast.Opendata.ApplicationReasonContent applicationReasonContent_;
     public global::Webcast.Opendata.ApplicationReasonContent ApplicationReasonContent {
@@ -229,8 +221,6 @@ namespace Webcast.Opendata {
         applicationReasonContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "bid_paid_linkmic_content" field.</summary>
     public const int BidPaidLinkmicContentFieldNumber = 2;
     private global::Webcast.Opendata.BidPaidLinkmicContent bidPaidLinkmicContent_;
     public global::Webcast.Opendata.BidPaidLinkmicContent BidPaidLinkmicContent {
@@ -239,8 +229,6 @@ namespace Webcast.Opendata {
         bidPaidLinkmicContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "normal_paid_linkmic_setting_content" field.</summary>
     public const int NormalPaidLinkmicSettingContentFieldNumber = 3;
     private global::Webcast.Opendata.NormalPaidLinkmicSettingContent normalPaidLinkmicSettingContent_;
     public global::Webcast.Opendata.NormalPaidLinkmicSettingContent NormalPaidLinkmicSettingContent {
@@ -249,8 +237,6 @@ namespace Webcast.Opendata {
         normalPaidLinkmicSettingContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "normal_paid_linkmic_desc_content" field.</summary>
     public const int NormalPaidLinkmicDescContentFieldNumber = 4;
     private global::Webcast.Opendata.NormalPaidLinkmicDescContent normalPaidLinkmicDescContent_;
     public global::Webcast.Opendata.NormalPaidLinkmicDescContent NormalPaidLinkmicDescContent {
@@ -259,8 +245,6 @@ namespace Webcast.Opendata {
         normalPaidLinkmicDescContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "bid_paid_linkmic_setting_content" field.</summary>
     public const int BidPaidLinkmicSettingContentFieldNumber = 5;
     private global::Webcast.Opendata.BidPaidLinkmicSettingContent bidPaidLinkmicSettingContent_;
     public global::Webcast.Opendata.BidPaidLinkmicSettingContent BidPaidLinkmicSettingContent {
@@ -269,8 +253,6 @@ namespace Webcast.Opendata {
         bidPaidLinkmicSettingContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "ktv_challenge_content" field.</summary>
     public const int KtvChallengeContentFieldNumber = 6;
     private global::Webcast.Opendata.KTVChallengeContent ktvChallengeContent_;
     public global::Webcast.Opendata.KTVChallengeContent KtvChallengeContent {
@@ -279,8 +261,6 @@ namespace Webcast.Opendata {
         ktvChallengeContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_battle_setting_content" field.</summary>
     public const int RoomBattleSettingContentFieldNumber = 7;
     private global::Webcast.Opendata.RoomBattleSettingContent roomBattleSettingContent_;
     public global::Webcast.Opendata.RoomBattleSettingContent RoomBattleSettingContent {
@@ -289,8 +269,6 @@ namespace Webcast.Opendata {
         roomBattleSettingContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "normal_paid_linkmic_add_price_content" field.</summary>
     public const int NormalPaidLinkmicAddPriceContentFieldNumber = 8;
     private global::Webcast.Opendata.NormalPaidLinkmicAddPriceContent normalPaidLinkmicAddPriceContent_;
     public global::Webcast.Opendata.NormalPaidLinkmicAddPriceContent NormalPaidLinkmicAddPriceContent {
@@ -299,8 +277,6 @@ namespace Webcast.Opendata {
         normalPaidLinkmicAddPriceContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "guest_battle_config_content" field.</summary>
     public const int GuestBattleConfigContentFieldNumber = 9;
     private global::Webcast.Opendata.GuestBattleConfigContent guestBattleConfigContent_;
     public global::Webcast.Opendata.GuestBattleConfigContent GuestBattleConfigContent {
@@ -309,8 +285,6 @@ namespace Webcast.Opendata {
         guestBattleConfigContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "team_fight_config_content" field.</summary>
     public const int TeamFightConfigContentFieldNumber = 10;
     private global::Webcast.Opendata.TeamFightConfigContent teamFightConfigContent_;
     public global::Webcast.Opendata.TeamFightConfigContent TeamFightConfigContent {
@@ -319,8 +293,6 @@ namespace Webcast.Opendata {
         teamFightConfigContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "self_discipline_info" field.</summary>
     public const int SelfDisciplineInfoFieldNumber = 11;
     private global::Webcast.Opendata.SelfDisciplineInfo selfDisciplineInfo_;
     public global::Webcast.Opendata.SelfDisciplineInfo SelfDisciplineInfo {
@@ -329,8 +301,6 @@ namespace Webcast.Opendata {
         selfDisciplineInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "duo_battle_config_content" field.</summary>
     public const int DuoBattleConfigContentFieldNumber = 12;
     private global::Webcast.Opendata.DuoBattleConfigContent duoBattleConfigContent_;
     public global::Webcast.Opendata.DuoBattleConfigContent DuoBattleConfigContent {
@@ -339,8 +309,6 @@ namespace Webcast.Opendata {
         duoBattleConfigContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "ktv_component_content" field.</summary>
     public const int KtvComponentContentFieldNumber = 13;
     private global::Webcast.Opendata.KTVComponentContent ktvComponentContent_;
     public global::Webcast.Opendata.KTVComponentContent KtvComponentContent {
@@ -349,8 +317,6 @@ namespace Webcast.Opendata {
         ktvComponentContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "audio_subtitle_content" field.</summary>
     public const int AudioSubtitleContentFieldNumber = 14;
     private global::Webcast.Opendata.AudioSubtitleContent audioSubtitleContent_;
     public global::Webcast.Opendata.AudioSubtitleContent AudioSubtitleContent {
@@ -359,8 +325,6 @@ namespace Webcast.Opendata {
         audioSubtitleContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "linkmic_init_info_content" field.</summary>
     public const int LinkmicInitInfoContentFieldNumber = 15;
     private global::Webcast.Opendata.LinkmicInitInfoContent linkmicInitInfoContent_;
     public global::Webcast.Opendata.LinkmicInitInfoContent LinkmicInitInfoContent {
@@ -369,8 +333,6 @@ namespace Webcast.Opendata {
         linkmicInitInfoContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "guest_link_content" field.</summary>
     public const int GuestLinkContentFieldNumber = 16;
     private global::Webcast.Opendata.GuestLinkContent guestLinkContent_;
     public global::Webcast.Opendata.GuestLinkContent GuestLinkContent {
@@ -815,8 +777,6 @@ namespace Webcast.Opendata {
     public LinkmicInitInfoContent Clone() {
       return new LinkmicInitInfoContent(this);
     }
-
-    /// <summary>Field number for the "video_chat_init_info" field.</summary>
     public const int VideoChatInitInfoFieldNumber = 1;
     private global::Webcast.Opendata.InitInfoSetting videoChatInitInfo_;
     public global::Webcast.Opendata.InitInfoSetting VideoChatInitInfo {
@@ -825,8 +785,6 @@ namespace Webcast.Opendata {
         videoChatInitInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "audio_chat_init_info" field.</summary>
     public const int AudioChatInitInfoFieldNumber = 2;
     private global::Webcast.Opendata.InitInfoSetting audioChatInitInfo_;
     public global::Webcast.Opendata.InitInfoSetting AudioChatInitInfo {
@@ -964,8 +922,6 @@ namespace Webcast.Opendata {
     public InitInfoSetting Clone() {
       return new InitInfoSetting(this);
     }
-
-    /// <summary>Field number for the "scene" field.</summary>
     public const int SceneFieldNumber = 1;
     private long scene_;
     public long Scene {
@@ -974,8 +930,6 @@ namespace Webcast.Opendata {
         scene_ = value;
       }
     }
-
-    /// <summary>Field number for the "ui_layout" field.</summary>
     public const int UiLayoutFieldNumber = 2;
     private long uiLayout_;
     public long UiLayout {
@@ -984,8 +938,6 @@ namespace Webcast.Opendata {
         uiLayout_ = value;
       }
     }
-
-    /// <summary>Field number for the "auto_open" field.</summary>
     public const int AutoOpenFieldNumber = 3;
     private long autoOpen_;
     public long AutoOpen {
@@ -1126,8 +1078,6 @@ namespace Webcast.Opendata {
     public AudioSubtitleContent Clone() {
       return new AudioSubtitleContent(this);
     }
-
-    /// <summary>Field number for the "audio_subtitle_value" field.</summary>
     public const int AudioSubtitleValueFieldNumber = 1;
     private long audioSubtitleValue_;
     public long AudioSubtitleValue {
@@ -1136,8 +1086,6 @@ namespace Webcast.Opendata {
         audioSubtitleValue_ = value;
       }
     }
-
-    /// <summary>Field number for the "linkmic_subtitle_status" field.</summary>
     public const int LinkmicSubtitleStatusFieldNumber = 2;
     private global::Webcast.Opendata.LinkmicSubtitleStatus linkmicSubtitleStatus_;
     public global::Webcast.Opendata.LinkmicSubtitleStatus LinkmicSubtitleStatus {
@@ -1268,8 +1216,6 @@ namespace Webcast.Opendata {
     public ApplicationReasonContent Clone() {
       return new ApplicationReasonContent(this);
     }
-
-    /// <summary>Field number for the "ApplicationReasonExample" field.</summary>
     public const int ApplicationReasonExampleFieldNumber = 1;
     private string applicationReasonExample_ = "";
     public string ApplicationReasonExample {
@@ -1278,8 +1224,6 @@ namespace Webcast.Opendata {
         applicationReasonExample_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "DefaultApplicationReasonExample" field.</summary>
     public const int DefaultApplicationReasonExampleFieldNumber = 2;
     private string defaultApplicationReasonExample_ = "";
     public string DefaultApplicationReasonExample {
@@ -1407,8 +1351,6 @@ namespace Webcast.Opendata {
     public BidPaidLinkmicContent Clone() {
       return new BidPaidLinkmicContent(this);
     }
-
-    /// <summary>Field number for the "start_price" field.</summary>
     public const int StartPriceFieldNumber = 1;
     private long startPrice_;
     public long StartPrice {
@@ -1417,8 +1359,6 @@ namespace Webcast.Opendata {
         startPrice_ = value;
       }
     }
-
-    /// <summary>Field number for the "link_duration" field.</summary>
     public const int LinkDurationFieldNumber = 2;
     private long linkDuration_;
     public long LinkDuration {
@@ -1427,8 +1367,6 @@ namespace Webcast.Opendata {
         linkDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "max_bid_price" field.</summary>
     public const int MaxBidPriceFieldNumber = 3;
     private long maxBidPrice_;
     public long MaxBidPrice {
@@ -1437,8 +1375,6 @@ namespace Webcast.Opendata {
         maxBidPrice_ = value;
       }
     }
-
-    /// <summary>Field number for the "bid_duration" field.</summary>
     public const int BidDurationFieldNumber = 4;
     private long bidDuration_;
     public long BidDuration {
@@ -1447,8 +1383,6 @@ namespace Webcast.Opendata {
         bidDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "bid_steps" field.</summary>
     public const int BidStepsFieldNumber = 5;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.BidPaidLinkmicOptionalStep> _repeated_bidSteps_codec
         = pb::FieldCodec.ForMessage(42, global::Webcast.Opendata.BidPaidLinkmicOptionalStep.Parser);
@@ -1613,8 +1547,6 @@ namespace Webcast.Opendata {
     public NormalPaidLinkmicSettingContent Clone() {
       return new NormalPaidLinkmicSettingContent(this);
     }
-
-    /// <summary>Field number for the "paid_count" field.</summary>
     public const int PaidCountFieldNumber = 1;
     private long paidCount_;
     public long PaidCount {
@@ -1623,8 +1555,6 @@ namespace Webcast.Opendata {
         paidCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "limited_time" field.</summary>
     public const int LimitedTimeFieldNumber = 2;
     private long limitedTime_;
     public long LimitedTime {
@@ -1753,8 +1683,6 @@ namespace Webcast.Opendata {
     public RoomBattleSettingContent Clone() {
       return new RoomBattleSettingContent(this);
     }
-
-    /// <summary>Field number for the "battle_duration" field.</summary>
     public const int BattleDurationFieldNumber = 1;
     private long battleDuration_;
     public long BattleDuration {
@@ -1763,8 +1691,6 @@ namespace Webcast.Opendata {
         battleDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "accept_invite" field.</summary>
     public const int AcceptInviteFieldNumber = 2;
     private bool acceptInvite_;
     public bool AcceptInvite {
@@ -1773,8 +1699,6 @@ namespace Webcast.Opendata {
         acceptInvite_ = value;
       }
     }
-
-    /// <summary>Field number for the "only_accept_following_invite" field.</summary>
     public const int OnlyAcceptFollowingInviteFieldNumber = 3;
     private bool onlyAcceptFollowingInvite_;
     public bool OnlyAcceptFollowingInvite {
@@ -1783,8 +1707,6 @@ namespace Webcast.Opendata {
         onlyAcceptFollowingInvite_ = value;
       }
     }
-
-    /// <summary>Field number for the "not_accept_less_than_three_linked_invite" field.</summary>
     public const int NotAcceptLessThanThreeLinkedInviteFieldNumber = 4;
     private bool notAcceptLessThanThreeLinkedInvite_;
     public bool NotAcceptLessThanThreeLinkedInvite {
@@ -1793,8 +1715,6 @@ namespace Webcast.Opendata {
         notAcceptLessThanThreeLinkedInvite_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_battle_theme_param" field.</summary>
     public const int RoomBattleThemeParamFieldNumber = 5;
     private global::Webcast.Opendata.RoomBattleThemeParam roomBattleThemeParam_;
     public global::Webcast.Opendata.RoomBattleThemeParam RoomBattleThemeParam {
@@ -1803,8 +1723,6 @@ namespace Webcast.Opendata {
         roomBattleThemeParam_ = value;
       }
     }
-
-    /// <summary>Field number for the "introduction_content" field.</summary>
     public const int IntroductionContentFieldNumber = 6;
     private string introductionContent_ = "";
     public string IntroductionContent {
@@ -1999,8 +1917,6 @@ namespace Webcast.Opendata {
     public NormalPaidLinkmicAddPriceContent Clone() {
       return new NormalPaidLinkmicAddPriceContent(this);
     }
-
-    /// <summary>Field number for the "add_price_strategy" field.</summary>
     public const int AddPriceStrategyFieldNumber = 1;
     private global::Webcast.Opendata.NormalPaidLinkmicAddPriceStrategy addPriceStrategy_ = global::Webcast.Opendata.NormalPaidLinkmicAddPriceStrategy.Unkown;
     public global::Webcast.Opendata.NormalPaidLinkmicAddPriceStrategy AddPriceStrategy {
@@ -2009,8 +1925,6 @@ namespace Webcast.Opendata {
         addPriceStrategy_ = value;
       }
     }
-
-    /// <summary>Field number for the "custom_add_price_value" field.</summary>
     public const int CustomAddPriceValueFieldNumber = 2;
     private long customAddPriceValue_;
     public long CustomAddPriceValue {
@@ -2138,8 +2052,6 @@ namespace Webcast.Opendata {
     public GuestBattleConfigContent Clone() {
       return new GuestBattleConfigContent(this);
     }
-
-    /// <summary>Field number for the "is_anchor_involved" field.</summary>
     public const int IsAnchorInvolvedFieldNumber = 1;
     private global::Webcast.Opendata.SwitchStatus isAnchorInvolved_ = global::Webcast.Opendata.SwitchStatus.SwitchUnset;
     public global::Webcast.Opendata.SwitchStatus IsAnchorInvolved {
@@ -2148,8 +2060,6 @@ namespace Webcast.Opendata {
         isAnchorInvolved_ = value;
       }
     }
-
-    /// <summary>Field number for the "last_battle_duration_by_anchor" field.</summary>
     public const int LastBattleDurationByAnchorFieldNumber = 2;
     private long lastBattleDurationByAnchor_;
     public long LastBattleDurationByAnchor {
@@ -2158,8 +2068,6 @@ namespace Webcast.Opendata {
         lastBattleDurationByAnchor_ = value;
       }
     }
-
-    /// <summary>Field number for the "loser_num" field.</summary>
     public const int LoserNumFieldNumber = 3;
     private long loserNum_;
     public long LoserNum {
@@ -2168,8 +2076,6 @@ namespace Webcast.Opendata {
         loserNum_ = value;
       }
     }
-
-    /// <summary>Field number for the "score_type" field.</summary>
     public const int ScoreTypeFieldNumber = 4;
     private long scoreType_;
     public long ScoreType {
@@ -2178,8 +2084,6 @@ namespace Webcast.Opendata {
         scoreType_ = value;
       }
     }
-
-    /// <summary>Field number for the "ui_type" field.</summary>
     public const int UiTypeFieldNumber = 5;
     private long uiType_;
     public long UiType {
@@ -2351,8 +2255,6 @@ namespace Webcast.Opendata {
     public TeamFightConfigContent Clone() {
       return new TeamFightConfigContent(this);
     }
-
-    /// <summary>Field number for the "last_fight_duration_by_anchor" field.</summary>
     public const int LastFightDurationByAnchorFieldNumber = 1;
     private long lastFightDurationByAnchor_;
     public long LastFightDurationByAnchor {
@@ -2461,8 +2363,6 @@ namespace Webcast.Opendata {
     public DuoBattleConfigContent Clone() {
       return new DuoBattleConfigContent(this);
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 1;
     private long duration_;
     public long Duration {
@@ -2471,8 +2371,6 @@ namespace Webcast.Opendata {
         duration_ = value;
       }
     }
-
-    /// <summary>Field number for the "score_type" field.</summary>
     public const int ScoreTypeFieldNumber = 2;
     private global::Webcast.Opendata.ScoreType scoreType_ = global::Webcast.Opendata.ScoreType.Gift;
     public global::Webcast.Opendata.ScoreType ScoreType {
@@ -2602,8 +2500,6 @@ namespace Webcast.Opendata {
     public SelfDisciplineInfo Clone() {
       return new SelfDisciplineInfo(this);
     }
-
-    /// <summary>Field number for the "target_list" field.</summary>
     public const int TargetListFieldNumber = 1;
     private static readonly pb::FieldCodec<string> _repeated_targetList_codec
         = pb::FieldCodec.ForString(10);
@@ -2611,8 +2507,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> TargetList {
       get { return targetList_; }
     }
-
-    /// <summary>Field number for the "current_target" field.</summary>
     public const int CurrentTargetFieldNumber = 2;
     private string currentTarget_ = "";
     public string CurrentTarget {
@@ -2621,8 +2515,6 @@ namespace Webcast.Opendata {
         currentTarget_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "target_icon_uri" field.</summary>
     public const int TargetIconUriFieldNumber = 3;
     private string targetIconUri_ = "";
     public string TargetIconUri {
@@ -2631,8 +2523,6 @@ namespace Webcast.Opendata {
         targetIconUri_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 4;
     private string text_ = "";
     public string Text {
@@ -2641,8 +2531,6 @@ namespace Webcast.Opendata {
         text_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "punch_duration" field.</summary>
     public const int PunchDurationFieldNumber = 6;
     private long punchDuration_;
     public long PunchDuration {
@@ -2651,8 +2539,6 @@ namespace Webcast.Opendata {
         punchDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_punch_count" field.</summary>
     public const int RoomPunchCountFieldNumber = 7;
     private string roomPunchCount_ = "";
     public string RoomPunchCount {
@@ -2661,8 +2547,6 @@ namespace Webcast.Opendata {
         roomPunchCount_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "version" field.</summary>
     public const int VersionFieldNumber = 8;
     private long version_;
     public long Version {
@@ -2859,8 +2743,6 @@ namespace Webcast.Opendata {
     public KTVComponentContent Clone() {
       return new KTVComponentContent(this);
     }
-
-    /// <summary>Field number for the "KTVComponentSwitchStatus" field.</summary>
     public const int KTVComponentSwitchStatusFieldNumber = 1;
     private global::Webcast.Opendata.SwitchStatus kTVComponentSwitchStatus_ = global::Webcast.Opendata.SwitchStatus.SwitchUnset;
     public global::Webcast.Opendata.SwitchStatus KTVComponentSwitchStatus {
@@ -2972,8 +2854,6 @@ namespace Webcast.Opendata {
     public GuestLinkContent Clone() {
       return new GuestLinkContent(this);
     }
-
-    /// <summary>Field number for the "link_threshold" field.</summary>
     public const int LinkThresholdFieldNumber = 1;
     private long linkThreshold_;
     public long LinkThreshold {
@@ -2982,8 +2862,6 @@ namespace Webcast.Opendata {
         linkThreshold_ = value;
       }
     }
-
-    /// <summary>Field number for the "call_duration" field.</summary>
     public const int CallDurationFieldNumber = 2;
     private long callDuration_;
     public long CallDuration {
@@ -2992,8 +2870,6 @@ namespace Webcast.Opendata {
         callDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "auto_open" field.</summary>
     public const int AutoOpenFieldNumber = 3;
     private bool autoOpen_;
     public bool AutoOpen {
@@ -3002,8 +2878,6 @@ namespace Webcast.Opendata {
         autoOpen_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_open" field.</summary>
     public const int IsOpenFieldNumber = 4;
     private bool isOpen_;
     public bool IsOpen {
@@ -3012,8 +2886,6 @@ namespace Webcast.Opendata {
         isOpen_ = value;
       }
     }
-
-    /// <summary>Field number for the "enable_setting" field.</summary>
     public const int EnableSettingFieldNumber = 5;
     private bool enableSetting_;
     public bool EnableSetting {

@@ -35,8 +35,6 @@ namespace Webcast.Opendata {
     public LinkmicTeamfightContributors Clone() {
       return new LinkmicTeamfightContributors(this);
     }
-
-    /// <summary>Field number for the "open_ids" field.</summary>
     public const int OpenIdsFieldNumber = 1;
     private static readonly pb::FieldCodec<string> _repeated_openIds_codec
         = pb::FieldCodec.ForString(10);
@@ -141,8 +139,6 @@ namespace Webcast.Opendata {
     public LinkmicTeamfightPlayer Clone() {
       return new LinkmicTeamfightPlayer(this);
     }
-
-    /// <summary>Field number for the "open_id" field.</summary>
     public const int OpenIdFieldNumber = 1;
     private string openId_ = "";
     public string OpenId {
@@ -151,8 +147,6 @@ namespace Webcast.Opendata {
         openId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "score" field.</summary>
     public const int ScoreFieldNumber = 2;
     private long score_;
     public long Score {
@@ -161,8 +155,6 @@ namespace Webcast.Opendata {
         score_ = value;
       }
     }
-
-    /// <summary>Field number for the "score_str" field.</summary>
     public const int ScoreStrFieldNumber = 3;
     private string scoreStr_ = "";
     public string ScoreStr {
@@ -171,8 +163,6 @@ namespace Webcast.Opendata {
         scoreStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "score_fuzzy" field.</summary>
     public const int ScoreFuzzyFieldNumber = 4;
     private string scoreFuzzy_ = "";
     public string ScoreFuzzy {
@@ -181,8 +171,6 @@ namespace Webcast.Opendata {
         scoreFuzzy_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "contributors" field.</summary>
     public const int ContributorsFieldNumber = 5;
     private global::Webcast.Opendata.LinkmicTeamfightContributors contributors_;
     public global::Webcast.Opendata.LinkmicTeamfightContributors Contributors {
@@ -191,8 +179,6 @@ namespace Webcast.Opendata {
         contributors_ = value;
       }
     }
-
-    /// <summary>Field number for the "role" field.</summary>
     public const int RoleFieldNumber = 6;
     private global::Webcast.Opendata.LinkmicTeamfightPlayerRole role_ = global::Webcast.Opendata.LinkmicTeamfightPlayerRole.PlayerRoleNone;
     public global::Webcast.Opendata.LinkmicTeamfightPlayerRole Role {
@@ -388,8 +374,6 @@ namespace Webcast.Opendata {
     public LinkmicTeamfightBonusInfo Clone() {
       return new LinkmicTeamfightBonusInfo(this);
     }
-
-    /// <summary>Field number for the "start_time" field.</summary>
     public const int StartTimeFieldNumber = 1;
     private long startTime_;
     public long StartTime {
@@ -398,8 +382,6 @@ namespace Webcast.Opendata {
         startTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 2;
     private long duration_;
     public long Duration {
@@ -408,8 +390,6 @@ namespace Webcast.Opendata {
         duration_ = value;
       }
     }
-
-    /// <summary>Field number for the "coefficient" field.</summary>
     public const int CoefficientFieldNumber = 3;
     private double coefficient_;
     public double Coefficient {
@@ -549,8 +529,6 @@ namespace Webcast.Opendata {
     public TeamContributorTopList Clone() {
       return new TeamContributorTopList(this);
     }
-
-    /// <summary>Field number for the "user_list" field.</summary>
     public const int UserListFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.User> _repeated_userList_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.User.Parser);
@@ -663,8 +641,6 @@ namespace Webcast.Opendata {
     public LinkmicTeamfightTeamInfo Clone() {
       return new LinkmicTeamfightTeamInfo(this);
     }
-
-    /// <summary>Field number for the "team_id" field.</summary>
     public const int TeamIdFieldNumber = 1;
     private long teamId_;
     public long TeamId {
@@ -673,8 +649,6 @@ namespace Webcast.Opendata {
         teamId_ = value;
       }
     }
-
-    /// <summary>Field number for the "score" field.</summary>
     public const int ScoreFieldNumber = 2;
     private long score_;
     public long Score {
@@ -683,8 +657,6 @@ namespace Webcast.Opendata {
         score_ = value;
       }
     }
-
-    /// <summary>Field number for the "score_str" field.</summary>
     public const int ScoreStrFieldNumber = 3;
     private string scoreStr_ = "";
     public string ScoreStr {
@@ -693,8 +665,6 @@ namespace Webcast.Opendata {
         scoreStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "score_fuzzy" field.</summary>
     public const int ScoreFuzzyFieldNumber = 4;
     private string scoreFuzzy_ = "";
     public string ScoreFuzzy {
@@ -703,8 +673,6 @@ namespace Webcast.Opendata {
         scoreFuzzy_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "contributors" field.</summary>
     public const int ContributorsFieldNumber = 5;
     private global::Webcast.Opendata.LinkmicTeamfightContributors contributors_;
     public global::Webcast.Opendata.LinkmicTeamfightContributors Contributors {
@@ -713,8 +681,6 @@ namespace Webcast.Opendata {
         contributors_ = value;
       }
     }
-
-    /// <summary>Field number for the "players" field.</summary>
     public const int PlayersFieldNumber = 6;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.LinkmicTeamfightPlayer> _repeated_players_codec
         = pb::FieldCodec.ForMessage(50, global::Webcast.Opendata.LinkmicTeamfightPlayer.Parser);
@@ -722,8 +688,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.LinkmicTeamfightPlayer> Players {
       get { return players_; }
     }
-
-    /// <summary>Field number for the "is_score_fuzzy" field.</summary>
     public const int IsScoreFuzzyFieldNumber = 7;
     private bool isScoreFuzzy_;
     public bool IsScoreFuzzy {
@@ -732,8 +696,6 @@ namespace Webcast.Opendata {
         isScoreFuzzy_ = value;
       }
     }
-
-    /// <summary>Field number for the "owner_open_id" field.</summary>
     public const int OwnerOpenIdFieldNumber = 8;
     private string ownerOpenId_ = "";
     public string OwnerOpenId {
@@ -742,8 +704,6 @@ namespace Webcast.Opendata {
         ownerOpenId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "team_id_str" field.</summary>
     public const int TeamIdStrFieldNumber = 9;
     private string teamIdStr_ = "";
     public string TeamIdStr {
@@ -752,8 +712,6 @@ namespace Webcast.Opendata {
         teamIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "bonus_info" field.</summary>
     public const int BonusInfoFieldNumber = 10;
     private global::Webcast.Opendata.LinkmicTeamfightBonusInfo bonusInfo_;
     public global::Webcast.Opendata.LinkmicTeamfightBonusInfo BonusInfo {
@@ -762,8 +720,6 @@ namespace Webcast.Opendata {
         bonusInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "bonus_score" field.</summary>
     public const int BonusScoreFieldNumber = 11;
     private string bonusScore_ = "";
     public string BonusScore {
@@ -772,8 +728,6 @@ namespace Webcast.Opendata {
         bonusScore_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "team_contributor_top_list" field.</summary>
     public const int TeamContributorTopListFieldNumber = 12;
     private global::Webcast.Opendata.TeamContributorTopList teamContributorTopList_;
     public global::Webcast.Opendata.TeamContributorTopList TeamContributorTopList {
@@ -782,8 +736,6 @@ namespace Webcast.Opendata {
         teamContributorTopList_ = value;
       }
     }
-
-    /// <summary>Field number for the "position_list" field.</summary>
     public const int PositionListFieldNumber = 13;
     private static readonly pb::FieldCodec<long> _repeated_positionList_codec
         = pb::FieldCodec.ForInt64(106);
@@ -791,8 +743,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> PositionList {
       get { return positionList_; }
     }
-
-    /// <summary>Field number for the "max_member" field.</summary>
     public const int MaxMemberFieldNumber = 14;
     private long maxMember_;
     public long MaxMember {
@@ -1140,8 +1090,6 @@ namespace Webcast.Opendata {
     public LinkmicTeamfightInfo Clone() {
       return new LinkmicTeamfightInfo(this);
     }
-
-    /// <summary>Field number for the "teamfight_id" field.</summary>
     public const int TeamfightIdFieldNumber = 1;
     private long teamfightId_;
     public long TeamfightId {
@@ -1150,8 +1098,6 @@ namespace Webcast.Opendata {
         teamfightId_ = value;
       }
     }
-
-    /// <summary>Field number for the "teamfight_id_str" field.</summary>
     public const int TeamfightIdStrFieldNumber = 2;
     private string teamfightIdStr_ = "";
     public string TeamfightIdStr {
@@ -1160,8 +1106,6 @@ namespace Webcast.Opendata {
         teamfightIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 3;
     private global::Webcast.Opendata.LinkmicTeamfightType type_ = global::Webcast.Opendata.LinkmicTeamfightType.None;
     public global::Webcast.Opendata.LinkmicTeamfightType Type {
@@ -1170,8 +1114,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 4;
     private global::Webcast.Opendata.LinkmicTeamfightStatus status_ = global::Webcast.Opendata.LinkmicTeamfightStatus.None;
     public global::Webcast.Opendata.LinkmicTeamfightStatus Status {
@@ -1180,8 +1122,6 @@ namespace Webcast.Opendata {
         status_ = value;
       }
     }
-
-    /// <summary>Field number for the "start_time" field.</summary>
     public const int StartTimeFieldNumber = 5;
     private long startTime_;
     public long StartTime {
@@ -1190,8 +1130,6 @@ namespace Webcast.Opendata {
         startTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 6;
     private long duration_;
     public long Duration {
@@ -1200,8 +1138,6 @@ namespace Webcast.Opendata {
         duration_ = value;
       }
     }
-
-    /// <summary>Field number for the "punish_start_time" field.</summary>
     public const int PunishStartTimeFieldNumber = 7;
     private long punishStartTime_;
     public long PunishStartTime {
@@ -1210,8 +1146,6 @@ namespace Webcast.Opendata {
         punishStartTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "punish_duration" field.</summary>
     public const int PunishDurationFieldNumber = 8;
     private long punishDuration_;
     public long PunishDuration {
@@ -1220,8 +1154,6 @@ namespace Webcast.Opendata {
         punishDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "team_infos" field.</summary>
     public const int TeamInfosFieldNumber = 9;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.LinkmicTeamfightTeamInfo> _repeated_teamInfos_codec
         = pb::FieldCodec.ForMessage(74, global::Webcast.Opendata.LinkmicTeamfightTeamInfo.Parser);
@@ -1229,8 +1161,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.LinkmicTeamfightTeamInfo> TeamInfos {
       get { return teamInfos_; }
     }
-
-    /// <summary>Field number for the "win_team_id" field.</summary>
     public const int WinTeamIdFieldNumber = 10;
     private long winTeamId_;
     public long WinTeamId {
@@ -1239,8 +1169,6 @@ namespace Webcast.Opendata {
         winTeamId_ = value;
       }
     }
-
-    /// <summary>Field number for the "current_time_ms" field.</summary>
     public const int CurrentTimeMsFieldNumber = 11;
     private long currentTimeMs_;
     public long CurrentTimeMs {
@@ -1249,8 +1177,6 @@ namespace Webcast.Opendata {
         currentTimeMs_ = value;
       }
     }
-
-    /// <summary>Field number for the "pk_bar_style" field.</summary>
     public const int PkBarStyleFieldNumber = 12;
     private global::Webcast.Opendata.LinkmicTeamfightPKBarStyle pkBarStyle_ = global::Webcast.Opendata.LinkmicTeamfightPKBarStyle.None;
     public global::Webcast.Opendata.LinkmicTeamfightPKBarStyle PkBarStyle {
@@ -1259,8 +1185,6 @@ namespace Webcast.Opendata {
         pkBarStyle_ = value;
       }
     }
-
-    /// <summary>Field number for the "show_start_time" field.</summary>
     public const int ShowStartTimeFieldNumber = 13;
     private long showStartTime_;
     public long ShowStartTime {
@@ -1269,8 +1193,6 @@ namespace Webcast.Opendata {
         showStartTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "initiator_open_id" field.</summary>
     public const int InitiatorOpenIdFieldNumber = 14;
     private long initiatorOpenId_;
     public long InitiatorOpenId {
@@ -1279,8 +1201,6 @@ namespace Webcast.Opendata {
         initiatorOpenId_ = value;
       }
     }
-
-    /// <summary>Field number for the "score_type" field.</summary>
     public const int ScoreTypeFieldNumber = 15;
     private global::Webcast.Opendata.ScoreType scoreType_ = global::Webcast.Opendata.ScoreType.Gift;
     public global::Webcast.Opendata.ScoreType ScoreType {
@@ -1289,8 +1209,6 @@ namespace Webcast.Opendata {
         scoreType_ = value;
       }
     }
-
-    /// <summary>Field number for the "show_duration" field.</summary>
     public const int ShowDurationFieldNumber = 16;
     private long showDuration_;
     public long ShowDuration {
@@ -1299,8 +1217,6 @@ namespace Webcast.Opendata {
         showDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "initiator_anchor_id" field.</summary>
     public const int InitiatorAnchorIdFieldNumber = 17;
     private long initiatorAnchorId_;
     public long InitiatorAnchorId {
@@ -1309,8 +1225,6 @@ namespace Webcast.Opendata {
         initiatorAnchorId_ = value;
       }
     }
-
-    /// <summary>Field number for the "win_team_id_str" field.</summary>
     public const int WinTeamIdStrFieldNumber = 18;
     private string winTeamIdStr_ = "";
     public string WinTeamIdStr {
@@ -1319,8 +1233,6 @@ namespace Webcast.Opendata {
         winTeamIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "dress_id" field.</summary>
     public const int DressIdFieldNumber = 19;
     private string dressId_ = "";
     public string DressId {
@@ -1329,8 +1241,6 @@ namespace Webcast.Opendata {
         dressId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "initiator_anchor_open_id" field.</summary>
     public const int InitiatorAnchorOpenIdFieldNumber = 20;
     private string initiatorAnchorOpenId_ = "";
     public string InitiatorAnchorOpenId {
@@ -1339,8 +1249,6 @@ namespace Webcast.Opendata {
         initiatorAnchorOpenId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "initiator_user_open_id" field.</summary>
     public const int InitiatorUserOpenIdFieldNumber = 21;
     private string initiatorUserOpenId_ = "";
     public string InitiatorUserOpenId {
@@ -1349,8 +1257,6 @@ namespace Webcast.Opendata {
         initiatorUserOpenId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "TeamBattleTeamType" field.</summary>
     public const int TeamBattleTeamTypeFieldNumber = 22;
     private global::Webcast.Opendata.TeamBattleTeamType teamBattleTeamType_ = global::Webcast.Opendata.TeamBattleTeamType.None;
     public global::Webcast.Opendata.TeamBattleTeamType TeamBattleTeamType {
@@ -1359,8 +1265,6 @@ namespace Webcast.Opendata {
         teamBattleTeamType_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_battle_content" field.</summary>
     public const int RoomBattleContentFieldNumber = 100;
     public global::Webcast.Opendata.TeamfightRoomBattleContent RoomBattleContent {
       get { return contentCase_ == ContentOneofCase.RoomBattleContent ? (global::Webcast.Opendata.TeamfightRoomBattleContent) content_ : null; }
@@ -1842,8 +1746,6 @@ namespace Webcast.Opendata {
     public JoinTeamfightInfo Clone() {
       return new JoinTeamfightInfo(this);
     }
-
-    /// <summary>Field number for the "team_id" field.</summary>
     public const int TeamIdFieldNumber = 1;
     private long teamId_;
     public long TeamId {
@@ -1852,8 +1754,6 @@ namespace Webcast.Opendata {
         teamId_ = value;
       }
     }
-
-    /// <summary>Field number for the "team_id_str" field.</summary>
     public const int TeamIdStrFieldNumber = 2;
     private string teamIdStr_ = "";
     public string TeamIdStr {
@@ -1986,8 +1886,6 @@ namespace Webcast.Opendata {
     public RoomBattleProcessInfo Clone() {
       return new RoomBattleProcessInfo(this);
     }
-
-    /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 1;
     private global::Webcast.Opendata.RoomBattleProcessStatus status_ = global::Webcast.Opendata.RoomBattleProcessStatus.Unknown;
     public global::Webcast.Opendata.RoomBattleProcessStatus Status {
@@ -1996,8 +1894,6 @@ namespace Webcast.Opendata {
         status_ = value;
       }
     }
-
-    /// <summary>Field number for the "select_guests_content" field.</summary>
     public const int SelectGuestsContentFieldNumber = 2;
     public global::Webcast.Opendata.RoomBattleProcessSelectGuestsContent SelectGuestsContent {
       get { return contentCase_ == ContentOneofCase.SelectGuestsContent ? (global::Webcast.Opendata.RoomBattleProcessSelectGuestsContent) content_ : null; }
@@ -2006,8 +1902,6 @@ namespace Webcast.Opendata {
         contentCase_ = value == null ? ContentOneofCase.None : ContentOneofCase.SelectGuestsContent;
       }
     }
-
-    /// <summary>Field number for the "waiting_battle_content" field.</summary>
     public const int WaitingBattleContentFieldNumber = 3;
     public global::Webcast.Opendata.RoomBattleProcessWaitingBattleContent WaitingBattleContent {
       get { return contentCase_ == ContentOneofCase.WaitingBattleContent ? (global::Webcast.Opendata.RoomBattleProcessWaitingBattleContent) content_ : null; }
@@ -2184,8 +2078,6 @@ namespace Webcast.Opendata {
     public RoomBattleProcessWaitingReplyContent Clone() {
       return new RoomBattleProcessWaitingReplyContent(this);
     }
-
-    /// <summary>Field number for the "toast" field.</summary>
     public const int ToastFieldNumber = 1;
     private string toast_ = "";
     public string Toast {
@@ -2375,8 +2267,6 @@ namespace Webcast.Opendata {
     public RoomBattleProcessSelectGuestsContent Clone() {
       return new RoomBattleProcessSelectGuestsContent(this);
     }
-
-    /// <summary>Field number for the "guest_infos" field.</summary>
     public const int GuestInfosFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.CrossRoomLinkReplyGuestInfo> _repeated_guestInfos_codec
         = pb::FieldCodec.ForMessage(10, global::Webcast.Opendata.CrossRoomLinkReplyGuestInfo.Parser);
@@ -2477,8 +2367,6 @@ namespace Webcast.Opendata {
     public RoomBattleProcessWaitingBattleContent Clone() {
       return new RoomBattleProcessWaitingBattleContent(this);
     }
-
-    /// <summary>Field number for the "toast" field.</summary>
     public const int ToastFieldNumber = 1;
     private string toast_ = "";
     public string Toast {
@@ -2487,8 +2375,6 @@ namespace Webcast.Opendata {
         toast_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "select_guests_waiting_sec" field.</summary>
     public const int SelectGuestsWaitingSecFieldNumber = 2;
     private long selectGuestsWaitingSec_;
     public long SelectGuestsWaitingSec {
@@ -2614,8 +2500,6 @@ namespace Webcast.Opendata {
     public RoomBattleRoomInfo Clone() {
       return new RoomBattleRoomInfo(this);
     }
-
-    /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     private long id_;
     public long Id {
@@ -2624,8 +2508,6 @@ namespace Webcast.Opendata {
         id_ = value;
       }
     }
-
-    /// <summary>Field number for the "join_status" field.</summary>
     public const int JoinStatusFieldNumber = 2;
     private global::Webcast.Opendata.RoomJoinStatus joinStatus_ = global::Webcast.Opendata.RoomJoinStatus.Normal;
     public global::Webcast.Opendata.RoomJoinStatus JoinStatus {
@@ -2634,8 +2516,6 @@ namespace Webcast.Opendata {
         joinStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "start_operator_open_id" field.</summary>
     public const int StartOperatorOpenIdFieldNumber = 3;
     private string startOperatorOpenId_ = "";
     public string StartOperatorOpenId {
@@ -2783,8 +2663,6 @@ namespace Webcast.Opendata {
     public TeamfightRoomBattleContent Clone() {
       return new TeamfightRoomBattleContent(this);
     }
-
-    /// <summary>Field number for the "room_info_map" field.</summary>
     public const int RoomInfoMapFieldNumber = 1;
     private static readonly pbc::MapField<long, global::Webcast.Opendata.RoomBattleRoomInfo>.Codec _map_roomInfoMap_codec
         = new pbc::MapField<long, global::Webcast.Opendata.RoomBattleRoomInfo>.Codec(pb::FieldCodec.ForInt64(8, 0L), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.RoomBattleRoomInfo.Parser), 10);
@@ -2792,8 +2670,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<long, global::Webcast.Opendata.RoomBattleRoomInfo> RoomInfoMap {
       get { return roomInfoMap_; }
     }
-
-    /// <summary>Field number for the "invite_source" field.</summary>
     public const int InviteSourceFieldNumber = 2;
     private global::Webcast.Opendata.RoomBattleInviteSource inviteSource_ = global::Webcast.Opendata.RoomBattleInviteSource.SourceUnknown;
     public global::Webcast.Opendata.RoomBattleInviteSource InviteSource {
@@ -2802,8 +2678,6 @@ namespace Webcast.Opendata {
         inviteSource_ = value;
       }
     }
-
-    /// <summary>Field number for the "extra" field.</summary>
     public const int ExtraFieldNumber = 3;
     private string extra_ = "";
     public string Extra {
@@ -2812,8 +2686,6 @@ namespace Webcast.Opendata {
         extra_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "room_battle_mode" field.</summary>
     public const int RoomBattleModeFieldNumber = 4;
     private global::Webcast.Opendata.RoomBattleMode roomBattleMode_;
     public global::Webcast.Opendata.RoomBattleMode RoomBattleMode {
@@ -2822,8 +2694,6 @@ namespace Webcast.Opendata {
         roomBattleMode_ = value;
       }
     }
-
-    /// <summary>Field number for the "if_theme_default" field.</summary>
     public const int IfThemeDefaultFieldNumber = 5;
     private string ifThemeDefault_ = "";
     public string IfThemeDefault {
@@ -2832,8 +2702,6 @@ namespace Webcast.Opendata {
         ifThemeDefault_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "theme_chooser_room_id" field.</summary>
     public const int ThemeChooserRoomIdFieldNumber = 6;
     private long themeChooserRoomId_;
     public long ThemeChooserRoomId {
@@ -2842,8 +2710,6 @@ namespace Webcast.Opendata {
         themeChooserRoomId_ = value;
       }
     }
-
-    /// <summary>Field number for the "if_peak_hour" field.</summary>
     public const int IfPeakHourFieldNumber = 7;
     private long ifPeakHour_;
     public long IfPeakHour {
@@ -2852,8 +2718,6 @@ namespace Webcast.Opendata {
         ifPeakHour_ = value;
       }
     }
-
-    /// <summary>Field number for the "anchor_relation_type" field.</summary>
     public const int AnchorRelationTypeFieldNumber = 8;
     private string anchorRelationType_ = "";
     public string AnchorRelationType {
@@ -2862,8 +2726,6 @@ namespace Webcast.Opendata {
         anchorRelationType_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "begin_type" field.</summary>
     public const int BeginTypeFieldNumber = 9;
     private string beginType_ = "";
     public string BeginType {
@@ -3100,8 +2962,6 @@ namespace Webcast.Opendata {
     public RoomBattleDataInfo Clone() {
       return new RoomBattleDataInfo(this);
     }
-
-    /// <summary>Field number for the "room_battle_create_time_ms" field.</summary>
     public const int RoomBattleCreateTimeMsFieldNumber = 1;
     private long roomBattleCreateTimeMs_;
     public long RoomBattleCreateTimeMs {
@@ -3110,8 +2970,6 @@ namespace Webcast.Opendata {
         roomBattleCreateTimeMs_ = value;
       }
     }
-
-    /// <summary>Field number for the "invite_source" field.</summary>
     public const int InviteSourceFieldNumber = 2;
     private global::Webcast.Opendata.RoomBattleInviteSource inviteSource_ = global::Webcast.Opendata.RoomBattleInviteSource.SourceUnknown;
     public global::Webcast.Opendata.RoomBattleInviteSource InviteSource {
@@ -3120,8 +2978,6 @@ namespace Webcast.Opendata {
         inviteSource_ = value;
       }
     }
-
-    /// <summary>Field number for the "to_room_instruction" field.</summary>
     public const int ToRoomInstructionFieldNumber = 3;
     private string toRoomInstruction_ = "";
     public string ToRoomInstruction {
@@ -3262,8 +3118,6 @@ namespace Webcast.Opendata {
     public RoomBattleThemeContent Clone() {
       return new RoomBattleThemeContent(this);
     }
-
-    /// <summary>Field number for the "target_theme_id" field.</summary>
     public const int TargetThemeIdFieldNumber = 1;
     private long targetThemeId_;
     public long TargetThemeId {
@@ -3272,8 +3126,6 @@ namespace Webcast.Opendata {
         targetThemeId_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_battle_theme_list" field.</summary>
     public const int RoomBattleThemeListFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.RoomBattleThemeParam> _repeated_roomBattleThemeList_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.RoomBattleThemeParam.Parser);
@@ -3392,8 +3244,6 @@ namespace Webcast.Opendata {
     public RoomBattleThemeParam Clone() {
       return new RoomBattleThemeParam(this);
     }
-
-    /// <summary>Field number for the "theme_id" field.</summary>
     public const int ThemeIdFieldNumber = 1;
     private long themeId_;
     public long ThemeId {
@@ -3402,8 +3252,6 @@ namespace Webcast.Opendata {
         themeId_ = value;
       }
     }
-
-    /// <summary>Field number for the "theme_type" field.</summary>
     public const int ThemeTypeFieldNumber = 2;
     private global::Webcast.Opendata.RoomBattleThemeType themeType_ = global::Webcast.Opendata.RoomBattleThemeType.Unknown;
     public global::Webcast.Opendata.RoomBattleThemeType ThemeType {
@@ -3412,8 +3260,6 @@ namespace Webcast.Opendata {
         themeType_ = value;
       }
     }
-
-    /// <summary>Field number for the "theme_title" field.</summary>
     public const int ThemeTitleFieldNumber = 3;
     private string themeTitle_ = "";
     public string ThemeTitle {
@@ -3422,8 +3268,6 @@ namespace Webcast.Opendata {
         themeTitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "theme_description" field.</summary>
     public const int ThemeDescriptionFieldNumber = 4;
     private string themeDescription_ = "";
     public string ThemeDescription {
@@ -3585,8 +3429,6 @@ namespace Webcast.Opendata {
     public RoomBattleMode Clone() {
       return new RoomBattleMode(this);
     }
-
-    /// <summary>Field number for the "room_battle_mode_type" field.</summary>
     public const int RoomBattleModeTypeFieldNumber = 1;
     private global::Webcast.Opendata.RoomBattleModeType roomBattleModeType_ = global::Webcast.Opendata.RoomBattleModeType.TypeRoomBattleModeUnknown;
     public global::Webcast.Opendata.RoomBattleModeType RoomBattleModeType {
@@ -3595,8 +3437,6 @@ namespace Webcast.Opendata {
         roomBattleModeType_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_battle_theme_param" field.</summary>
     public const int RoomBattleThemeParamFieldNumber = 100;
     public global::Webcast.Opendata.RoomBattleThemeParam RoomBattleThemeParam {
       get { return battleModeInfoCase_ == BattleModeInfoOneofCase.RoomBattleThemeParam ? (global::Webcast.Opendata.RoomBattleThemeParam) battleModeInfo_ : null; }
@@ -3749,8 +3589,6 @@ namespace Webcast.Opendata {
     public HonorIconContent Clone() {
       return new HonorIconContent(this);
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 1;
     private global::Webcast.Opendata.Image icon_;
     public global::Webcast.Opendata.Image Icon {
@@ -3759,8 +3597,6 @@ namespace Webcast.Opendata {
         icon_ = value;
       }
     }
-
-    /// <summary>Field number for the "icon_title" field.</summary>
     public const int IconTitleFieldNumber = 2;
     private string iconTitle_ = "";
     public string IconTitle {
@@ -3893,8 +3729,6 @@ namespace Webcast.Opendata {
     public GuestHonorInfo Clone() {
       return new GuestHonorInfo(this);
     }
-
-    /// <summary>Field number for the "guest_honor_type" field.</summary>
     public const int GuestHonorTypeFieldNumber = 1;
     private global::Webcast.Opendata.GuestHonorType guestHonorType_ = global::Webcast.Opendata.GuestHonorType.GuestHonorUnknown;
     public global::Webcast.Opendata.GuestHonorType GuestHonorType {
@@ -3903,8 +3737,6 @@ namespace Webcast.Opendata {
         guestHonorType_ = value;
       }
     }
-
-    /// <summary>Field number for the "level" field.</summary>
     public const int LevelFieldNumber = 2;
     private long level_;
     public long Level {
@@ -3913,8 +3745,6 @@ namespace Webcast.Opendata {
         level_ = value;
       }
     }
-
-    /// <summary>Field number for the "sub_level" field.</summary>
     public const int SubLevelFieldNumber = 3;
     private long subLevel_;
     public long SubLevel {
@@ -3923,8 +3753,6 @@ namespace Webcast.Opendata {
         subLevel_ = value;
       }
     }
-
-    /// <summary>Field number for the "icon_list" field.</summary>
     public const int IconListFieldNumber = 4;
     private global::Webcast.Opendata.HonorIconContent iconList_;
     public global::Webcast.Opendata.HonorIconContent IconList {
@@ -4088,8 +3916,6 @@ namespace Webcast.Opendata {
     public TeamfightTeamConfigUser Clone() {
       return new TeamfightTeamConfigUser(this);
     }
-
-    /// <summary>Field number for the "open_id" field.</summary>
     public const int OpenIdFieldNumber = 1;
     private string openId_ = "";
     public string OpenId {
@@ -4098,8 +3924,6 @@ namespace Webcast.Opendata {
         openId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "nick_name" field.</summary>
     public const int NickNameFieldNumber = 2;
     private string nickName_ = "";
     public string NickName {
@@ -4108,8 +3932,6 @@ namespace Webcast.Opendata {
         nickName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "avatar_thumn" field.</summary>
     public const int AvatarThumnFieldNumber = 3;
     private global::Webcast.Opendata.Image avatarThumn_;
     public global::Webcast.Opendata.Image AvatarThumn {
@@ -4256,8 +4078,6 @@ namespace Webcast.Opendata {
     public TeamfightTeamConfig Clone() {
       return new TeamfightTeamConfig(this);
     }
-
-    /// <summary>Field number for the "max_member" field.</summary>
     public const int MaxMemberFieldNumber = 1;
     private long maxMember_;
     public long MaxMember {
@@ -4266,8 +4086,6 @@ namespace Webcast.Opendata {
         maxMember_ = value;
       }
     }
-
-    /// <summary>Field number for the "guest_list" field.</summary>
     public const int GuestListFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.TeamfightTeamConfigUser> _repeated_guestList_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.TeamfightTeamConfigUser.Parser);
@@ -4386,8 +4204,6 @@ namespace Webcast.Opendata {
     public TeamfightCustomTeamConfig Clone() {
       return new TeamfightCustomTeamConfig(this);
     }
-
-    /// <summary>Field number for the "anchor_involved" field.</summary>
     public const int AnchorInvolvedFieldNumber = 1;
     private bool anchorInvolved_;
     public bool AnchorInvolved {
@@ -4396,8 +4212,6 @@ namespace Webcast.Opendata {
         anchorInvolved_ = value;
       }
     }
-
-    /// <summary>Field number for the "team_config_map" field.</summary>
     public const int TeamConfigMapFieldNumber = 2;
     private static readonly pbc::MapField<long, global::Webcast.Opendata.TeamfightTeamConfig>.Codec _map_teamConfigMap_codec
         = new pbc::MapField<long, global::Webcast.Opendata.TeamfightTeamConfig>.Codec(pb::FieldCodec.ForInt64(8, 0L), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.TeamfightTeamConfig.Parser), 18);
@@ -4405,8 +4219,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<long, global::Webcast.Opendata.TeamfightTeamConfig> TeamConfigMap {
       get { return teamConfigMap_; }
     }
-
-    /// <summary>Field number for the "anchor_info" field.</summary>
     public const int AnchorInfoFieldNumber = 3;
     private global::Webcast.Opendata.TeamfightTeamConfigUser anchorInfo_;
     public global::Webcast.Opendata.TeamfightTeamConfigUser AnchorInfo {
@@ -4415,8 +4227,6 @@ namespace Webcast.Opendata {
         anchorInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "default_team_type" field.</summary>
     public const int DefaultTeamTypeFieldNumber = 4;
     private global::Webcast.Opendata.TeamBattleTeamType defaultTeamType_ = global::Webcast.Opendata.TeamBattleTeamType.None;
     public global::Webcast.Opendata.TeamBattleTeamType DefaultTeamType {

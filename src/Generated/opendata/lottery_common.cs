@@ -45,8 +45,6 @@ namespace Webcast.Opendata {
     public LotteryUserCondition Clone() {
       return new LotteryUserCondition(this);
     }
-
-    /// <summary>Field number for the "is_watching" field.</summary>
     public const int IsWatchingFieldNumber = 1;
     private bool isWatching_;
     public bool IsWatching {
@@ -55,8 +53,6 @@ namespace Webcast.Opendata {
         isWatching_ = value;
       }
     }
-
-    /// <summary>Field number for the "has_command" field.</summary>
     public const int HasCommandFieldNumber = 2;
     private bool hasCommand_;
     public bool HasCommand {
@@ -65,8 +61,6 @@ namespace Webcast.Opendata {
         hasCommand_ = value;
       }
     }
-
-    /// <summary>Field number for the "has_follow" field.</summary>
     public const int HasFollowFieldNumber = 3;
     private bool hasFollow_;
     public bool HasFollow {
@@ -75,8 +69,6 @@ namespace Webcast.Opendata {
         hasFollow_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_fansclub_member" field.</summary>
     public const int IsFansclubMemberFieldNumber = 4;
     private bool isFansclubMember_;
     public bool IsFansclubMember {
@@ -85,8 +77,6 @@ namespace Webcast.Opendata {
         isFansclubMember_ = value;
       }
     }
-
-    /// <summary>Field number for the "has_gift" field.</summary>
     public const int HasGiftFieldNumber = 5;
     private bool hasGift_;
     public bool HasGift {
@@ -95,8 +85,6 @@ namespace Webcast.Opendata {
         hasGift_ = value;
       }
     }
-
-    /// <summary>Field number for the "fans_level" field.</summary>
     public const int FansLevelFieldNumber = 6;
     private long fansLevel_;
     public long FansLevel {
@@ -105,8 +93,6 @@ namespace Webcast.Opendata {
         fansLevel_ = value;
       }
     }
-
-    /// <summary>Field number for the "fansclub_status_active" field.</summary>
     public const int FansclubStatusActiveFieldNumber = 7;
     private bool fansclubStatusActive_;
     public bool FansclubStatusActive {
@@ -115,8 +101,6 @@ namespace Webcast.Opendata {
         fansclubStatusActive_ = value;
       }
     }
-
-    /// <summary>Field number for the "has_shared" field.</summary>
     public const int HasSharedFieldNumber = 8;
     private bool hasShared_;
     public bool HasShared {
@@ -125,8 +109,6 @@ namespace Webcast.Opendata {
         hasShared_ = value;
       }
     }
-
-    /// <summary>Field number for the "has_help_wish" field.</summary>
     public const int HasHelpWishFieldNumber = 9;
     private bool hasHelpWish_;
     public bool HasHelpWish {
@@ -135,8 +117,6 @@ namespace Webcast.Opendata {
         hasHelpWish_ = value;
       }
     }
-
-    /// <summary>Field number for the "has_activated" field.</summary>
     public const int HasActivatedFieldNumber = 10;
     private bool hasActivated_;
     public bool HasActivated {
@@ -145,8 +125,6 @@ namespace Webcast.Opendata {
         hasActivated_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_subscribe_member" field.</summary>
     public const int IsSubscribeMemberFieldNumber = 11;
     private bool isSubscribeMember_;
     public bool IsSubscribeMember {
@@ -419,8 +397,6 @@ namespace Webcast.Opendata {
     public LotteryUserCustomizedCondition Clone() {
       return new LotteryUserCustomizedCondition(this);
     }
-
-    /// <summary>Field number for the "condition_type" field.</summary>
     public const int ConditionTypeFieldNumber = 1;
     private int conditionType_;
     public int ConditionType {
@@ -429,8 +405,6 @@ namespace Webcast.Opendata {
         conditionType_ = value;
       }
     }
-
-    /// <summary>Field number for the "can_participate" field.</summary>
     public const int CanParticipateFieldNumber = 2;
     private bool canParticipate_;
     public bool CanParticipate {
@@ -439,8 +413,6 @@ namespace Webcast.Opendata {
         canParticipate_ = value;
       }
     }
-
-    /// <summary>Field number for the "reject_desc" field.</summary>
     public const int RejectDescFieldNumber = 3;
     private string rejectDesc_ = "";
     public string RejectDesc {
@@ -449,8 +421,6 @@ namespace Webcast.Opendata {
         rejectDesc_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "has_meet_condition" field.</summary>
     public const int HasMeetConditionFieldNumber = 4;
     private bool hasMeetCondition_;
     public bool HasMeetCondition {
@@ -459,8 +429,6 @@ namespace Webcast.Opendata {
         hasMeetCondition_ = value;
       }
     }
-
-    /// <summary>Field number for the "guide_text" field.</summary>
     public const int GuideTextFieldNumber = 5;
     private string guideText_ = "";
     public string GuideText {
@@ -469,8 +437,6 @@ namespace Webcast.Opendata {
         guideText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "guide_schema" field.</summary>
     public const int GuideSchemaFieldNumber = 6;
     private string guideSchema_ = "";
     public string GuideSchema {
@@ -662,8 +628,6 @@ namespace Webcast.Opendata {
     public CandidateUser Clone() {
       return new CandidateUser(this);
     }
-
-    /// <summary>Field number for the "user_open_id" field.</summary>
     public const int UserOpenIdFieldNumber = 1;
     private string userOpenId_ = "";
     public string UserOpenId {
@@ -672,8 +636,6 @@ namespace Webcast.Opendata {
         userOpenId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "user_union_id" field.</summary>
     public const int UserUnionIdFieldNumber = 2;
     private string userUnionId_ = "";
     public string UserUnionId {
@@ -682,8 +644,6 @@ namespace Webcast.Opendata {
         userUnionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "user_name" field.</summary>
     public const int UserNameFieldNumber = 3;
     private string userName_ = "";
     public string UserName {
@@ -692,8 +652,6 @@ namespace Webcast.Opendata {
         userName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "avatar_url" field.</summary>
     public const int AvatarUrlFieldNumber = 4;
     private string avatarUrl_ = "";
     public string AvatarUrl {
@@ -702,8 +660,6 @@ namespace Webcast.Opendata {
         avatarUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "sec_user_id" field.</summary>
     public const int SecUserIdFieldNumber = 5;
     private string secUserId_ = "";
     public string SecUserId {
@@ -894,8 +850,6 @@ namespace Webcast.Opendata {
     public LotteryDefaultConfig Clone() {
       return new LotteryDefaultConfig(this);
     }
-
-    /// <summary>Field number for the "count_down" field.</summary>
     public const int CountDownFieldNumber = 1;
     private long countDown_;
     public long CountDown {
@@ -904,8 +858,6 @@ namespace Webcast.Opendata {
         countDown_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_num" field.</summary>
     public const int UserNumFieldNumber = 2;
     private long userNum_;
     public long UserNum {
@@ -914,8 +866,6 @@ namespace Webcast.Opendata {
         userNum_ = value;
       }
     }
-
-    /// <summary>Field number for the "prize_count" field.</summary>
     public const int PrizeCountFieldNumber = 3;
     private long prizeCount_;
     public long PrizeCount {
@@ -924,8 +874,6 @@ namespace Webcast.Opendata {
         prizeCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_id" field.</summary>
     public const int GiftIdFieldNumber = 4;
     private long giftId_;
     public long GiftId {
@@ -934,8 +882,6 @@ namespace Webcast.Opendata {
         giftId_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_count" field.</summary>
     public const int GiftCountFieldNumber = 5;
     private long giftCount_;
     public long GiftCount {
@@ -944,8 +890,6 @@ namespace Webcast.Opendata {
         giftCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_first_lottery" field.</summary>
     public const int IsFirstLotteryFieldNumber = 6;
     private long isFirstLottery_;
     public long IsFirstLottery {
@@ -954,8 +898,6 @@ namespace Webcast.Opendata {
         isFirstLottery_ = value;
       }
     }
-
-    /// <summary>Field number for the "command" field.</summary>
     public const int CommandFieldNumber = 7;
     private string command_ = "";
     public string Command {
@@ -964,8 +906,6 @@ namespace Webcast.Opendata {
         command_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "prize_name" field.</summary>
     public const int PrizeNameFieldNumber = 8;
     private string prizeName_ = "";
     public string PrizeName {
@@ -974,8 +914,6 @@ namespace Webcast.Opendata {
         prizeName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "condition_types" field.</summary>
     public const int ConditionTypesFieldNumber = 9;
     private static readonly pb::FieldCodec<int> _repeated_conditionTypes_codec
         = pb::FieldCodec.ForInt32(74);
@@ -983,8 +921,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<int> ConditionTypes {
       get { return conditionTypes_; }
     }
-
-    /// <summary>Field number for the "prize_average" field.</summary>
     public const int PrizeAverageFieldNumber = 10;
     private long prizeAverage_;
     public long PrizeAverage {
@@ -993,8 +929,6 @@ namespace Webcast.Opendata {
         prizeAverage_ = value;
       }
     }
-
-    /// <summary>Field number for the "prize_description" field.</summary>
     public const int PrizeDescriptionFieldNumber = 11;
     private string prizeDescription_ = "";
     public string PrizeDescription {
@@ -1003,8 +937,6 @@ namespace Webcast.Opendata {
         prizeDescription_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "min_fans_level" field.</summary>
     public const int MinFansLevelFieldNumber = 12;
     private long minFansLevel_;
     public long MinFansLevel {
@@ -1013,8 +945,6 @@ namespace Webcast.Opendata {
         minFansLevel_ = value;
       }
     }
-
-    /// <summary>Field number for the "phone_num" field.</summary>
     public const int PhoneNumFieldNumber = 13;
     private string phoneNum_ = "";
     public string PhoneNum {
@@ -1023,8 +953,6 @@ namespace Webcast.Opendata {
         phoneNum_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "bytepay_voucher_switcher" field.</summary>
     public const int BytepayVoucherSwitcherFieldNumber = 14;
     private long bytepayVoucherSwitcher_;
     public long BytepayVoucherSwitcher {
@@ -1033,8 +961,6 @@ namespace Webcast.Opendata {
         bytepayVoucherSwitcher_ = value;
       }
     }
-
-    /// <summary>Field number for the "send_type" field.</summary>
     public const int SendTypeFieldNumber = 15;
     private global::Webcast.Opendata.LotterySendType sendType_ = global::Webcast.Opendata.LotterySendType.Unknown;
     public global::Webcast.Opendata.LotterySendType SendType {
@@ -1043,8 +969,6 @@ namespace Webcast.Opendata {
         sendType_ = value;
       }
     }
-
-    /// <summary>Field number for the "regularly_config" field.</summary>
     public const int RegularlyConfigFieldNumber = 16;
     private global::Webcast.Opendata.LotteryRegularlyConfig regularlyConfig_;
     public global::Webcast.Opendata.LotteryRegularlyConfig RegularlyConfig {
@@ -1053,8 +977,6 @@ namespace Webcast.Opendata {
         regularlyConfig_ = value;
       }
     }
-
-    /// <summary>Field number for the "count_down_v2" field.</summary>
     public const int CountDownV2FieldNumber = 101;
     private long countDownV2_;
     public long CountDownV2 {
@@ -1063,8 +985,6 @@ namespace Webcast.Opendata {
         countDownV2_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_num_v2" field.</summary>
     public const int UserNumV2FieldNumber = 102;
     private long userNumV2_;
     public long UserNumV2 {
@@ -1073,8 +993,6 @@ namespace Webcast.Opendata {
         userNumV2_ = value;
       }
     }
-
-    /// <summary>Field number for the "prize_average_v2" field.</summary>
     public const int PrizeAverageV2FieldNumber = 103;
     private long prizeAverageV2_;
     public long PrizeAverageV2 {
@@ -1083,8 +1001,6 @@ namespace Webcast.Opendata {
         prizeAverageV2_ = value;
       }
     }
-
-    /// <summary>Field number for the "min_fans_level_v2" field.</summary>
     public const int MinFansLevelV2FieldNumber = 104;
     private long minFansLevelV2_;
     public long MinFansLevelV2 {
@@ -1499,8 +1415,6 @@ namespace Webcast.Opendata {
     public GiftInfo Clone() {
       return new GiftInfo(this);
     }
-
-    /// <summary>Field number for the "gift_id" field.</summary>
     public const int GiftIdFieldNumber = 1;
     private long giftId_;
     public long GiftId {
@@ -1509,8 +1423,6 @@ namespace Webcast.Opendata {
         giftId_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_name" field.</summary>
     public const int GiftNameFieldNumber = 2;
     private string giftName_ = "";
     public string GiftName {
@@ -1519,8 +1431,6 @@ namespace Webcast.Opendata {
         giftName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "gift_img_url" field.</summary>
     public const int GiftImgUrlFieldNumber = 3;
     private string giftImgUrl_ = "";
     public string GiftImgUrl {
@@ -1529,8 +1439,6 @@ namespace Webcast.Opendata {
         giftImgUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "diamond_count" field.</summary>
     public const int DiamondCountFieldNumber = 4;
     private long diamondCount_;
     public long DiamondCount {
@@ -1689,8 +1597,6 @@ namespace Webcast.Opendata {
     public CustomizableOption Clone() {
       return new CustomizableOption(this);
     }
-
-    /// <summary>Field number for the "fixed_option" field.</summary>
     public const int FixedOptionFieldNumber = 1;
     private static readonly pb::FieldCodec<long> _repeated_fixedOption_codec
         = pb::FieldCodec.ForInt64(10);
@@ -1698,8 +1604,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> FixedOption {
       get { return fixedOption_; }
     }
-
-    /// <summary>Field number for the "upper_limit" field.</summary>
     public const int UpperLimitFieldNumber = 2;
     private long upperLimit_;
     public long UpperLimit {
@@ -1708,8 +1612,6 @@ namespace Webcast.Opendata {
         upperLimit_ = value;
       }
     }
-
-    /// <summary>Field number for the "lower_limit" field.</summary>
     public const int LowerLimitFieldNumber = 3;
     private long lowerLimit_;
     public long LowerLimit {
@@ -1718,8 +1620,6 @@ namespace Webcast.Opendata {
         lowerLimit_ = value;
       }
     }
-
-    /// <summary>Field number for the "support_custom_input" field.</summary>
     public const int SupportCustomInputFieldNumber = 4;
     private bool supportCustomInput_;
     public bool SupportCustomInput {
@@ -1899,8 +1799,6 @@ namespace Webcast.Opendata {
     public LotteryConfig Clone() {
       return new LotteryConfig(this);
     }
-
-    /// <summary>Field number for the "count_downs" field.</summary>
     public const int CountDownsFieldNumber = 3;
     private static readonly pb::FieldCodec<long> _repeated_countDowns_codec
         = pb::FieldCodec.ForInt64(26);
@@ -1908,8 +1806,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> CountDowns {
       get { return countDowns_; }
     }
-
-    /// <summary>Field number for the "user_nums" field.</summary>
     public const int UserNumsFieldNumber = 1;
     private static readonly pb::FieldCodec<long> _repeated_userNums_codec
         = pb::FieldCodec.ForInt64(10);
@@ -1917,8 +1813,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> UserNums {
       get { return userNums_; }
     }
-
-    /// <summary>Field number for the "prize_counts" field.</summary>
     public const int PrizeCountsFieldNumber = 2;
     private static readonly pb::FieldCodec<long> _repeated_prizeCounts_codec
         = pb::FieldCodec.ForInt64(18);
@@ -1926,8 +1820,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> PrizeCounts {
       get { return prizeCounts_; }
     }
-
-    /// <summary>Field number for the "default_config" field.</summary>
     public const int DefaultConfigFieldNumber = 4;
     private global::Webcast.Opendata.LotteryDefaultConfig defaultConfig_;
     public global::Webcast.Opendata.LotteryDefaultConfig DefaultConfig {
@@ -1936,8 +1828,6 @@ namespace Webcast.Opendata {
         defaultConfig_ = value;
       }
     }
-
-    /// <summary>Field number for the "prize_type" field.</summary>
     public const int PrizeTypeFieldNumber = 5;
     private int prizeType_;
     public int PrizeType {
@@ -1946,8 +1836,6 @@ namespace Webcast.Opendata {
         prizeType_ = value;
       }
     }
-
-    /// <summary>Field number for the "prize_name" field.</summary>
     public const int PrizeNameFieldNumber = 6;
     private string prizeName_ = "";
     public string PrizeName {
@@ -1956,8 +1844,6 @@ namespace Webcast.Opendata {
         prizeName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "user_condition_types" field.</summary>
     public const int UserConditionTypesFieldNumber = 7;
     private static readonly pb::FieldCodec<int> _repeated_userConditionTypes_codec
         = pb::FieldCodec.ForInt32(58);
@@ -1965,8 +1851,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<int> UserConditionTypes {
       get { return userConditionTypes_; }
     }
-
-    /// <summary>Field number for the "lottery_condition_types" field.</summary>
     public const int LotteryConditionTypesFieldNumber = 8;
     private static readonly pb::FieldCodec<int> _repeated_lotteryConditionTypes_codec
         = pb::FieldCodec.ForInt32(66);
@@ -1974,8 +1858,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<int> LotteryConditionTypes {
       get { return lotteryConditionTypes_; }
     }
-
-    /// <summary>Field number for the "gift_info_list" field.</summary>
     public const int GiftInfoListFieldNumber = 9;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.GiftInfo> _repeated_giftInfoList_codec
         = pb::FieldCodec.ForMessage(74, global::Webcast.Opendata.GiftInfo.Parser);
@@ -1983,8 +1865,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.GiftInfo> GiftInfoList {
       get { return giftInfoList_; }
     }
-
-    /// <summary>Field number for the "gift_counts" field.</summary>
     public const int GiftCountsFieldNumber = 10;
     private static readonly pb::FieldCodec<long> _repeated_giftCounts_codec
         = pb::FieldCodec.ForInt64(82);
@@ -1992,8 +1872,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> GiftCounts {
       get { return giftCounts_; }
     }
-
-    /// <summary>Field number for the "white_list" field.</summary>
     public const int WhiteListFieldNumber = 11;
     private static readonly pb::FieldCodec<long> _repeated_whiteList_codec
         = pb::FieldCodec.ForInt64(90);
@@ -2001,8 +1879,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> WhiteList {
       get { return whiteList_; }
     }
-
-    /// <summary>Field number for the "black_list" field.</summary>
     public const int BlackListFieldNumber = 12;
     private static readonly pb::FieldCodec<long> _repeated_blackList_codec
         = pb::FieldCodec.ForInt64(98);
@@ -2010,8 +1886,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> BlackList {
       get { return blackList_; }
     }
-
-    /// <summary>Field number for the "enable" field.</summary>
     public const int EnableFieldNumber = 13;
     private long enable_;
     public long Enable {
@@ -2020,8 +1894,6 @@ namespace Webcast.Opendata {
         enable_ = value;
       }
     }
-
-    /// <summary>Field number for the "prize_averages" field.</summary>
     public const int PrizeAveragesFieldNumber = 14;
     private static readonly pb::FieldCodec<long> _repeated_prizeAverages_codec
         = pb::FieldCodec.ForInt64(114);
@@ -2029,8 +1901,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> PrizeAverages {
       get { return prizeAverages_; }
     }
-
-    /// <summary>Field number for the "lottery_config_type" field.</summary>
     public const int LotteryConfigTypeFieldNumber = 15;
     private long lotteryConfigType_;
     public long LotteryConfigType {
@@ -2039,8 +1909,6 @@ namespace Webcast.Opendata {
         lotteryConfigType_ = value;
       }
     }
-
-    /// <summary>Field number for the "prize_description" field.</summary>
     public const int PrizeDescriptionFieldNumber = 16;
     private string prizeDescription_ = "";
     public string PrizeDescription {
@@ -2049,8 +1917,6 @@ namespace Webcast.Opendata {
         prizeDescription_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "fans_level_config_list" field.</summary>
     public const int FansLevelConfigListFieldNumber = 17;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.LotteryFansLevelConfig> _repeated_fansLevelConfigList_codec
         = pb::FieldCodec.ForMessage(138, global::Webcast.Opendata.LotteryFansLevelConfig.Parser);
@@ -2058,8 +1924,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.LotteryFansLevelConfig> FansLevelConfigList {
       get { return fansLevelConfigList_; }
     }
-
-    /// <summary>Field number for the "account_scores" field.</summary>
     public const int AccountScoresFieldNumber = 18;
     private long accountScores_;
     public long AccountScores {
@@ -2068,8 +1932,6 @@ namespace Webcast.Opendata {
         accountScores_ = value;
       }
     }
-
-    /// <summary>Field number for the "need_recharge_amount" field.</summary>
     public const int NeedRechargeAmountFieldNumber = 19;
     private long needRechargeAmount_;
     public long NeedRechargeAmount {
@@ -2078,8 +1940,6 @@ namespace Webcast.Opendata {
         needRechargeAmount_ = value;
       }
     }
-
-    /// <summary>Field number for the "recharge_switch" field.</summary>
     public const int RechargeSwitchFieldNumber = 20;
     private bool rechargeSwitch_;
     public bool RechargeSwitch {
@@ -2088,8 +1948,6 @@ namespace Webcast.Opendata {
         rechargeSwitch_ = value;
       }
     }
-
-    /// <summary>Field number for the "expand_activity_info_list" field.</summary>
     public const int ExpandActivityInfoListFieldNumber = 21;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.LotteryExpandActivityInfo> _repeated_expandActivityInfoList_codec
         = pb::FieldCodec.ForMessage(170, global::Webcast.Opendata.LotteryExpandActivityInfo.Parser);
@@ -2097,8 +1955,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.LotteryExpandActivityInfo> ExpandActivityInfoList {
       get { return expandActivityInfoList_; }
     }
-
-    /// <summary>Field number for the "send_counts" field.</summary>
     public const int SendCountsFieldNumber = 22;
     private static readonly pb::FieldCodec<long> _repeated_sendCounts_codec
         = pb::FieldCodec.ForInt64(178);
@@ -2106,8 +1962,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> SendCounts {
       get { return sendCounts_; }
     }
-
-    /// <summary>Field number for the "send_interval" field.</summary>
     public const int SendIntervalFieldNumber = 23;
     private static readonly pb::FieldCodec<long> _repeated_sendInterval_codec
         = pb::FieldCodec.ForInt64(186);
@@ -2115,8 +1969,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> SendInterval {
       get { return sendInterval_; }
     }
-
-    /// <summary>Field number for the "support_launch_task" field.</summary>
     public const int SupportLaunchTaskFieldNumber = 26;
     private bool supportLaunchTask_;
     public bool SupportLaunchTask {
@@ -2125,8 +1977,6 @@ namespace Webcast.Opendata {
         supportLaunchTask_ = value;
       }
     }
-
-    /// <summary>Field number for the "used_count" field.</summary>
     public const int UsedCountFieldNumber = 27;
     private int usedCount_;
     public int UsedCount {
@@ -2135,8 +1985,6 @@ namespace Webcast.Opendata {
         usedCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "daily_count_limit" field.</summary>
     public const int DailyCountLimitFieldNumber = 28;
     private int dailyCountLimit_;
     public int DailyCountLimit {
@@ -2145,8 +1993,6 @@ namespace Webcast.Opendata {
         dailyCountLimit_ = value;
       }
     }
-
-    /// <summary>Field number for the "customized_condition_types" field.</summary>
     public const int CustomizedConditionTypesFieldNumber = 50;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.CustomizedCondition> _repeated_customizedConditionTypes_codec
         = pb::FieldCodec.ForMessage(402, global::Webcast.Opendata.CustomizedCondition.Parser);
@@ -2154,8 +2000,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.CustomizedCondition> CustomizedConditionTypes {
       get { return customizedConditionTypes_; }
     }
-
-    /// <summary>Field number for the "user_nums_v2" field.</summary>
     public const int UserNumsV2FieldNumber = 101;
     private global::Webcast.Opendata.CustomizableOption userNumsV2_;
     public global::Webcast.Opendata.CustomizableOption UserNumsV2 {
@@ -2164,8 +2008,6 @@ namespace Webcast.Opendata {
         userNumsV2_ = value;
       }
     }
-
-    /// <summary>Field number for the "count_downs_v2" field.</summary>
     public const int CountDownsV2FieldNumber = 102;
     private static readonly pb::FieldCodec<long> _repeated_countDownsV2_codec
         = pb::FieldCodec.ForInt64(818);
@@ -2173,8 +2015,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> CountDownsV2 {
       get { return countDownsV2_; }
     }
-
-    /// <summary>Field number for the "prize_averages_v2" field.</summary>
     public const int PrizeAveragesV2FieldNumber = 103;
     private global::Webcast.Opendata.CustomizableOption prizeAveragesV2_;
     public global::Webcast.Opendata.CustomizableOption PrizeAveragesV2 {
@@ -2183,8 +2023,6 @@ namespace Webcast.Opendata {
         prizeAveragesV2_ = value;
       }
     }
-
-    /// <summary>Field number for the "fans_level_config_list_v2" field.</summary>
     public const int FansLevelConfigListV2FieldNumber = 104;
     private global::Webcast.Opendata.CustomizableOption fansLevelConfigListV2_;
     public global::Webcast.Opendata.CustomizableOption FansLevelConfigListV2 {
@@ -2700,8 +2538,6 @@ namespace Webcast.Opendata {
     public CustomizedCondition Clone() {
       return new CustomizedCondition(this);
     }
-
-    /// <summary>Field number for the "condition_type" field.</summary>
     public const int ConditionTypeFieldNumber = 1;
     private int conditionType_;
     public int ConditionType {
@@ -2710,8 +2546,6 @@ namespace Webcast.Opendata {
         conditionType_ = value;
       }
     }
-
-    /// <summary>Field number for the "description" field.</summary>
     public const int DescriptionFieldNumber = 2;
     private string description_ = "";
     public string Description {
@@ -2720,8 +2554,6 @@ namespace Webcast.Opendata {
         description_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "remarks" field.</summary>
     public const int RemarksFieldNumber = 3;
     private string remarks_ = "";
     public string Remarks {
@@ -2730,8 +2562,6 @@ namespace Webcast.Opendata {
         remarks_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "count_downs" field.</summary>
     public const int CountDownsFieldNumber = 4;
     private static readonly pb::FieldCodec<long> _repeated_countDowns_codec
         = pb::FieldCodec.ForInt64(34);
@@ -2739,8 +2569,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> CountDowns {
       get { return countDowns_; }
     }
-
-    /// <summary>Field number for the "biz_info" field.</summary>
     public const int BizInfoFieldNumber = 50;
     private string bizInfo_ = "";
     public string BizInfo {
@@ -2909,8 +2737,6 @@ namespace Webcast.Opendata {
     public LotteryRewardDetail Clone() {
       return new LotteryRewardDetail(this);
     }
-
-    /// <summary>Field number for the "prize_type" field.</summary>
     public const int PrizeTypeFieldNumber = 1;
     private long prizeType_;
     public long PrizeType {
@@ -2919,8 +2745,6 @@ namespace Webcast.Opendata {
         prizeType_ = value;
       }
     }
-
-    /// <summary>Field number for the "prize_name" field.</summary>
     public const int PrizeNameFieldNumber = 2;
     private string prizeName_ = "";
     public string PrizeName {
@@ -2929,8 +2753,6 @@ namespace Webcast.Opendata {
         prizeName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "grant_count" field.</summary>
     public const int GrantCountFieldNumber = 3;
     private long grantCount_;
     public long GrantCount {
@@ -2939,8 +2761,6 @@ namespace Webcast.Opendata {
         grantCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "expire_time" field.</summary>
     public const int ExpireTimeFieldNumber = 4;
     private long expireTime_;
     public long ExpireTime {
@@ -3104,8 +2924,6 @@ namespace Webcast.Opendata {
     public LotteryExpandActivityInfo Clone() {
       return new LotteryExpandActivityInfo(this);
     }
-
-    /// <summary>Field number for the "biz_id" field.</summary>
     public const int BizIdFieldNumber = 1;
     private long bizId_;
     public long BizId {
@@ -3114,8 +2932,6 @@ namespace Webcast.Opendata {
         bizId_ = value;
       }
     }
-
-    /// <summary>Field number for the "expand_activity_id" field.</summary>
     public const int ExpandActivityIdFieldNumber = 2;
     private string expandActivityId_ = "";
     public string ExpandActivityId {
@@ -3124,8 +2940,6 @@ namespace Webcast.Opendata {
         expandActivityId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "rule_text" field.</summary>
     public const int RuleTextFieldNumber = 3;
     private string ruleText_ = "";
     public string RuleText {
@@ -3134,8 +2948,6 @@ namespace Webcast.Opendata {
         ruleText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "tips_text" field.</summary>
     public const int TipsTextFieldNumber = 4;
     private string tipsText_ = "";
     public string TipsText {
@@ -3144,8 +2956,6 @@ namespace Webcast.Opendata {
         tipsText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "expand_lucky_count" field.</summary>
     public const int ExpandLuckyCountFieldNumber = 5;
     private long expandLuckyCount_;
     public long ExpandLuckyCount {
@@ -3154,8 +2964,6 @@ namespace Webcast.Opendata {
         expandLuckyCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "expand_grant_count" field.</summary>
     public const int ExpandGrantCountFieldNumber = 6;
     private long expandGrantCount_;
     public long ExpandGrantCount {
@@ -3164,8 +2972,6 @@ namespace Webcast.Opendata {
         expandGrantCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "extra" field.</summary>
     public const int ExtraFieldNumber = 7;
     private static readonly pbc::MapField<string, string>.Codec _map_extra_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 58);
@@ -3173,8 +2979,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, string> Extra {
       get { return extra_; }
     }
-
-    /// <summary>Field number for the "extra_gift_bag" field.</summary>
     public const int ExtraGiftBagFieldNumber = 10;
     private string extraGiftBag_ = "";
     public string ExtraGiftBag {
@@ -3183,8 +2987,6 @@ namespace Webcast.Opendata {
         extraGiftBag_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "bytepay_voucher_switcher" field.</summary>
     public const int BytepayVoucherSwitcherFieldNumber = 11;
     private long bytepayVoucherSwitcher_;
     public long BytepayVoucherSwitcher {
@@ -3413,8 +3215,6 @@ namespace Webcast.Opendata {
     public ExpandLotteryConfig Clone() {
       return new ExpandLotteryConfig(this);
     }
-
-    /// <summary>Field number for the "expand_prize_type" field.</summary>
     public const int ExpandPrizeTypeFieldNumber = 1;
     private long expandPrizeType_;
     public long ExpandPrizeType {
@@ -3524,8 +3324,6 @@ namespace Webcast.Opendata {
     public LotteryFansLevelConfig Clone() {
       return new LotteryFansLevelConfig(this);
     }
-
-    /// <summary>Field number for the "level" field.</summary>
     public const int LevelFieldNumber = 1;
     private long level_;
     public long Level {
@@ -3534,8 +3332,6 @@ namespace Webcast.Opendata {
         level_ = value;
       }
     }
-
-    /// <summary>Field number for the "daily_limit" field.</summary>
     public const int DailyLimitFieldNumber = 2;
     private long dailyLimit_;
     public long DailyLimit {
@@ -3544,8 +3340,6 @@ namespace Webcast.Opendata {
         dailyLimit_ = value;
       }
     }
-
-    /// <summary>Field number for the "daily_send_num" field.</summary>
     public const int DailySendNumFieldNumber = 3;
     private long dailySendNum_;
     public long DailySendNum {
@@ -3686,8 +3480,6 @@ namespace Webcast.Opendata {
     public LotteryRegularlyConfig Clone() {
       return new LotteryRegularlyConfig(this);
     }
-
-    /// <summary>Field number for the "times" field.</summary>
     public const int TimesFieldNumber = 1;
     private int times_;
     public int Times {
@@ -3696,8 +3488,6 @@ namespace Webcast.Opendata {
         times_ = value;
       }
     }
-
-    /// <summary>Field number for the "interval" field.</summary>
     public const int IntervalFieldNumber = 2;
     private int interval_;
     public int Interval {
@@ -3852,8 +3642,6 @@ namespace Webcast.Opendata {
     public LotteryInfo Clone() {
       return new LotteryInfo(this);
     }
-
-    /// <summary>Field number for the "lottery_id" field.</summary>
     public const int LotteryIdFieldNumber = 1;
     private long lotteryId_;
     public long LotteryId {
@@ -3862,8 +3650,6 @@ namespace Webcast.Opendata {
         lotteryId_ = value;
       }
     }
-
-    /// <summary>Field number for the "owner_user_open_id" field.</summary>
     public const int OwnerUserOpenIdFieldNumber = 2;
     private string ownerUserOpenId_ = "";
     public string OwnerUserOpenId {
@@ -3872,8 +3658,6 @@ namespace Webcast.Opendata {
         ownerUserOpenId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "owner_user_union_id" field.</summary>
     public const int OwnerUserUnionIdFieldNumber = 3;
     private string ownerUserUnionId_ = "";
     public string OwnerUserUnionId {
@@ -3882,8 +3666,6 @@ namespace Webcast.Opendata {
         ownerUserUnionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "anchor_open_id" field.</summary>
     public const int AnchorOpenIdFieldNumber = 4;
     private string anchorOpenId_ = "";
     public string AnchorOpenId {
@@ -3892,8 +3674,6 @@ namespace Webcast.Opendata {
         anchorOpenId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "anchor_union_id" field.</summary>
     public const int AnchorUnionIdFieldNumber = 5;
     private string anchorUnionId_ = "";
     public string AnchorUnionId {
@@ -3902,8 +3682,6 @@ namespace Webcast.Opendata {
         anchorUnionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "owner_type" field.</summary>
     public const int OwnerTypeFieldNumber = 6;
     private int ownerType_;
     public int OwnerType {
@@ -3912,8 +3690,6 @@ namespace Webcast.Opendata {
         ownerType_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_id" field.</summary>
     public const int RoomIdFieldNumber = 7;
     private long roomId_;
     public long RoomId {
@@ -3922,8 +3698,6 @@ namespace Webcast.Opendata {
         roomId_ = value;
       }
     }
-
-    /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 8;
     private int status_;
     public int Status {
@@ -3932,8 +3706,6 @@ namespace Webcast.Opendata {
         status_ = value;
       }
     }
-
-    /// <summary>Field number for the "prize_info" field.</summary>
     public const int PrizeInfoFieldNumber = 9;
     private global::Webcast.Opendata.LotteryPrize prizeInfo_;
     public global::Webcast.Opendata.LotteryPrize PrizeInfo {
@@ -3942,8 +3714,6 @@ namespace Webcast.Opendata {
         prizeInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "conditions" field.</summary>
     public const int ConditionsFieldNumber = 10;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.LotteryCondition> _repeated_conditions_codec
         = pb::FieldCodec.ForMessage(82, global::Webcast.Opendata.LotteryCondition.Parser);
@@ -3951,8 +3721,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.LotteryCondition> Conditions {
       get { return conditions_; }
     }
-
-    /// <summary>Field number for the "prize_count" field.</summary>
     public const int PrizeCountFieldNumber = 11;
     private long prizeCount_;
     public long PrizeCount {
@@ -3961,8 +3729,6 @@ namespace Webcast.Opendata {
         prizeCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "lucky_count" field.</summary>
     public const int LuckyCountFieldNumber = 12;
     private long luckyCount_;
     public long LuckyCount {
@@ -3971,8 +3737,6 @@ namespace Webcast.Opendata {
         luckyCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "count_down" field.</summary>
     public const int CountDownFieldNumber = 13;
     private long countDown_;
     public long CountDown {
@@ -3981,8 +3745,6 @@ namespace Webcast.Opendata {
         countDown_ = value;
       }
     }
-
-    /// <summary>Field number for the "start_time" field.</summary>
     public const int StartTimeFieldNumber = 14;
     private long startTime_;
     public long StartTime {
@@ -3991,8 +3753,6 @@ namespace Webcast.Opendata {
         startTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "draw_time" field.</summary>
     public const int DrawTimeFieldNumber = 15;
     private long drawTime_;
     public long DrawTime {
@@ -4001,8 +3761,6 @@ namespace Webcast.Opendata {
         drawTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "extra" field.</summary>
     public const int ExtraFieldNumber = 16;
     private string extra_ = "";
     public string Extra {
@@ -4011,8 +3769,6 @@ namespace Webcast.Opendata {
         extra_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "real_lucky_count" field.</summary>
     public const int RealLuckyCountFieldNumber = 17;
     private long realLuckyCount_;
     public long RealLuckyCount {
@@ -4021,8 +3777,6 @@ namespace Webcast.Opendata {
         realLuckyCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "total_grant_count" field.</summary>
     public const int TotalGrantCountFieldNumber = 18;
     private long totalGrantCount_;
     public long TotalGrantCount {
@@ -4031,8 +3785,6 @@ namespace Webcast.Opendata {
         totalGrantCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "withdraw_count" field.</summary>
     public const int WithdrawCountFieldNumber = 19;
     private long withdrawCount_;
     public long WithdrawCount {
@@ -4041,8 +3793,6 @@ namespace Webcast.Opendata {
         withdrawCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "real_draw_time" field.</summary>
     public const int RealDrawTimeFieldNumber = 20;
     private long realDrawTime_;
     public long RealDrawTime {
@@ -4051,8 +3801,6 @@ namespace Webcast.Opendata {
         realDrawTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "lucky_users" field.</summary>
     public const int LuckyUsersFieldNumber = 21;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.LotteryLuckyUser> _repeated_luckyUsers_codec
         = pb::FieldCodec.ForMessage(170, global::Webcast.Opendata.LotteryLuckyUser.Parser);
@@ -4060,8 +3808,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.LotteryLuckyUser> LuckyUsers {
       get { return luckyUsers_; }
     }
-
-    /// <summary>Field number for the "current_time" field.</summary>
     public const int CurrentTimeFieldNumber = 22;
     private long currentTime_;
     public long CurrentTime {
@@ -4070,8 +3816,6 @@ namespace Webcast.Opendata {
         currentTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "candidate_num" field.</summary>
     public const int CandidateNumFieldNumber = 23;
     private long candidateNum_;
     public long CandidateNum {
@@ -4080,8 +3824,6 @@ namespace Webcast.Opendata {
         candidateNum_ = value;
       }
     }
-
-    /// <summary>Field number for the "lottery_id_str" field.</summary>
     public const int LotteryIdStrFieldNumber = 24;
     private string lotteryIdStr_ = "";
     public string LotteryIdStr {
@@ -4090,8 +3832,6 @@ namespace Webcast.Opendata {
         lotteryIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "room_id_str" field.</summary>
     public const int RoomIdStrFieldNumber = 25;
     private string roomIdStr_ = "";
     public string RoomIdStr {
@@ -4100,8 +3840,6 @@ namespace Webcast.Opendata {
         roomIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "sec_anchor_id" field.</summary>
     public const int SecAnchorIdFieldNumber = 26;
     private string secAnchorId_ = "";
     public string SecAnchorId {
@@ -4110,8 +3848,6 @@ namespace Webcast.Opendata {
         secAnchorId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "sec_owner_user_id" field.</summary>
     public const int SecOwnerUserIdFieldNumber = 27;
     private string secOwnerUserId_ = "";
     public string SecOwnerUserId {
@@ -4120,8 +3856,6 @@ namespace Webcast.Opendata {
         secOwnerUserId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "expand_activity_info_list" field.</summary>
     public const int ExpandActivityInfoListFieldNumber = 28;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.LotteryExpandActivityInfo> _repeated_expandActivityInfoList_codec
         = pb::FieldCodec.ForMessage(226, global::Webcast.Opendata.LotteryExpandActivityInfo.Parser);
@@ -4129,8 +3863,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.LotteryExpandActivityInfo> ExpandActivityInfoList {
       get { return expandActivityInfoList_; }
     }
-
-    /// <summary>Field number for the "use_new_draw_interaction" field.</summary>
     public const int UseNewDrawInteractionFieldNumber = 29;
     private bool useNewDrawInteraction_;
     public bool UseNewDrawInteraction {
@@ -4139,8 +3871,6 @@ namespace Webcast.Opendata {
         useNewDrawInteraction_ = value;
       }
     }
-
-    /// <summary>Field number for the "launch_task_id" field.</summary>
     public const int LaunchTaskIdFieldNumber = 30;
     private string launchTaskId_ = "";
     public string LaunchTaskId {
@@ -4149,8 +3879,6 @@ namespace Webcast.Opendata {
         launchTaskId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "index" field.</summary>
     public const int IndexFieldNumber = 31;
     private int index_;
     public int Index {
@@ -4159,8 +3887,6 @@ namespace Webcast.Opendata {
         index_ = value;
       }
     }
-
-    /// <summary>Field number for the "launch_task_info" field.</summary>
     public const int LaunchTaskInfoFieldNumber = 32;
     private global::Webcast.Opendata.LaunchTaskInfo launchTaskInfo_;
     public global::Webcast.Opendata.LaunchTaskInfo LaunchTaskInfo {
@@ -4760,8 +4486,6 @@ namespace Webcast.Opendata {
     public LaunchTaskInfo Clone() {
       return new LaunchTaskInfo(this);
     }
-
-    /// <summary>Field number for the "launch_task_id" field.</summary>
     public const int LaunchTaskIdFieldNumber = 1;
     private long launchTaskId_;
     public long LaunchTaskId {
@@ -4770,8 +4494,6 @@ namespace Webcast.Opendata {
         launchTaskId_ = value;
       }
     }
-
-    /// <summary>Field number for the "launch_task_id_str" field.</summary>
     public const int LaunchTaskIdStrFieldNumber = 2;
     private string launchTaskIdStr_ = "";
     public string LaunchTaskIdStr {
@@ -4780,8 +4502,6 @@ namespace Webcast.Opendata {
         launchTaskIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "launch_task_status" field.</summary>
     public const int LaunchTaskStatusFieldNumber = 3;
     private long launchTaskStatus_;
     public long LaunchTaskStatus {
@@ -4790,8 +4510,6 @@ namespace Webcast.Opendata {
         launchTaskStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "had_launch_count" field.</summary>
     public const int HadLaunchCountFieldNumber = 5;
     private long hadLaunchCount_;
     public long HadLaunchCount {
@@ -4800,8 +4518,6 @@ namespace Webcast.Opendata {
         hadLaunchCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "last_lottery_id" field.</summary>
     public const int LastLotteryIdFieldNumber = 6;
     private long lastLotteryId_;
     public long LastLotteryId {
@@ -4810,8 +4526,6 @@ namespace Webcast.Opendata {
         lastLotteryId_ = value;
       }
     }
-
-    /// <summary>Field number for the "regularly_config" field.</summary>
     public const int RegularlyConfigFieldNumber = 4;
     private global::Webcast.Opendata.LotteryRegularlyConfig regularlyConfig_;
     public global::Webcast.Opendata.LotteryRegularlyConfig RegularlyConfig {
@@ -5009,8 +4723,6 @@ namespace Webcast.Opendata {
     public LotteryPrize Clone() {
       return new LotteryPrize(this);
     }
-
-    /// <summary>Field number for the "prize_id" field.</summary>
     public const int PrizeIdFieldNumber = 1;
     private long prizeId_;
     public long PrizeId {
@@ -5019,8 +4731,6 @@ namespace Webcast.Opendata {
         prizeId_ = value;
       }
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 2;
     private int type_;
     public int Type {
@@ -5029,8 +4739,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 3;
     private string name_ = "";
     public string Name {
@@ -5039,8 +4747,6 @@ namespace Webcast.Opendata {
         name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "image" field.</summary>
     public const int ImageFieldNumber = 4;
     private string image_ = "";
     public string Image {
@@ -5049,8 +4755,6 @@ namespace Webcast.Opendata {
         image_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "prize_description" field.</summary>
     public const int PrizeDescriptionFieldNumber = 5;
     private string prizeDescription_ = "";
     public string PrizeDescription {
@@ -5238,8 +4942,6 @@ namespace Webcast.Opendata {
     public LotteryLuckyUser Clone() {
       return new LotteryLuckyUser(this);
     }
-
-    /// <summary>Field number for the "lucky_id" field.</summary>
     public const int LuckyIdFieldNumber = 1;
     private long luckyId_;
     public long LuckyId {
@@ -5248,8 +4950,6 @@ namespace Webcast.Opendata {
         luckyId_ = value;
       }
     }
-
-    /// <summary>Field number for the "lottery_id" field.</summary>
     public const int LotteryIdFieldNumber = 2;
     private long lotteryId_;
     public long LotteryId {
@@ -5258,8 +4958,6 @@ namespace Webcast.Opendata {
         lotteryId_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_id" field.</summary>
     public const int RoomIdFieldNumber = 3;
     private long roomId_;
     public long RoomId {
@@ -5268,8 +4966,6 @@ namespace Webcast.Opendata {
         roomId_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_open_id" field.</summary>
     public const int UserOpenIdFieldNumber = 4;
     private string userOpenId_ = "";
     public string UserOpenId {
@@ -5278,8 +4974,6 @@ namespace Webcast.Opendata {
         userOpenId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "user_union_id" field.</summary>
     public const int UserUnionIdFieldNumber = 5;
     private string userUnionId_ = "";
     public string UserUnionId {
@@ -5288,8 +4982,6 @@ namespace Webcast.Opendata {
         userUnionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "user_name" field.</summary>
     public const int UserNameFieldNumber = 6;
     private string userName_ = "";
     public string UserName {
@@ -5298,8 +4990,6 @@ namespace Webcast.Opendata {
         userName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "avatar_url" field.</summary>
     public const int AvatarUrlFieldNumber = 7;
     private string avatarUrl_ = "";
     public string AvatarUrl {
@@ -5308,8 +4998,6 @@ namespace Webcast.Opendata {
         avatarUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "grant_count" field.</summary>
     public const int GrantCountFieldNumber = 8;
     private long grantCount_;
     public long GrantCount {
@@ -5318,8 +5006,6 @@ namespace Webcast.Opendata {
         grantCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_extra_info" field.</summary>
     public const int UserExtraInfoFieldNumber = 9;
     private string userExtraInfo_ = "";
     public string UserExtraInfo {
@@ -5328,8 +5014,6 @@ namespace Webcast.Opendata {
         userExtraInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "order_info" field.</summary>
     public const int OrderInfoFieldNumber = 10;
     private string orderInfo_ = "";
     public string OrderInfo {
@@ -5338,8 +5022,6 @@ namespace Webcast.Opendata {
         orderInfo_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "sec_user_id" field.</summary>
     public const int SecUserIdFieldNumber = 11;
     private string secUserId_ = "";
     public string SecUserId {
@@ -5348,8 +5030,6 @@ namespace Webcast.Opendata {
         secUserId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "prize_type" field.</summary>
     public const int PrizeTypeFieldNumber = 12;
     private long prizeType_;
     public long PrizeType {
@@ -5358,8 +5038,6 @@ namespace Webcast.Opendata {
         prizeType_ = value;
       }
     }
-
-    /// <summary>Field number for the "prize_name" field.</summary>
     public const int PrizeNameFieldNumber = 13;
     private string prizeName_ = "";
     public string PrizeName {
@@ -5368,8 +5046,6 @@ namespace Webcast.Opendata {
         prizeName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "expire_time" field.</summary>
     public const int ExpireTimeFieldNumber = 14;
     private long expireTime_;
     public long ExpireTime {
@@ -5378,8 +5054,6 @@ namespace Webcast.Opendata {
         expireTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "voucher_prize_list" field.</summary>
     public const int VoucherPrizeListFieldNumber = 15;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.VoucherPrizeInfo> _repeated_voucherPrizeList_codec
         = pb::FieldCodec.ForMessage(122, global::Webcast.Opendata.VoucherPrizeInfo.Parser);
@@ -5387,8 +5061,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.VoucherPrizeInfo> VoucherPrizeList {
       get { return voucherPrizeList_; }
     }
-
-    /// <summary>Field number for the "use_new_award" field.</summary>
     public const int UseNewAwardFieldNumber = 16;
     private bool useNewAward_;
     public bool UseNewAward {
@@ -5397,8 +5069,6 @@ namespace Webcast.Opendata {
         useNewAward_ = value;
       }
     }
-
-    /// <summary>Field number for the "award" field.</summary>
     public const int AwardFieldNumber = 17;
     private global::Webcast.Opendata.LotteryLuckyUser.Types.Award award_;
     public global::Webcast.Opendata.LotteryLuckyUser.Types.Award Award {
@@ -5736,7 +5406,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the LotteryLuckyUser message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class Award : pb::IMessage<Award>
@@ -5763,8 +5432,6 @@ namespace Webcast.Opendata {
         public Award Clone() {
           return new Award(this);
         }
-
-        /// <summary>Field number for the "summary_description" field.</summary>
         public const int SummaryDescriptionFieldNumber = 15;
         private string summaryDescription_ = "";
         public string SummaryDescription {
@@ -5773,8 +5440,6 @@ namespace Webcast.Opendata {
             summaryDescription_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "prize_details" field.</summary>
         public const int PrizeDetailsFieldNumber = 16;
         private static readonly pb::FieldCodec<global::Webcast.Opendata.LotteryLuckyUser.Types.Award.Types.PrizeDetail> _repeated_prizeDetails_codec
             = pb::FieldCodec.ForMessage(130, global::Webcast.Opendata.LotteryLuckyUser.Types.Award.Types.PrizeDetail.Parser);
@@ -5865,7 +5530,6 @@ namespace Webcast.Opendata {
 
 
         #region Nested types
-        /// <summary>Container for nested types declared in the Award message type.</summary>
         public static partial class Types {
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
           public sealed partial class PrizeDetail : pb::IMessage<PrizeDetail>
@@ -5895,8 +5559,6 @@ namespace Webcast.Opendata {
             public PrizeDetail Clone() {
               return new PrizeDetail(this);
             }
-
-            /// <summary>Field number for the "interest_show_type" field.</summary>
             public const int InterestShowTypeFieldNumber = 1;
             private global::Webcast.Opendata.LotteryLuckyUser.Types.Award.Types.PrizeDetail.Types.InterestShowType interestShowType_ = global::Webcast.Opendata.LotteryLuckyUser.Types.Award.Types.PrizeDetail.Types.InterestShowType.Unknown;
             public global::Webcast.Opendata.LotteryLuckyUser.Types.Award.Types.PrizeDetail.Types.InterestShowType InterestShowType {
@@ -5905,8 +5567,6 @@ namespace Webcast.Opendata {
                 interestShowType_ = value;
               }
             }
-
-            /// <summary>Field number for the "interest_show_unit" field.</summary>
             public const int InterestShowUnitFieldNumber = 2;
             private string interestShowUnit_ = "";
             public string InterestShowUnit {
@@ -5915,8 +5575,6 @@ namespace Webcast.Opendata {
                 interestShowUnit_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
               }
             }
-
-            /// <summary>Field number for the "interest_value" field.</summary>
             public const int InterestValueFieldNumber = 3;
             private string interestValue_ = "";
             public string InterestValue {
@@ -5925,8 +5583,6 @@ namespace Webcast.Opendata {
                 interestValue_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
               }
             }
-
-            /// <summary>Field number for the "prize_name" field.</summary>
             public const int PrizeNameFieldNumber = 4;
             private string prizeName_ = "";
             public string PrizeName {
@@ -5935,8 +5591,6 @@ namespace Webcast.Opendata {
                 prizeName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
               }
             }
-
-            /// <summary>Field number for the "prize_description" field.</summary>
             public const int PrizeDescriptionFieldNumber = 5;
             private string prizeDescription_ = "";
             public string PrizeDescription {
@@ -6083,7 +5737,6 @@ namespace Webcast.Opendata {
 
 
             #region Nested types
-            /// <summary>Container for nested types declared in the PrizeDetail message type.</summary>
             public static partial class Types {
               public enum InterestShowType {
                 [pbr::OriginalName("InterestShowTypeUnknown")] Unknown = 0,
@@ -6134,8 +5787,6 @@ namespace Webcast.Opendata {
     public VoucherPrizeInfo Clone() {
       return new VoucherPrizeInfo(this);
     }
-
-    /// <summary>Field number for the "prize_amount" field.</summary>
     public const int PrizeAmountFieldNumber = 1;
     private string prizeAmount_ = "";
     public string PrizeAmount {
@@ -6144,8 +5795,6 @@ namespace Webcast.Opendata {
         prizeAmount_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "prize_batch_name" field.</summary>
     public const int PrizeBatchNameFieldNumber = 2;
     private string prizeBatchName_ = "";
     public string PrizeBatchName {
@@ -6154,8 +5803,6 @@ namespace Webcast.Opendata {
         prizeBatchName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "expire_time" field.</summary>
     public const int ExpireTimeFieldNumber = 3;
     private long expireTime_;
     public long ExpireTime {
@@ -6164,8 +5811,6 @@ namespace Webcast.Opendata {
         expireTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "prize_unit" field.</summary>
     public const int PrizeUnitFieldNumber = 4;
     private string prizeUnit_ = "";
     public string PrizeUnit {
@@ -6174,8 +5819,6 @@ namespace Webcast.Opendata {
         prizeUnit_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "desc" field.</summary>
     public const int DescFieldNumber = 5;
     private string desc_ = "";
     public string Desc {
@@ -6349,8 +5992,6 @@ namespace Webcast.Opendata {
     public LotteryGiftGuide Clone() {
       return new LotteryGiftGuide(this);
     }
-
-    /// <summary>Field number for the "gift_id" field.</summary>
     public const int GiftIdFieldNumber = 1;
     private long giftId_;
     public long GiftId {
@@ -6359,8 +6000,6 @@ namespace Webcast.Opendata {
         giftId_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_diamond_count" field.</summary>
     public const int GiftDiamondCountFieldNumber = 2;
     private long giftDiamondCount_;
     public long GiftDiamondCount {
@@ -6369,8 +6008,6 @@ namespace Webcast.Opendata {
         giftDiamondCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "gift_name" field.</summary>
     public const int GiftNameFieldNumber = 3;
     private string giftName_ = "";
     public string GiftName {
@@ -6517,8 +6154,6 @@ namespace Webcast.Opendata {
     public CustomizedConditionActionMessage Clone() {
       return new CustomizedConditionActionMessage(this);
     }
-
-    /// <summary>Field number for the "condition_type" field.</summary>
     public const int ConditionTypeFieldNumber = 1;
     private long conditionType_;
     public long ConditionType {
@@ -6527,8 +6162,6 @@ namespace Webcast.Opendata {
         conditionType_ = value;
       }
     }
-
-    /// <summary>Field number for the "action_key" field.</summary>
     public const int ActionKeyFieldNumber = 2;
     private string actionKey_ = "";
     public string ActionKey {
@@ -6537,8 +6170,6 @@ namespace Webcast.Opendata {
         actionKey_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "meet_condition" field.</summary>
     public const int MeetConditionFieldNumber = 3;
     private bool meetCondition_;
     public bool MeetCondition {
@@ -6547,8 +6178,6 @@ namespace Webcast.Opendata {
         meetCondition_ = value;
       }
     }
-
-    /// <summary>Field number for the "timestamp" field.</summary>
     public const int TimestampFieldNumber = 4;
     private long timestamp_;
     public long Timestamp {
@@ -6557,8 +6186,6 @@ namespace Webcast.Opendata {
         timestamp_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_id" field.</summary>
     public const int RoomIdFieldNumber = 5;
     private long roomId_;
     public long RoomId {
@@ -6567,8 +6194,6 @@ namespace Webcast.Opendata {
         roomId_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_id" field.</summary>
     public const int UserIdFieldNumber = 6;
     private long userId_;
     public long UserId {
@@ -6577,8 +6202,6 @@ namespace Webcast.Opendata {
         userId_ = value;
       }
     }
-
-    /// <summary>Field number for the "app_id" field.</summary>
     public const int AppIdFieldNumber = 7;
     private int appId_;
     public int AppId {
@@ -6587,8 +6210,6 @@ namespace Webcast.Opendata {
         appId_ = value;
       }
     }
-
-    /// <summary>Field number for the "device_id" field.</summary>
     public const int DeviceIdFieldNumber = 8;
     private long deviceId_;
     public long DeviceId {
@@ -6811,8 +6432,6 @@ namespace Webcast.Opendata {
     public RoomExtraLotteryInfo Clone() {
       return new RoomExtraLotteryInfo(this);
     }
-
-    /// <summary>Field number for the "lottery_id" field.</summary>
     public const int LotteryIdFieldNumber = 1;
     private long lotteryId_;
     public long LotteryId {
@@ -6821,8 +6440,6 @@ namespace Webcast.Opendata {
         lotteryId_ = value;
       }
     }
-
-    /// <summary>Field number for the "start_at" field.</summary>
     public const int StartAtFieldNumber = 2;
     private long startAt_;
     public long StartAt {
@@ -6831,8 +6448,6 @@ namespace Webcast.Opendata {
         startAt_ = value;
       }
     }
-
-    /// <summary>Field number for the "draw_at" field.</summary>
     public const int DrawAtFieldNumber = 3;
     private long drawAt_;
     public long DrawAt {
@@ -6841,8 +6456,6 @@ namespace Webcast.Opendata {
         drawAt_ = value;
       }
     }
-
-    /// <summary>Field number for the "condition" field.</summary>
     public const int ConditionFieldNumber = 4;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.LotteryCondition> _repeated_condition_codec
         = pb::FieldCodec.ForMessage(34, global::Webcast.Opendata.LotteryCondition.Parser);

@@ -39,8 +39,6 @@ namespace Webcast.Opendata {
     public ProductsData Clone() {
       return new ProductsData(this);
     }
-
-    /// <summary>Field number for the "tool_bar" field.</summary>
     public const int ToolBarFieldNumber = 1;
     private global::Webcast.Opendata.ProductsData.Types.ToolBar toolBar_;
     public global::Webcast.Opendata.ProductsData.Types.ToolBar ToolBar {
@@ -49,8 +47,6 @@ namespace Webcast.Opendata {
         toolBar_ = value;
       }
     }
-
-    /// <summary>Field number for the "explain_card" field.</summary>
     public const int ExplainCardFieldNumber = 2;
     private global::Webcast.Opendata.ProductsData.Types.ExplainCard explainCard_;
     public global::Webcast.Opendata.ProductsData.Types.ExplainCard ExplainCard {
@@ -59,8 +55,6 @@ namespace Webcast.Opendata {
         explainCard_ = value;
       }
     }
-
-    /// <summary>Field number for the "product_list_tool_bar" field.</summary>
     public const int ProductListToolBarFieldNumber = 3;
     private global::Webcast.Opendata.ProductsData.Types.ToolBar productListToolBar_;
     public global::Webcast.Opendata.ProductsData.Types.ToolBar ProductListToolBar {
@@ -69,8 +63,6 @@ namespace Webcast.Opendata {
         productListToolBar_ = value;
       }
     }
-
-    /// <summary>Field number for the "bring_product_switch_status" field.</summary>
     public const int BringProductSwitchStatusFieldNumber = 4;
     private int bringProductSwitchStatus_;
     public int BringProductSwitchStatus {
@@ -79,8 +71,6 @@ namespace Webcast.Opendata {
         bringProductSwitchStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "paid_live_bringing_product_flag" field.</summary>
     public const int PaidLiveBringingProductFlagFieldNumber = 5;
     private int paidLiveBringingProductFlag_;
     public int PaidLiveBringingProductFlag {
@@ -245,7 +235,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the ProductsData message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class ToolBar : pb::IMessage<ToolBar>
@@ -273,8 +262,6 @@ namespace Webcast.Opendata {
         public ToolBar Clone() {
           return new ToolBar(this);
         }
-
-        /// <summary>Field number for the "panel_jump_url" field.</summary>
         public const int PanelJumpUrlFieldNumber = 1;
         private string panelJumpUrl_ = "";
         public string PanelJumpUrl {
@@ -283,8 +270,6 @@ namespace Webcast.Opendata {
             panelJumpUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "six_jump_url" field.</summary>
         public const int SixJumpUrlFieldNumber = 2;
         private string sixJumpUrl_ = "";
         public string SixJumpUrl {
@@ -293,8 +278,6 @@ namespace Webcast.Opendata {
             sixJumpUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "nine_jump_url" field.</summary>
         public const int NineJumpUrlFieldNumber = 3;
         private string nineJumpUrl_ = "";
         public string NineJumpUrl {
@@ -437,8 +420,6 @@ namespace Webcast.Opendata {
         public ExplainCard Clone() {
           return new ExplainCard(this);
         }
-
-        /// <summary>Field number for the "status" field.</summary>
         public const int StatusFieldNumber = 1;
         private int status_;
         public int Status {
@@ -447,8 +428,6 @@ namespace Webcast.Opendata {
             status_ = value;
           }
         }
-
-        /// <summary>Field number for the "card_jump_url" field.</summary>
         public const int CardJumpUrlFieldNumber = 2;
         private string cardJumpUrl_ = "";
         public string CardJumpUrl {
@@ -457,8 +436,6 @@ namespace Webcast.Opendata {
             cardJumpUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "last_duration" field.</summary>
         public const int LastDurationFieldNumber = 3;
         private int lastDuration_;
         public int LastDuration {
@@ -467,8 +444,6 @@ namespace Webcast.Opendata {
             lastDuration_ = value;
           }
         }
-
-        /// <summary>Field number for the "product" field.</summary>
         public const int ProductFieldNumber = 4;
         private global::Webcast.Opendata.Product product_;
         public global::Webcast.Opendata.Product Product {

@@ -36,8 +36,6 @@ namespace Webcast.Opendata {
     public FixedInt Clone() {
       return new FixedInt(this);
     }
-
-    /// <summary>Field number for the "value" field.</summary>
     public const int ValueFieldNumber = 1;
     private long value_;
     public long Value {
@@ -46,8 +44,6 @@ namespace Webcast.Opendata {
         value_ = value;
       }
     }
-
-    /// <summary>Field number for the "scale" field.</summary>
     public const int ScaleFieldNumber = 2;
     private long scale_;
     public long Scale {
@@ -175,8 +171,6 @@ namespace Webcast.Opendata {
     public QuizTemplate Clone() {
       return new QuizTemplate(this);
     }
-
-    /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     private string id_ = "";
     public string Id {
@@ -185,8 +179,6 @@ namespace Webcast.Opendata {
         id_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 2;
     private string title_ = "";
     public string Title {
@@ -195,8 +187,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "options" field.</summary>
     public const int OptionsFieldNumber = 3;
     private static readonly pb::FieldCodec<string> _repeated_options_codec
         = pb::FieldCodec.ForString(26);
@@ -204,8 +194,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> Options {
       get { return options_; }
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 4;
     private long duration_;
     public long Duration {
@@ -214,8 +202,6 @@ namespace Webcast.Opendata {
         duration_ = value;
       }
     }
-
-    /// <summary>Field number for the "division_id" field.</summary>
     public const int DivisionIdFieldNumber = 5;
     private long divisionId_;
     public long DivisionId {
@@ -384,8 +370,6 @@ namespace Webcast.Opendata {
     public QuizBoxInfo Clone() {
       return new QuizBoxInfo(this);
     }
-
-    /// <summary>Field number for the "box_id" field.</summary>
     public const int BoxIdFieldNumber = 1;
     private long boxId_;
     public long BoxId {
@@ -394,8 +378,6 @@ namespace Webcast.Opendata {
         boxId_ = value;
       }
     }
-
-    /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 2;
     private long status_;
     public long Status {
@@ -404,8 +386,6 @@ namespace Webcast.Opendata {
         status_ = value;
       }
     }
-
-    /// <summary>Field number for the "countdown_time" field.</summary>
     public const int CountdownTimeFieldNumber = 3;
     private long countdownTime_;
     public long CountdownTime {
@@ -414,8 +394,6 @@ namespace Webcast.Opendata {
         countdownTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "score" field.</summary>
     public const int ScoreFieldNumber = 4;
     private long score_;
     public long Score {
@@ -424,8 +402,6 @@ namespace Webcast.Opendata {
         score_ = value;
       }
     }
-
-    /// <summary>Field number for the "total_time" field.</summary>
     public const int TotalTimeFieldNumber = 5;
     private long totalTime_;
     public long TotalTime {
@@ -603,8 +579,6 @@ namespace Webcast.Opendata {
     public BetOption Clone() {
       return new BetOption(this);
     }
-
-    /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 1;
     private long id_;
     public long Id {
@@ -613,8 +587,6 @@ namespace Webcast.Opendata {
         id_ = value;
       }
     }
-
-    /// <summary>Field number for the "option_name" field.</summary>
     public const int OptionNameFieldNumber = 2;
     private string optionName_ = "";
     public string OptionName {
@@ -623,8 +595,6 @@ namespace Webcast.Opendata {
         optionName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "money" field.</summary>
     public const int MoneyFieldNumber = 3;
     private long money_;
     public long Money {
@@ -633,8 +603,6 @@ namespace Webcast.Opendata {
         money_ = value;
       }
     }
-
-    /// <summary>Field number for the "rate" field.</summary>
     public const int RateFieldNumber = 4;
     private long rate_;
     public long Rate {
@@ -643,8 +611,6 @@ namespace Webcast.Opendata {
         rate_ = value;
       }
     }
-
-    /// <summary>Field number for the "win" field.</summary>
     public const int WinFieldNumber = 5;
     private bool win_;
     public bool Win {
@@ -653,8 +619,6 @@ namespace Webcast.Opendata {
         win_ = value;
       }
     }
-
-    /// <summary>Field number for the "can_bet" field.</summary>
     public const int CanBetFieldNumber = 6;
     private bool canBet_;
     public bool CanBet {
@@ -663,8 +627,6 @@ namespace Webcast.Opendata {
         canBet_ = value;
       }
     }
-
-    /// <summary>Field number for the "can_bet_money" field.</summary>
     public const int CanBetMoneyFieldNumber = 7;
     private long canBetMoney_;
     public long CanBetMoney {
@@ -878,8 +840,6 @@ namespace Webcast.Opendata {
     public AnchorHistoryItem Clone() {
       return new AnchorHistoryItem(this);
     }
-
-    /// <summary>Field number for the "quiz_id" field.</summary>
     public const int QuizIdFieldNumber = 1;
     private string quizId_ = "";
     public string QuizId {
@@ -888,8 +848,6 @@ namespace Webcast.Opendata {
         quizId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "quiz_title" field.</summary>
     public const int QuizTitleFieldNumber = 2;
     private string quizTitle_ = "";
     public string QuizTitle {
@@ -898,8 +856,6 @@ namespace Webcast.Opendata {
         quizTitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "options" field.</summary>
     public const int OptionsFieldNumber = 3;
     private string options_ = "";
     public string Options {
@@ -908,8 +864,6 @@ namespace Webcast.Opendata {
         options_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "quiz_status" field.</summary>
     public const int QuizStatusFieldNumber = 4;
     private global::Webcast.Opendata.QuizStatusEnum quizStatus_ = global::Webcast.Opendata.QuizStatusEnum.Unknown;
     public global::Webcast.Opendata.QuizStatusEnum QuizStatus {
@@ -918,8 +872,6 @@ namespace Webcast.Opendata {
         quizStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "countdown_time" field.</summary>
     public const int CountdownTimeFieldNumber = 5;
     private long countdownTime_;
     public long CountdownTime {
@@ -928,8 +880,6 @@ namespace Webcast.Opendata {
         countdownTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "win_option" field.</summary>
     public const int WinOptionFieldNumber = 6;
     private long winOption_;
     public long WinOption {
@@ -938,8 +888,6 @@ namespace Webcast.Opendata {
         winOption_ = value;
       }
     }
-
-    /// <summary>Field number for the "template_id" field.</summary>
     public const int TemplateIdFieldNumber = 7;
     private string templateId_ = "";
     public string TemplateId {
@@ -948,8 +896,6 @@ namespace Webcast.Opendata {
         templateId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "fail_reason" field.</summary>
     public const int FailReasonFieldNumber = 8;
     private string failReason_ = "";
     public string FailReason {
@@ -958,8 +904,6 @@ namespace Webcast.Opendata {
         failReason_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "create_time" field.</summary>
     public const int CreateTimeFieldNumber = 9;
     private long createTime_;
     public long CreateTime {
@@ -968,8 +912,6 @@ namespace Webcast.Opendata {
         createTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "settle_again" field.</summary>
     public const int SettleAgainFieldNumber = 10;
     private long settleAgain_;
     public long SettleAgain {
@@ -978,8 +920,6 @@ namespace Webcast.Opendata {
         settleAgain_ = value;
       }
     }
-
-    /// <summary>Field number for the "absolute_end_time" field.</summary>
     public const int AbsoluteEndTimeFieldNumber = 11;
     private long absoluteEndTime_;
     public long AbsoluteEndTime {
@@ -1256,8 +1196,6 @@ namespace Webcast.Opendata {
     public Quiz Clone() {
       return new Quiz(this);
     }
-
-    /// <summary>Field number for the "quiz_id" field.</summary>
     public const int QuizIdFieldNumber = 1;
     private string quizId_ = "";
     public string QuizId {
@@ -1266,8 +1204,6 @@ namespace Webcast.Opendata {
         quizId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 2;
     private string title_ = "";
     public string Title {
@@ -1276,8 +1212,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "options" field.</summary>
     public const int OptionsFieldNumber = 3;
     private string options_ = "";
     public string Options {
@@ -1286,8 +1220,6 @@ namespace Webcast.Opendata {
         options_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "quiz_status" field.</summary>
     public const int QuizStatusFieldNumber = 4;
     private global::Webcast.Opendata.QuizStatusEnum quizStatus_ = global::Webcast.Opendata.QuizStatusEnum.Unknown;
     public global::Webcast.Opendata.QuizStatusEnum QuizStatus {
@@ -1296,8 +1228,6 @@ namespace Webcast.Opendata {
         quizStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "countdown_time" field.</summary>
     public const int CountdownTimeFieldNumber = 5;
     private long countdownTime_;
     public long CountdownTime {
@@ -1306,8 +1236,6 @@ namespace Webcast.Opendata {
         countdownTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "win_option" field.</summary>
     public const int WinOptionFieldNumber = 6;
     private long winOption_;
     public long WinOption {
@@ -1316,8 +1244,6 @@ namespace Webcast.Opendata {
         winOption_ = value;
       }
     }
-
-    /// <summary>Field number for the "bet_option" field.</summary>
     public const int BetOptionFieldNumber = 7;
     private long betOption_;
     public long BetOption {
@@ -1326,8 +1252,6 @@ namespace Webcast.Opendata {
         betOption_ = value;
       }
     }
-
-    /// <summary>Field number for the "gain" field.</summary>
     public const int GainFieldNumber = 8;
     private string gain_ = "";
     public string Gain {
@@ -1336,8 +1260,6 @@ namespace Webcast.Opendata {
         gain_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "template_id" field.</summary>
     public const int TemplateIdFieldNumber = 9;
     private string templateId_ = "";
     public string TemplateId {
@@ -1346,8 +1268,6 @@ namespace Webcast.Opendata {
         templateId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "absolute_end_time" field.</summary>
     public const int AbsoluteEndTimeFieldNumber = 10;
     private long absoluteEndTime_;
     public long AbsoluteEndTime {

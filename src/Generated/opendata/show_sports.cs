@@ -48,8 +48,6 @@ namespace Webcast.Opendata {
     public PlayByPlayItemInfo Clone() {
       return new PlayByPlayItemInfo(this);
     }
-
-    /// <summary>Field number for the "timestamp" field.</summary>
     public const int TimestampFieldNumber = 1;
     private long timestamp_;
     public long Timestamp {
@@ -58,8 +56,6 @@ namespace Webcast.Opendata {
         timestamp_ = value;
       }
     }
-
-    /// <summary>Field number for the "player_id" field.</summary>
     public const int PlayerIdFieldNumber = 2;
     private long playerId_;
     public long PlayerId {
@@ -68,8 +64,6 @@ namespace Webcast.Opendata {
         playerId_ = value;
       }
     }
-
-    /// <summary>Field number for the "ref_player_id" field.</summary>
     public const int RefPlayerIdFieldNumber = 3;
     private long refPlayerId_;
     public long RefPlayerId {
@@ -78,8 +72,6 @@ namespace Webcast.Opendata {
         refPlayerId_ = value;
       }
     }
-
-    /// <summary>Field number for the "incident_type" field.</summary>
     public const int IncidentTypeFieldNumber = 4;
     private global::Webcast.Opendata.IncidentType incidentType_ = global::Webcast.Opendata.IncidentType.Unknown;
     public global::Webcast.Opendata.IncidentType IncidentType {
@@ -88,8 +80,6 @@ namespace Webcast.Opendata {
         incidentType_ = value;
       }
     }
-
-    /// <summary>Field number for the "elapsed" field.</summary>
     public const int ElapsedFieldNumber = 5;
     private double elapsed_;
     public double Elapsed {
@@ -98,8 +88,6 @@ namespace Webcast.Opendata {
         elapsed_ = value;
       }
     }
-
-    /// <summary>Field number for the "elapsed_plus" field.</summary>
     public const int ElapsedPlusFieldNumber = 6;
     private double elapsedPlus_;
     public double ElapsedPlus {
@@ -108,8 +96,6 @@ namespace Webcast.Opendata {
         elapsedPlus_ = value;
       }
     }
-
-    /// <summary>Field number for the "player_name" field.</summary>
     public const int PlayerNameFieldNumber = 7;
     private string playerName_ = "";
     public string PlayerName {
@@ -118,8 +104,6 @@ namespace Webcast.Opendata {
         playerName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "ref_player_name" field.</summary>
     public const int RefPlayerNameFieldNumber = 8;
     private string refPlayerName_ = "";
     public string RefPlayerName {
@@ -128,8 +112,6 @@ namespace Webcast.Opendata {
         refPlayerName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "player_id_str" field.</summary>
     public const int PlayerIdStrFieldNumber = 9;
     private string playerIdStr_ = "";
     public string PlayerIdStr {
@@ -138,8 +120,6 @@ namespace Webcast.Opendata {
         playerIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "ref_player_id_str" field.</summary>
     public const int RefPlayerIdStrFieldNumber = 10;
     private string refPlayerIdStr_ = "";
     public string RefPlayerIdStr {
@@ -148,8 +128,6 @@ namespace Webcast.Opendata {
         refPlayerIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "start_time_pts" field.</summary>
     public const int StartTimePtsFieldNumber = 11;
     private long startTimePts_;
     public long StartTimePts {
@@ -158,8 +136,6 @@ namespace Webcast.Opendata {
         startTimePts_ = value;
       }
     }
-
-    /// <summary>Field number for the "end_time_pts" field.</summary>
     public const int EndTimePtsFieldNumber = 12;
     private long endTimePts_;
     public long EndTimePts {
@@ -168,8 +144,6 @@ namespace Webcast.Opendata {
         endTimePts_ = value;
       }
     }
-
-    /// <summary>Field number for the "start_time_sei" field.</summary>
     public const int StartTimeSeiFieldNumber = 13;
     private long startTimeSei_;
     public long StartTimeSei {
@@ -178,8 +152,6 @@ namespace Webcast.Opendata {
         startTimeSei_ = value;
       }
     }
-
-    /// <summary>Field number for the "end_time_sei" field.</summary>
     public const int EndTimeSeiFieldNumber = 14;
     private long endTimeSei_;
     public long EndTimeSei {
@@ -496,8 +468,6 @@ namespace Webcast.Opendata {
     public PlayByPlayInfo Clone() {
       return new PlayByPlayInfo(this);
     }
-
-    /// <summary>Field number for the "match_id" field.</summary>
     public const int MatchIdFieldNumber = 1;
     private long matchId_;
     public long MatchId {
@@ -506,8 +476,6 @@ namespace Webcast.Opendata {
         matchId_ = value;
       }
     }
-
-    /// <summary>Field number for the "event_list" field.</summary>
     public const int EventListFieldNumber = 2;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.PlayByPlayItemInfo> _repeated_eventList_codec
         = pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.PlayByPlayItemInfo.Parser);
@@ -647,8 +615,6 @@ namespace Webcast.Opendata {
     public Against Clone() {
       return new Against(this);
     }
-
-    /// <summary>Field number for the "left_name" field.</summary>
     public const int LeftNameFieldNumber = 1;
     private string leftName_ = "";
     public string LeftName {
@@ -657,8 +623,6 @@ namespace Webcast.Opendata {
         leftName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "left_logo" field.</summary>
     public const int LeftLogoFieldNumber = 2;
     private global::Webcast.Opendata.Image leftLogo_;
     public global::Webcast.Opendata.Image LeftLogo {
@@ -667,8 +631,6 @@ namespace Webcast.Opendata {
         leftLogo_ = value;
       }
     }
-
-    /// <summary>Field number for the "left_goal" field.</summary>
     public const int LeftGoalFieldNumber = 3;
     private string leftGoal_ = "";
     public string LeftGoal {
@@ -677,8 +639,6 @@ namespace Webcast.Opendata {
         leftGoal_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "left_players" field.</summary>
     public const int LeftPlayersFieldNumber = 4;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.PlayerInfo> _repeated_leftPlayers_codec
         = pb::FieldCodec.ForMessage(34, global::Webcast.Opendata.PlayerInfo.Parser);
@@ -686,8 +646,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.PlayerInfo> LeftPlayers {
       get { return leftPlayers_; }
     }
-
-    /// <summary>Field number for the "left_goal_stage_detail" field.</summary>
     public const int LeftGoalStageDetailFieldNumber = 5;
     private global::Webcast.Opendata.GoalStageDetail leftGoalStageDetail_;
     public global::Webcast.Opendata.GoalStageDetail LeftGoalStageDetail {
@@ -696,8 +654,6 @@ namespace Webcast.Opendata {
         leftGoalStageDetail_ = value;
       }
     }
-
-    /// <summary>Field number for the "right_name" field.</summary>
     public const int RightNameFieldNumber = 6;
     private string rightName_ = "";
     public string RightName {
@@ -706,8 +662,6 @@ namespace Webcast.Opendata {
         rightName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "right_logo" field.</summary>
     public const int RightLogoFieldNumber = 7;
     private global::Webcast.Opendata.Image rightLogo_;
     public global::Webcast.Opendata.Image RightLogo {
@@ -716,8 +670,6 @@ namespace Webcast.Opendata {
         rightLogo_ = value;
       }
     }
-
-    /// <summary>Field number for the "right_goal" field.</summary>
     public const int RightGoalFieldNumber = 8;
     private string rightGoal_ = "";
     public string RightGoal {
@@ -726,8 +678,6 @@ namespace Webcast.Opendata {
         rightGoal_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "right_players" field.</summary>
     public const int RightPlayersFieldNumber = 9;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.PlayerInfo> _repeated_rightPlayers_codec
         = pb::FieldCodec.ForMessage(74, global::Webcast.Opendata.PlayerInfo.Parser);
@@ -735,8 +685,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.PlayerInfo> RightPlayers {
       get { return rightPlayers_; }
     }
-
-    /// <summary>Field number for the "right_goal_stage_detail" field.</summary>
     public const int RightGoalStageDetailFieldNumber = 10;
     private global::Webcast.Opendata.GoalStageDetail rightGoalStageDetail_;
     public global::Webcast.Opendata.GoalStageDetail RightGoalStageDetail {
@@ -745,8 +693,6 @@ namespace Webcast.Opendata {
         rightGoalStageDetail_ = value;
       }
     }
-
-    /// <summary>Field number for the "timestamp" field.</summary>
     public const int TimestampFieldNumber = 11;
     private long timestamp_;
     public long Timestamp {
@@ -755,8 +701,6 @@ namespace Webcast.Opendata {
         timestamp_ = value;
       }
     }
-
-    /// <summary>Field number for the "version" field.</summary>
     public const int VersionFieldNumber = 12;
     private long version_;
     public long Version {
@@ -765,8 +709,6 @@ namespace Webcast.Opendata {
         version_ = value;
       }
     }
-
-    /// <summary>Field number for the "left_team_id" field.</summary>
     public const int LeftTeamIdFieldNumber = 13;
     private long leftTeamId_;
     public long LeftTeamId {
@@ -775,8 +717,6 @@ namespace Webcast.Opendata {
         leftTeamId_ = value;
       }
     }
-
-    /// <summary>Field number for the "right_team_id" field.</summary>
     public const int RightTeamIdFieldNumber = 14;
     private long rightTeamId_;
     public long RightTeamId {
@@ -785,8 +725,6 @@ namespace Webcast.Opendata {
         rightTeamId_ = value;
       }
     }
-
-    /// <summary>Field number for the "diff_sei2abs_second" field.</summary>
     public const int DiffSei2AbsSecondFieldNumber = 15;
     private long diffSei2AbsSecond_;
     public long DiffSei2AbsSecond {
@@ -795,8 +733,6 @@ namespace Webcast.Opendata {
         diffSei2AbsSecond_ = value;
       }
     }
-
-    /// <summary>Field number for the "final_goal_stage" field.</summary>
     public const int FinalGoalStageFieldNumber = 16;
     private int finalGoalStage_;
     public int FinalGoalStage {
@@ -805,8 +741,6 @@ namespace Webcast.Opendata {
         finalGoalStage_ = value;
       }
     }
-
-    /// <summary>Field number for the "current_goal_stage" field.</summary>
     public const int CurrentGoalStageFieldNumber = 17;
     private int currentGoalStage_;
     public int CurrentGoalStage {
@@ -815,8 +749,6 @@ namespace Webcast.Opendata {
         currentGoalStage_ = value;
       }
     }
-
-    /// <summary>Field number for the "left_score_addition" field.</summary>
     public const int LeftScoreAdditionFieldNumber = 18;
     private int leftScoreAddition_;
     public int LeftScoreAddition {
@@ -825,8 +757,6 @@ namespace Webcast.Opendata {
         leftScoreAddition_ = value;
       }
     }
-
-    /// <summary>Field number for the "right_score_addition" field.</summary>
     public const int RightScoreAdditionFieldNumber = 19;
     private int rightScoreAddition_;
     public int RightScoreAddition {
@@ -835,8 +765,6 @@ namespace Webcast.Opendata {
         rightScoreAddition_ = value;
       }
     }
-
-    /// <summary>Field number for the "left_goal_int" field.</summary>
     public const int LeftGoalIntFieldNumber = 20;
     private long leftGoalInt_;
     public long LeftGoalInt {
@@ -845,8 +773,6 @@ namespace Webcast.Opendata {
         leftGoalInt_ = value;
       }
     }
-
-    /// <summary>Field number for the "right_goal_int" field.</summary>
     public const int RightGoalIntFieldNumber = 21;
     private long rightGoalInt_;
     public long RightGoalInt {
@@ -855,8 +781,6 @@ namespace Webcast.Opendata {
         rightGoalInt_ = value;
       }
     }
-
-    /// <summary>Field number for the "left_score_detail" field.</summary>
     public const int LeftScoreDetailFieldNumber = 22;
     private global::Webcast.Opendata.BasketBallGoalStageDetail leftScoreDetail_;
     public global::Webcast.Opendata.BasketBallGoalStageDetail LeftScoreDetail {
@@ -865,8 +789,6 @@ namespace Webcast.Opendata {
         leftScoreDetail_ = value;
       }
     }
-
-    /// <summary>Field number for the "right_score_detail" field.</summary>
     public const int RightScoreDetailFieldNumber = 23;
     private global::Webcast.Opendata.BasketBallGoalStageDetail rightScoreDetail_;
     public global::Webcast.Opendata.BasketBallGoalStageDetail RightScoreDetail {
@@ -875,8 +797,6 @@ namespace Webcast.Opendata {
         rightScoreDetail_ = value;
       }
     }
-
-    /// <summary>Field number for the "basketball_stage" field.</summary>
     public const int BasketballStageFieldNumber = 24;
     private global::Webcast.Opendata.BasketballStage basketballStage_;
     public global::Webcast.Opendata.BasketballStage BasketballStage {
@@ -885,8 +805,6 @@ namespace Webcast.Opendata {
         basketballStage_ = value;
       }
     }
-
-    /// <summary>Field number for the "esport_stage" field.</summary>
     public const int EsportStageFieldNumber = 25;
     private global::Webcast.Opendata.ESportsStage esportStage_;
     public global::Webcast.Opendata.ESportsStage EsportStage {
@@ -1440,8 +1358,6 @@ namespace Webcast.Opendata {
     public ToutiaoMatchData Clone() {
       return new ToutiaoMatchData(this);
     }
-
-    /// <summary>Field number for the "match_id" field.</summary>
     public const int MatchIdFieldNumber = 1;
     private long matchId_;
     public long MatchId {
@@ -1450,8 +1366,6 @@ namespace Webcast.Opendata {
         matchId_ = value;
       }
     }
-
-    /// <summary>Field number for the "match_title" field.</summary>
     public const int MatchTitleFieldNumber = 2;
     private string matchTitle_ = "";
     public string MatchTitle {
@@ -1460,8 +1374,6 @@ namespace Webcast.Opendata {
         matchTitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "against" field.</summary>
     public const int AgainstFieldNumber = 3;
     private global::Webcast.Opendata.Against against_;
     public global::Webcast.Opendata.Against Against {
@@ -1470,8 +1382,6 @@ namespace Webcast.Opendata {
         against_ = value;
       }
     }
-
-    /// <summary>Field number for the "started_time" field.</summary>
     public const int StartedTimeFieldNumber = 4;
     private string startedTime_ = "";
     public string StartedTime {
@@ -1480,8 +1390,6 @@ namespace Webcast.Opendata {
         startedTime_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "city" field.</summary>
     public const int CityFieldNumber = 5;
     private string city_ = "";
     public string City {
@@ -1490,8 +1398,6 @@ namespace Webcast.Opendata {
         city_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "venue_name" field.</summary>
     public const int VenueNameFieldNumber = 6;
     private string venueName_ = "";
     public string VenueName {
@@ -1500,8 +1406,6 @@ namespace Webcast.Opendata {
         venueName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "referee" field.</summary>
     public const int RefereeFieldNumber = 7;
     private string referee_ = "";
     public string Referee {
@@ -1510,8 +1414,6 @@ namespace Webcast.Opendata {
         referee_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "team_stats" field.</summary>
     public const int TeamStatsFieldNumber = 8;
     private global::Webcast.Opendata.TeamStats teamStats_;
     public global::Webcast.Opendata.TeamStats TeamStats {
@@ -1520,8 +1422,6 @@ namespace Webcast.Opendata {
         teamStats_ = value;
       }
     }
-
-    /// <summary>Field number for the "player_stats" field.</summary>
     public const int PlayerStatsFieldNumber = 9;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.PlayerStats> _repeated_playerStats_codec
         = pb::FieldCodec.ForMessage(74, global::Webcast.Opendata.PlayerStats.Parser);
@@ -1529,8 +1429,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<global::Webcast.Opendata.PlayerStats> PlayerStats {
       get { return playerStats_; }
     }
-
-    /// <summary>Field number for the "match_group" field.</summary>
     public const int MatchGroupFieldNumber = 10;
     private string matchGroup_ = "";
     public string MatchGroup {
@@ -1539,8 +1437,6 @@ namespace Webcast.Opendata {
         matchGroup_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "match_round" field.</summary>
     public const int MatchRoundFieldNumber = 11;
     private string matchRound_ = "";
     public string MatchRound {
@@ -1549,8 +1445,6 @@ namespace Webcast.Opendata {
         matchRound_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "match_phase_name" field.</summary>
     public const int MatchPhaseNameFieldNumber = 12;
     private string matchPhaseName_ = "";
     public string MatchPhaseName {
@@ -1559,8 +1453,6 @@ namespace Webcast.Opendata {
         matchPhaseName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "can_subscribe" field.</summary>
     public const int CanSubscribeFieldNumber = 13;
     private bool canSubscribe_;
     public bool CanSubscribe {
@@ -1569,8 +1461,6 @@ namespace Webcast.Opendata {
         canSubscribe_ = value;
       }
     }
-
-    /// <summary>Field number for the "display_status" field.</summary>
     public const int DisplayStatusFieldNumber = 14;
     private int displayStatus_;
     public int DisplayStatus {
@@ -1579,8 +1469,6 @@ namespace Webcast.Opendata {
         displayStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "bjt_format" field.</summary>
     public const int BjtFormatFieldNumber = 15;
     private string bjtFormat_ = "";
     public string BjtFormat {
@@ -1589,8 +1477,6 @@ namespace Webcast.Opendata {
         bjtFormat_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "local_time_format" field.</summary>
     public const int LocalTimeFormatFieldNumber = 16;
     private string localTimeFormat_ = "";
     public string LocalTimeFormat {
@@ -1599,8 +1485,6 @@ namespace Webcast.Opendata {
         localTimeFormat_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "live_status" field.</summary>
     public const int LiveStatusFieldNumber = 17;
     private int liveStatus_;
     public int LiveStatus {
@@ -1609,8 +1493,6 @@ namespace Webcast.Opendata {
         liveStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "match_status" field.</summary>
     public const int MatchStatusFieldNumber = 18;
     private int matchStatus_;
     public int MatchStatus {
@@ -1619,8 +1501,6 @@ namespace Webcast.Opendata {
         matchStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "match_id_str" field.</summary>
     public const int MatchIdStrFieldNumber = 19;
     private string matchIdStr_ = "";
     public string MatchIdStr {
@@ -1629,8 +1509,6 @@ namespace Webcast.Opendata {
         matchIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "started_time_unix" field.</summary>
     public const int StartedTimeUnixFieldNumber = 20;
     private long startedTimeUnix_;
     public long StartedTimeUnix {
@@ -1639,8 +1517,6 @@ namespace Webcast.Opendata {
         startedTimeUnix_ = value;
       }
     }
-
-    /// <summary>Field number for the "left_score_addition" field.</summary>
     public const int LeftScoreAdditionFieldNumber = 21;
     private int leftScoreAddition_;
     public int LeftScoreAddition {
@@ -1649,8 +1525,6 @@ namespace Webcast.Opendata {
         leftScoreAddition_ = value;
       }
     }
-
-    /// <summary>Field number for the "right_score_addition" field.</summary>
     public const int RightScoreAdditionFieldNumber = 22;
     private int rightScoreAddition_;
     public int RightScoreAddition {
@@ -1659,8 +1533,6 @@ namespace Webcast.Opendata {
         rightScoreAddition_ = value;
       }
     }
-
-    /// <summary>Field number for the "duration" field.</summary>
     public const int DurationFieldNumber = 23;
     private string duration_ = "";
     public string Duration {
@@ -1669,8 +1541,6 @@ namespace Webcast.Opendata {
         duration_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "event_ids" field.</summary>
     public const int EventIdsFieldNumber = 24;
     private static readonly pb::FieldCodec<long> _repeated_eventIds_codec
         = pb::FieldCodec.ForInt64(194);
@@ -1678,8 +1548,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> EventIds {
       get { return eventIds_; }
     }
-
-    /// <summary>Field number for the "winner_id" field.</summary>
     public const int WinnerIdFieldNumber = 25;
     private long winnerId_;
     public long WinnerId {
@@ -1688,8 +1556,6 @@ namespace Webcast.Opendata {
         winnerId_ = value;
       }
     }
-
-    /// <summary>Field number for the "winner_id_str" field.</summary>
     public const int WinnerIdStrFieldNumber = 26;
     private long winnerIdStr_;
     public long WinnerIdStr {
@@ -1698,8 +1564,6 @@ namespace Webcast.Opendata {
         winnerIdStr_ = value;
       }
     }
-
-    /// <summary>Field number for the "winner_icon" field.</summary>
     public const int WinnerIconFieldNumber = 27;
     private global::Webcast.Opendata.Image winnerIcon_;
     public global::Webcast.Opendata.Image WinnerIcon {
@@ -1708,8 +1572,6 @@ namespace Webcast.Opendata {
         winnerIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "event_name" field.</summary>
     public const int EventNameFieldNumber = 28;
     private string eventName_ = "";
     public string EventName {
@@ -1718,8 +1580,6 @@ namespace Webcast.Opendata {
         eventName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "bo_num" field.</summary>
     public const int BoNumFieldNumber = 29;
     private string boNum_ = "";
     public string BoNum {
@@ -2300,8 +2160,6 @@ namespace Webcast.Opendata {
     public PlayerStats Clone() {
       return new PlayerStats(this);
     }
-
-    /// <summary>Field number for the "player_id" field.</summary>
     public const int PlayerIdFieldNumber = 1;
     private long playerId_;
     public long PlayerId {
@@ -2310,8 +2168,6 @@ namespace Webcast.Opendata {
         playerId_ = value;
       }
     }
-
-    /// <summary>Field number for the "team_id" field.</summary>
     public const int TeamIdFieldNumber = 2;
     private long teamId_;
     public long TeamId {
@@ -2320,8 +2176,6 @@ namespace Webcast.Opendata {
         teamId_ = value;
       }
     }
-
-    /// <summary>Field number for the "minutes_played" field.</summary>
     public const int MinutesPlayedFieldNumber = 3;
     private double minutesPlayed_;
     public double MinutesPlayed {
@@ -2330,8 +2184,6 @@ namespace Webcast.Opendata {
         minutesPlayed_ = value;
       }
     }
-
-    /// <summary>Field number for the "goals" field.</summary>
     public const int GoalsFieldNumber = 4;
     private double goals_;
     public double Goals {
@@ -2340,8 +2192,6 @@ namespace Webcast.Opendata {
         goals_ = value;
       }
     }
-
-    /// <summary>Field number for the "assists" field.</summary>
     public const int AssistsFieldNumber = 5;
     private double assists_;
     public double Assists {
@@ -2350,8 +2200,6 @@ namespace Webcast.Opendata {
         assists_ = value;
       }
     }
-
-    /// <summary>Field number for the "shots" field.</summary>
     public const int ShotsFieldNumber = 6;
     private double shots_;
     public double Shots {
@@ -2360,8 +2208,6 @@ namespace Webcast.Opendata {
         shots_ = value;
       }
     }
-
-    /// <summary>Field number for the "shots_on" field.</summary>
     public const int ShotsOnFieldNumber = 7;
     private double shotsOn_;
     public double ShotsOn {
@@ -2370,8 +2216,6 @@ namespace Webcast.Opendata {
         shotsOn_ = value;
       }
     }
-
-    /// <summary>Field number for the "y_cards" field.</summary>
     public const int YCardsFieldNumber = 8;
     private double yCards_;
     public double YCards {
@@ -2380,8 +2224,6 @@ namespace Webcast.Opendata {
         yCards_ = value;
       }
     }
-
-    /// <summary>Field number for the "r_cards" field.</summary>
     public const int RCardsFieldNumber = 9;
     private double rCards_;
     public double RCards {
@@ -2390,8 +2232,6 @@ namespace Webcast.Opendata {
         rCards_ = value;
       }
     }
-
-    /// <summary>Field number for the "offsides" field.</summary>
     public const int OffsidesFieldNumber = 10;
     private double offsides_;
     public double Offsides {
@@ -2400,8 +2240,6 @@ namespace Webcast.Opendata {
         offsides_ = value;
       }
     }
-
-    /// <summary>Field number for the "fouls_committed" field.</summary>
     public const int FoulsCommittedFieldNumber = 11;
     private double foulsCommitted_;
     public double FoulsCommitted {
@@ -2410,8 +2248,6 @@ namespace Webcast.Opendata {
         foulsCommitted_ = value;
       }
     }
-
-    /// <summary>Field number for the "own_goals" field.</summary>
     public const int OwnGoalsFieldNumber = 12;
     private double ownGoals_;
     public double OwnGoals {
@@ -2420,8 +2256,6 @@ namespace Webcast.Opendata {
         ownGoals_ = value;
       }
     }
-
-    /// <summary>Field number for the "saves" field.</summary>
     public const int SavesFieldNumber = 13;
     private double saves_;
     public double Saves {
@@ -2430,8 +2264,6 @@ namespace Webcast.Opendata {
         saves_ = value;
       }
     }
-
-    /// <summary>Field number for the "caught_ball" field.</summary>
     public const int CaughtBallFieldNumber = 14;
     private double caughtBall_;
     public double CaughtBall {
@@ -2440,8 +2272,6 @@ namespace Webcast.Opendata {
         caughtBall_ = value;
       }
     }
-
-    /// <summary>Field number for the "clean_sheets" field.</summary>
     public const int CleanSheetsFieldNumber = 15;
     private double cleanSheets_;
     public double CleanSheets {
@@ -2450,8 +2280,6 @@ namespace Webcast.Opendata {
         cleanSheets_ = value;
       }
     }
-
-    /// <summary>Field number for the "pass" field.</summary>
     public const int PassFieldNumber = 16;
     private double pass_;
     public double Pass {
@@ -2460,8 +2288,6 @@ namespace Webcast.Opendata {
         pass_ = value;
       }
     }
-
-    /// <summary>Field number for the "key_pass" field.</summary>
     public const int KeyPassFieldNumber = 17;
     private double keyPass_;
     public double KeyPass {
@@ -2470,8 +2296,6 @@ namespace Webcast.Opendata {
         keyPass_ = value;
       }
     }
-
-    /// <summary>Field number for the "passes_completed" field.</summary>
     public const int PassesCompletedFieldNumber = 18;
     private double passesCompleted_;
     public double PassesCompleted {
@@ -2480,8 +2304,6 @@ namespace Webcast.Opendata {
         passesCompleted_ = value;
       }
     }
-
-    /// <summary>Field number for the "steal" field.</summary>
     public const int StealFieldNumber = 19;
     private double steal_;
     public double Steal {
@@ -2490,8 +2312,6 @@ namespace Webcast.Opendata {
         steal_ = value;
       }
     }
-
-    /// <summary>Field number for the "intercept" field.</summary>
     public const int InterceptFieldNumber = 20;
     private double intercept_;
     public double Intercept {
@@ -2500,8 +2320,6 @@ namespace Webcast.Opendata {
         intercept_ = value;
       }
     }
-
-    /// <summary>Field number for the "clearances" field.</summary>
     public const int ClearancesFieldNumber = 21;
     private double clearances_;
     public double Clearances {
@@ -2930,8 +2748,6 @@ namespace Webcast.Opendata {
     public MatchTitle Clone() {
       return new MatchTitle(this);
     }
-
-    /// <summary>Field number for the "room_title" field.</summary>
     public const int RoomTitleFieldNumber = 1;
     private string roomTitle_ = "";
     public string RoomTitle {
@@ -2940,8 +2756,6 @@ namespace Webcast.Opendata {
         roomTitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "title_icon" field.</summary>
     public const int TitleIconFieldNumber = 2;
     private global::Webcast.Opendata.MatchTitle.Types.TitleIcon titleIcon_;
     public global::Webcast.Opendata.MatchTitle.Types.TitleIcon TitleIcon {
@@ -3046,7 +2860,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the MatchTitle message type.</summary>
     public static partial class Types {
       public enum IconSizeType {
         [pbr::OriginalName("UnknownIconType")] UnknownIconType = 0,
@@ -3080,8 +2893,6 @@ namespace Webcast.Opendata {
         public TitleIcon Clone() {
           return new TitleIcon(this);
         }
-
-        /// <summary>Field number for the "url" field.</summary>
         public const int UrlFieldNumber = 1;
         private string url_ = "";
         public string Url {
@@ -3090,8 +2901,6 @@ namespace Webcast.Opendata {
             url_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "size_type" field.</summary>
         public const int SizeTypeFieldNumber = 2;
         private global::Webcast.Opendata.MatchTitle.Types.IconSizeType sizeType_ = global::Webcast.Opendata.MatchTitle.Types.IconSizeType.UnknownIconType;
         public global::Webcast.Opendata.MatchTitle.Types.IconSizeType SizeType {
@@ -3222,8 +3031,6 @@ namespace Webcast.Opendata {
     public MatchTab Clone() {
       return new MatchTab(this);
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 1;
     private string title_ = "";
     public string Title {
@@ -3232,8 +3039,6 @@ namespace Webcast.Opendata {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "schema" field.</summary>
     public const int SchemaFieldNumber = 2;
     private string schema_ = "";
     public string Schema {
@@ -3242,8 +3047,6 @@ namespace Webcast.Opendata {
         schema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "id" field.</summary>
     public const int IdFieldNumber = 3;
     private long id_;
     public long Id {
@@ -3388,8 +3191,6 @@ namespace Webcast.Opendata {
     public MatchDrawer Clone() {
       return new MatchDrawer(this);
     }
-
-    /// <summary>Field number for the "entry_name" field.</summary>
     public const int EntryNameFieldNumber = 1;
     private string entryName_ = "";
     public string EntryName {
@@ -3398,8 +3199,6 @@ namespace Webcast.Opendata {
         entryName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "entry_icon" field.</summary>
     public const int EntryIconFieldNumber = 2;
     private global::Webcast.Opendata.Image entryIcon_;
     public global::Webcast.Opendata.Image EntryIcon {
@@ -3408,8 +3207,6 @@ namespace Webcast.Opendata {
         entryIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "drawer_title" field.</summary>
     public const int DrawerTitleFieldNumber = 3;
     private string drawerTitle_ = "";
     public string DrawerTitle {
@@ -3418,8 +3215,6 @@ namespace Webcast.Opendata {
         drawerTitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "drawer_background" field.</summary>
     public const int DrawerBackgroundFieldNumber = 4;
     private global::Webcast.Opendata.Image drawerBackground_;
     public global::Webcast.Opendata.Image DrawerBackground {
@@ -3428,8 +3223,6 @@ namespace Webcast.Opendata {
         drawerBackground_ = value;
       }
     }
-
-    /// <summary>Field number for the "return_btn_text" field.</summary>
     public const int ReturnBtnTextFieldNumber = 5;
     private string returnBtnText_ = "";
     public string ReturnBtnText {
@@ -3438,8 +3231,6 @@ namespace Webcast.Opendata {
         returnBtnText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "display_mode" field.</summary>
     public const int DisplayModeFieldNumber = 6;
     private int displayMode_;
     public int DisplayMode {
@@ -3643,8 +3434,6 @@ namespace Webcast.Opendata {
     public TeamBaseInfo Clone() {
       return new TeamBaseInfo(this);
     }
-
-    /// <summary>Field number for the "team_name" field.</summary>
     public const int TeamNameFieldNumber = 1;
     private string teamName_ = "";
     public string TeamName {
@@ -3653,8 +3442,6 @@ namespace Webcast.Opendata {
         teamName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "team_flag_url" field.</summary>
     public const int TeamFlagUrlFieldNumber = 2;
     private global::Webcast.Opendata.Image teamFlagUrl_;
     public global::Webcast.Opendata.Image TeamFlagUrl {
@@ -3663,8 +3450,6 @@ namespace Webcast.Opendata {
         teamFlagUrl_ = value;
       }
     }
-
-    /// <summary>Field number for the "team_color" field.</summary>
     public const int TeamColorFieldNumber = 3;
     private string teamColor_ = "";
     public string TeamColor {
@@ -3673,8 +3458,6 @@ namespace Webcast.Opendata {
         teamColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "team_id" field.</summary>
     public const int TeamIdFieldNumber = 4;
     private long teamId_;
     public long TeamId {
@@ -3683,8 +3466,6 @@ namespace Webcast.Opendata {
         teamId_ = value;
       }
     }
-
-    /// <summary>Field number for the "team_id_str" field.</summary>
     public const int TeamIdStrFieldNumber = 5;
     private string teamIdStr_ = "";
     public string TeamIdStr {
@@ -3863,8 +3644,6 @@ namespace Webcast.Opendata {
     public MatchShareBackground Clone() {
       return new MatchShareBackground(this);
     }
-
-    /// <summary>Field number for the "vertical_img" field.</summary>
     public const int VerticalImgFieldNumber = 1;
     private global::Webcast.Opendata.Image verticalImg_;
     public global::Webcast.Opendata.Image VerticalImg {
@@ -3873,8 +3652,6 @@ namespace Webcast.Opendata {
         verticalImg_ = value;
       }
     }
-
-    /// <summary>Field number for the "horizontal_img" field.</summary>
     public const int HorizontalImgFieldNumber = 2;
     private global::Webcast.Opendata.Image horizontalImg_;
     public global::Webcast.Opendata.Image HorizontalImg {
@@ -4015,8 +3792,6 @@ namespace Webcast.Opendata {
     public BasketBallGoalStageDetail Clone() {
       return new BasketBallGoalStageDetail(this);
     }
-
-    /// <summary>Field number for the "first_period" field.</summary>
     public const int FirstPeriodFieldNumber = 1;
     private int firstPeriod_;
     public int FirstPeriod {
@@ -4025,8 +3800,6 @@ namespace Webcast.Opendata {
         firstPeriod_ = value;
       }
     }
-
-    /// <summary>Field number for the "second_period" field.</summary>
     public const int SecondPeriodFieldNumber = 2;
     private int secondPeriod_;
     public int SecondPeriod {
@@ -4035,8 +3808,6 @@ namespace Webcast.Opendata {
         secondPeriod_ = value;
       }
     }
-
-    /// <summary>Field number for the "third_period" field.</summary>
     public const int ThirdPeriodFieldNumber = 3;
     private int thirdPeriod_;
     public int ThirdPeriod {
@@ -4045,8 +3816,6 @@ namespace Webcast.Opendata {
         thirdPeriod_ = value;
       }
     }
-
-    /// <summary>Field number for the "forth_period" field.</summary>
     public const int ForthPeriodFieldNumber = 4;
     private int forthPeriod_;
     public int ForthPeriod {
@@ -4055,8 +3824,6 @@ namespace Webcast.Opendata {
         forthPeriod_ = value;
       }
     }
-
-    /// <summary>Field number for the "overtime" field.</summary>
     public const int OvertimeFieldNumber = 5;
     private int overtime_;
     public int Overtime {
@@ -4065,8 +3832,6 @@ namespace Webcast.Opendata {
         overtime_ = value;
       }
     }
-
-    /// <summary>Field number for the "total" field.</summary>
     public const int TotalFieldNumber = 6;
     private int total_;
     public int Total {
@@ -4255,8 +4020,6 @@ namespace Webcast.Opendata {
     public BasketballStage Clone() {
       return new BasketballStage(this);
     }
-
-    /// <summary>Field number for the "current_stage" field.</summary>
     public const int CurrentStageFieldNumber = 1;
     private int currentStage_;
     public int CurrentStage {
@@ -4265,8 +4028,6 @@ namespace Webcast.Opendata {
         currentStage_ = value;
       }
     }
-
-    /// <summary>Field number for the "final_stage" field.</summary>
     public const int FinalStageFieldNumber = 2;
     private int finalStage_;
     public int FinalStage {
@@ -4391,8 +4152,6 @@ namespace Webcast.Opendata {
     public ESportsStage Clone() {
       return new ESportsStage(this);
     }
-
-    /// <summary>Field number for the "current_stage" field.</summary>
     public const int CurrentStageFieldNumber = 1;
     private int currentStage_;
     public int CurrentStage {
@@ -4401,8 +4160,6 @@ namespace Webcast.Opendata {
         currentStage_ = value;
       }
     }
-
-    /// <summary>Field number for the "final_stage" field.</summary>
     public const int FinalStageFieldNumber = 2;
     private int finalStage_;
     public int FinalStage {
@@ -4528,8 +4285,6 @@ namespace Webcast.Opendata {
     public MatchExtra Clone() {
       return new MatchExtra(this);
     }
-
-    /// <summary>Field number for the "is_wangzhe_game" field.</summary>
     public const int IsWangzheGameFieldNumber = 1;
     private bool isWangzheGame_;
     public bool IsWangzheGame {
@@ -4538,8 +4293,6 @@ namespace Webcast.Opendata {
         isWangzheGame_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_wanmei_game" field.</summary>
     public const int IsWanmeiGameFieldNumber = 2;
     private bool isWanmeiGame_;
     public bool IsWanmeiGame {
@@ -4548,8 +4301,6 @@ namespace Webcast.Opendata {
         isWanmeiGame_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_lol_game" field.</summary>
     public const int IsLolGameFieldNumber = 3;
     private bool isLolGame_;
     public bool IsLolGame {

@@ -42,8 +42,6 @@ namespace Webcast.Opendata {
     public FollowInfo Clone() {
       return new FollowInfo(this);
     }
-
-    /// <summary>Field number for the "following_count" field.</summary>
     public const int FollowingCountFieldNumber = 1;
     private long followingCount_;
     public long FollowingCount {
@@ -52,8 +50,6 @@ namespace Webcast.Opendata {
         followingCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "follower_count" field.</summary>
     public const int FollowerCountFieldNumber = 2;
     private long followerCount_;
     public long FollowerCount {
@@ -62,8 +58,6 @@ namespace Webcast.Opendata {
         followerCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "follow_status" field.</summary>
     public const int FollowStatusFieldNumber = 3;
     private long followStatus_;
     public long FollowStatus {
@@ -72,8 +66,6 @@ namespace Webcast.Opendata {
         followStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "push_status" field.</summary>
     public const int PushStatusFieldNumber = 4;
     private long pushStatus_;
     public long PushStatus {
@@ -82,8 +74,6 @@ namespace Webcast.Opendata {
         pushStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "remark_name" field.</summary>
     public const int RemarkNameFieldNumber = 5;
     private string remarkName_ = "";
     public string RemarkName {
@@ -92,8 +82,6 @@ namespace Webcast.Opendata {
         remarkName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "follower_count_str" field.</summary>
     public const int FollowerCountStrFieldNumber = 6;
     private string followerCountStr_ = "";
     public string FollowerCountStr {
@@ -102,8 +90,6 @@ namespace Webcast.Opendata {
         followerCountStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "following_count_str" field.</summary>
     public const int FollowingCountStrFieldNumber = 7;
     private string followingCountStr_ = "";
     public string FollowingCountStr {
@@ -112,8 +98,6 @@ namespace Webcast.Opendata {
         followingCountStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "invalid_follow_status" field.</summary>
     public const int InvalidFollowStatusFieldNumber = 8;
     private bool invalidFollowStatus_;
     public bool InvalidFollowStatus {
@@ -334,8 +318,6 @@ namespace Webcast.Opendata {
     public FansClub Clone() {
       return new FansClub(this);
     }
-
-    /// <summary>Field number for the "data" field.</summary>
     public const int DataFieldNumber = 1;
     private global::Webcast.Opendata.FansClub.Types.FansClubData data_;
     public global::Webcast.Opendata.FansClub.Types.FansClubData Data {
@@ -344,8 +326,6 @@ namespace Webcast.Opendata {
         data_ = value;
       }
     }
-
-    /// <summary>Field number for the "prefer_data" field.</summary>
     public const int PreferDataFieldNumber = 2;
     private static readonly pbc::MapField<int, global::Webcast.Opendata.FansClub.Types.FansClubData>.Codec _map_preferData_codec
         = new pbc::MapField<int, global::Webcast.Opendata.FansClub.Types.FansClubData>.Codec(pb::FieldCodec.ForInt32(8, 0), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.FansClub.Types.FansClubData.Parser), 18);
@@ -442,7 +422,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the FansClub message type.</summary>
     public static partial class Types {
       public enum PreferntialType {
         [pbr::OriginalName("PresonalProfile")] PresonalProfile = 0,
@@ -480,8 +459,6 @@ namespace Webcast.Opendata {
         public FansClubData Clone() {
           return new FansClubData(this);
         }
-
-        /// <summary>Field number for the "club_name" field.</summary>
         public const int ClubNameFieldNumber = 1;
         private string clubName_ = "";
         public string ClubName {
@@ -490,8 +467,6 @@ namespace Webcast.Opendata {
             clubName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "level" field.</summary>
         public const int LevelFieldNumber = 2;
         private int level_;
         public int Level {
@@ -500,8 +475,6 @@ namespace Webcast.Opendata {
             level_ = value;
           }
         }
-
-        /// <summary>Field number for the "user_fans_club_status" field.</summary>
         public const int UserFansClubStatusFieldNumber = 3;
         private int userFansClubStatus_;
         public int UserFansClubStatus {
@@ -510,8 +483,6 @@ namespace Webcast.Opendata {
             userFansClubStatus_ = value;
           }
         }
-
-        /// <summary>Field number for the "badge" field.</summary>
         public const int BadgeFieldNumber = 4;
         private global::Webcast.Opendata.FansClub.Types.FansClubData.Types.UserBadge badge_;
         public global::Webcast.Opendata.FansClub.Types.FansClubData.Types.UserBadge Badge {
@@ -520,8 +491,6 @@ namespace Webcast.Opendata {
             badge_ = value;
           }
         }
-
-        /// <summary>Field number for the "anchor_open_id" field.</summary>
         public const int AnchorOpenIdFieldNumber = 5;
         private string anchorOpenId_ = "";
         public string AnchorOpenId {
@@ -530,8 +499,6 @@ namespace Webcast.Opendata {
             anchorOpenId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "anchor_union_id" field.</summary>
         public const int AnchorUnionIdFieldNumber = 6;
         private string anchorUnionId_ = "";
         public string AnchorUnionId {
@@ -540,8 +507,6 @@ namespace Webcast.Opendata {
             anchorUnionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "badge_type" field.</summary>
         public const int BadgeTypeFieldNumber = 7;
         private global::Webcast.Opendata.FansClub.Types.FansClubData.Types.BadgeType badgeType_ = global::Webcast.Opendata.FansClub.Types.FansClubData.Types.BadgeType.UnknownBadge;
         public global::Webcast.Opendata.FansClub.Types.FansClubData.Types.BadgeType BadgeType {
@@ -550,8 +515,6 @@ namespace Webcast.Opendata {
             badgeType_ = value;
           }
         }
-
-        /// <summary>Field number for the "available_gift_ids" field.</summary>
         public const int AvailableGiftIdsFieldNumber = 8;
         private static readonly pb::FieldCodec<long> _repeated_availableGiftIds_codec
             = pb::FieldCodec.ForInt64(66);
@@ -745,7 +708,6 @@ namespace Webcast.Opendata {
 
 
         #region Nested types
-        /// <summary>Container for nested types declared in the FansClubData message type.</summary>
         public static partial class Types {
           public enum BadgeIcon {
             [pbr::OriginalName("Unknown")] Unknown = 0,
@@ -791,8 +753,6 @@ namespace Webcast.Opendata {
             public UserBadge Clone() {
               return new UserBadge(this);
             }
-
-            /// <summary>Field number for the "icons" field.</summary>
             public const int IconsFieldNumber = 1;
             private static readonly pbc::MapField<int, global::Webcast.Opendata.Image>.Codec _map_icons_codec
                 = new pbc::MapField<int, global::Webcast.Opendata.Image>.Codec(pb::FieldCodec.ForInt32(8, 0), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.Image.Parser), 10);
@@ -800,8 +760,6 @@ namespace Webcast.Opendata {
             public pbc::MapField<int, global::Webcast.Opendata.Image> Icons {
               get { return icons_; }
             }
-
-            /// <summary>Field number for the "title" field.</summary>
             public const int TitleFieldNumber = 2;
             private string title_ = "";
             public string Title {
@@ -931,8 +889,6 @@ namespace Webcast.Opendata {
     public UserAttr Clone() {
       return new UserAttr(this);
     }
-
-    /// <summary>Field number for the "is_muted" field.</summary>
     public const int IsMutedFieldNumber = 1;
     private bool isMuted_;
     public bool IsMuted {
@@ -941,8 +897,6 @@ namespace Webcast.Opendata {
         isMuted_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_admin" field.</summary>
     public const int IsAdminFieldNumber = 2;
     private bool isAdmin_;
     public bool IsAdmin {
@@ -951,8 +905,6 @@ namespace Webcast.Opendata {
         isAdmin_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_super_admin" field.</summary>
     public const int IsSuperAdminFieldNumber = 3;
     private bool isSuperAdmin_;
     public bool IsSuperAdmin {
@@ -961,8 +913,6 @@ namespace Webcast.Opendata {
         isSuperAdmin_ = value;
       }
     }
-
-    /// <summary>Field number for the "admin_privileges" field.</summary>
     public const int AdminPrivilegesFieldNumber = 4;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.AdminPrivilege> _repeated_adminPrivileges_codec
         = pb::FieldCodec.ForEnum(34, x => (int) x, x => (global::Webcast.Opendata.AdminPrivilege) x);
@@ -1113,8 +1063,6 @@ namespace Webcast.Opendata {
     public OwnRoom Clone() {
       return new OwnRoom(this);
     }
-
-    /// <summary>Field number for the "room_ids" field.</summary>
     public const int RoomIdsFieldNumber = 1;
     private static readonly pb::FieldCodec<long> _repeated_roomIds_codec
         = pb::FieldCodec.ForInt64(10);
@@ -1122,8 +1070,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<long> RoomIds {
       get { return roomIds_; }
     }
-
-    /// <summary>Field number for the "room_ids_str" field.</summary>
     public const int RoomIdsStrFieldNumber = 2;
     private static readonly pb::FieldCodec<string> _repeated_roomIdsStr_codec
         = pb::FieldCodec.ForString(18);
@@ -1131,8 +1077,6 @@ namespace Webcast.Opendata {
     public pbc::RepeatedField<string> RoomIdsStr {
       get { return roomIdsStr_; }
     }
-
-    /// <summary>Field number for the "room_ids_display" field.</summary>
     public const int RoomIdsDisplayFieldNumber = 3;
     private static readonly pb::FieldCodec<int> _repeated_roomIdsDisplay_codec
         = pb::FieldCodec.ForInt32(26);
@@ -1254,8 +1198,6 @@ namespace Webcast.Opendata {
     public Authentication Clone() {
       return new Authentication(this);
     }
-
-    /// <summary>Field number for the "verify_content" field.</summary>
     public const int VerifyContentFieldNumber = 1;
     private string verifyContent_ = "";
     public string VerifyContent {
@@ -1264,8 +1206,6 @@ namespace Webcast.Opendata {
         verifyContent_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "authentication_badge" field.</summary>
     public const int AuthenticationBadgeFieldNumber = 2;
     private global::Webcast.Opendata.Image authenticationBadge_;
     public global::Webcast.Opendata.Image AuthenticationBadge {
@@ -1274,8 +1214,6 @@ namespace Webcast.Opendata {
         authenticationBadge_ = value;
       }
     }
-
-    /// <summary>Field number for the "enterprise_verify_reason" field.</summary>
     public const int EnterpriseVerifyReasonFieldNumber = 3;
     private string enterpriseVerifyReason_ = "";
     public string EnterpriseVerifyReason {
@@ -1426,8 +1364,6 @@ namespace Webcast.Opendata {
     public PoiInfo Clone() {
       return new PoiInfo(this);
     }
-
-    /// <summary>Field number for the "is_poi_enabled" field.</summary>
     public const int IsPoiEnabledFieldNumber = 1;
     private bool isPoiEnabled_;
     public bool IsPoiEnabled {
@@ -1436,8 +1372,6 @@ namespace Webcast.Opendata {
         isPoiEnabled_ = value;
       }
     }
-
-    /// <summary>Field number for the "poi_id" field.</summary>
     public const int PoiIdFieldNumber = 2;
     private long poiId_;
     public long PoiId {
@@ -1446,8 +1380,6 @@ namespace Webcast.Opendata {
         poiId_ = value;
       }
     }
-
-    /// <summary>Field number for the "poi_name" field.</summary>
     public const int PoiNameFieldNumber = 3;
     private string poiName_ = "";
     public string PoiName {
@@ -1456,8 +1388,6 @@ namespace Webcast.Opendata {
         poiName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "poi_id_str" field.</summary>
     public const int PoiIdStrFieldNumber = 4;
     private string poiIdStr_ = "";
     public string PoiIdStr {
@@ -1466,8 +1396,6 @@ namespace Webcast.Opendata {
         poiIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "follower_count_permission" field.</summary>
     public const int FollowerCountPermissionFieldNumber = 5;
     private long followerCountPermission_;
     public long FollowerCountPermission {
@@ -1476,8 +1404,6 @@ namespace Webcast.Opendata {
         followerCountPermission_ = value;
       }
     }
-
-    /// <summary>Field number for the "white_user_permission" field.</summary>
     public const int WhiteUserPermissionFieldNumber = 6;
     private long whiteUserPermission_;
     public long WhiteUserPermission {
@@ -1673,8 +1599,6 @@ namespace Webcast.Opendata {
     public HostInfo Clone() {
       return new HostInfo(this);
     }
-
-    /// <summary>Field number for the "nickname" field.</summary>
     public const int NicknameFieldNumber = 1;
     private string nickname_ = "";
     public string Nickname {
@@ -1683,8 +1607,6 @@ namespace Webcast.Opendata {
         nickname_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "gender" field.</summary>
     public const int GenderFieldNumber = 2;
     private int gender_;
     public int Gender {
@@ -1693,8 +1615,6 @@ namespace Webcast.Opendata {
         gender_ = value;
       }
     }
-
-    /// <summary>Field number for the "signature" field.</summary>
     public const int SignatureFieldNumber = 3;
     private string signature_ = "";
     public string Signature {
@@ -1703,8 +1623,6 @@ namespace Webcast.Opendata {
         signature_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "avatar_thumb" field.</summary>
     public const int AvatarThumbFieldNumber = 4;
     private global::Webcast.Opendata.Image avatarThumb_;
     public global::Webcast.Opendata.Image AvatarThumb {
@@ -1713,8 +1631,6 @@ namespace Webcast.Opendata {
         avatarThumb_ = value;
       }
     }
-
-    /// <summary>Field number for the "avatar_medium" field.</summary>
     public const int AvatarMediumFieldNumber = 5;
     private global::Webcast.Opendata.Image avatarMedium_;
     public global::Webcast.Opendata.Image AvatarMedium {
@@ -1723,8 +1639,6 @@ namespace Webcast.Opendata {
         avatarMedium_ = value;
       }
     }
-
-    /// <summary>Field number for the "avatar_large" field.</summary>
     public const int AvatarLargeFieldNumber = 6;
     private global::Webcast.Opendata.Image avatarLarge_;
     public global::Webcast.Opendata.Image AvatarLarge {
@@ -1733,8 +1647,6 @@ namespace Webcast.Opendata {
         avatarLarge_ = value;
       }
     }
-
-    /// <summary>Field number for the "follow_info" field.</summary>
     public const int FollowInfoFieldNumber = 7;
     private global::Webcast.Opendata.User.Types.FollowInfo followInfo_;
     public global::Webcast.Opendata.User.Types.FollowInfo FollowInfo {
@@ -1743,8 +1655,6 @@ namespace Webcast.Opendata {
         followInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "schemas" field.</summary>
     public const int SchemasFieldNumber = 8;
     private static readonly pbc::MapField<string, string>.Codec _map_schemas_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 66);
@@ -1752,8 +1662,6 @@ namespace Webcast.Opendata {
     public pbc::MapField<string, string> Schemas {
       get { return schemas_; }
     }
-
-    /// <summary>Field number for the "extra" field.</summary>
     public const int ExtraFieldNumber = 100;
     private static readonly pbc::MapField<string, string>.Codec _map_extra_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 802);
@@ -2007,8 +1915,6 @@ namespace Webcast.Opendata {
         public FollowInfo Clone() {
           return new FollowInfo(this);
         }
-
-        /// <summary>Field number for the "following_count" field.</summary>
         public const int FollowingCountFieldNumber = 1;
         private long followingCount_;
         public long FollowingCount {
@@ -2017,8 +1923,6 @@ namespace Webcast.Opendata {
             followingCount_ = value;
           }
         }
-
-        /// <summary>Field number for the "follower_count" field.</summary>
         public const int FollowerCountFieldNumber = 2;
         private long followerCount_;
         public long FollowerCount {
@@ -2027,8 +1931,6 @@ namespace Webcast.Opendata {
             followerCount_ = value;
           }
         }
-
-        /// <summary>Field number for the "follow_status" field.</summary>
         public const int FollowStatusFieldNumber = 3;
         private long followStatus_;
         public long FollowStatus {
@@ -2037,8 +1939,6 @@ namespace Webcast.Opendata {
             followStatus_ = value;
           }
         }
-
-        /// <summary>Field number for the "push_status" field.</summary>
         public const int PushStatusFieldNumber = 4;
         private long pushStatus_;
         public long PushStatus {
@@ -2047,8 +1947,6 @@ namespace Webcast.Opendata {
             pushStatus_ = value;
           }
         }
-
-        /// <summary>Field number for the "remark_name" field.</summary>
         public const int RemarkNameFieldNumber = 5;
         private string remarkName_ = "";
         public string RemarkName {
@@ -2057,8 +1955,6 @@ namespace Webcast.Opendata {
             remarkName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "follower_count_str" field.</summary>
         public const int FollowerCountStrFieldNumber = 6;
         private string followerCountStr_ = "";
         public string FollowerCountStr {
@@ -2067,8 +1963,6 @@ namespace Webcast.Opendata {
             followerCountStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "following_count_str" field.</summary>
         public const int FollowingCountStrFieldNumber = 7;
         private string followingCountStr_ = "";
         public string FollowingCountStr {
@@ -2077,8 +1971,6 @@ namespace Webcast.Opendata {
             followingCountStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "invalid_follow_status" field.</summary>
         public const int InvalidFollowStatusFieldNumber = 8;
         private bool invalidFollowStatus_;
         public bool InvalidFollowStatus {
@@ -2332,8 +2224,6 @@ namespace Webcast.Opendata {
         public PayGrade Clone() {
           return new PayGrade(this);
         }
-
-        /// <summary>Field number for the "icon_with_level" field.</summary>
         public const int IconWithLevelFieldNumber = 1;
         private global::Webcast.Opendata.Image iconWithLevel_;
         public global::Webcast.Opendata.Image IconWithLevel {
@@ -2342,8 +2232,6 @@ namespace Webcast.Opendata {
             iconWithLevel_ = value;
           }
         }
-
-        /// <summary>Field number for the "level" field.</summary>
         public const int LevelFieldNumber = 2;
         private long level_;
         public long Level {
@@ -2352,8 +2240,6 @@ namespace Webcast.Opendata {
             level_ = value;
           }
         }
-
-        /// <summary>Field number for the "this_grade_min_diamond" field.</summary>
         public const int ThisGradeMinDiamondFieldNumber = 3;
         private long thisGradeMinDiamond_;
         public long ThisGradeMinDiamond {
@@ -2362,8 +2248,6 @@ namespace Webcast.Opendata {
             thisGradeMinDiamond_ = value;
           }
         }
-
-        /// <summary>Field number for the "this_grade_max_diamond" field.</summary>
         public const int ThisGradeMaxDiamondFieldNumber = 4;
         private long thisGradeMaxDiamond_;
         public long ThisGradeMaxDiamond {
@@ -2372,8 +2256,6 @@ namespace Webcast.Opendata {
             thisGradeMaxDiamond_ = value;
           }
         }
-
-        /// <summary>Field number for the "score" field.</summary>
         public const int ScoreFieldNumber = 5;
         private long score_;
         public long Score {
@@ -2382,8 +2264,6 @@ namespace Webcast.Opendata {
             score_ = value;
           }
         }
-
-        /// <summary>Field number for the "grade_describe" field.</summary>
         public const int GradeDescribeFieldNumber = 6;
         private string gradeDescribe_ = "";
         public string GradeDescribe {
@@ -2392,8 +2272,6 @@ namespace Webcast.Opendata {
             gradeDescribe_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "icon" field.</summary>
         public const int IconFieldNumber = 7;
         private global::Webcast.Opendata.Image icon_;
         public global::Webcast.Opendata.Image Icon {
@@ -2402,8 +2280,6 @@ namespace Webcast.Opendata {
             icon_ = value;
           }
         }
-
-        /// <summary>Field number for the "grade_icon_list" field.</summary>
         public const int GradeIconListFieldNumber = 14;
         private static readonly pb::FieldCodec<global::Webcast.Opendata.User.Types.PayGrade.Types.GradeIcon> _repeated_gradeIconList_codec
             = pb::FieldCodec.ForMessage(114, global::Webcast.Opendata.User.Types.PayGrade.Types.GradeIcon.Parser);
@@ -2411,8 +2287,6 @@ namespace Webcast.Opendata {
         public pbc::RepeatedField<global::Webcast.Opendata.User.Types.PayGrade.Types.GradeIcon> GradeIconList {
           get { return gradeIconList_; }
         }
-
-        /// <summary>Field number for the "screen_chat_type" field.</summary>
         public const int ScreenChatTypeFieldNumber = 15;
         private long screenChatType_;
         public long ScreenChatType {
@@ -2421,8 +2295,6 @@ namespace Webcast.Opendata {
             screenChatType_ = value;
           }
         }
-
-        /// <summary>Field number for the "im_icon" field.</summary>
         public const int ImIconFieldNumber = 16;
         private global::Webcast.Opendata.Image imIcon_;
         public global::Webcast.Opendata.Image ImIcon {
@@ -2431,8 +2303,6 @@ namespace Webcast.Opendata {
             imIcon_ = value;
           }
         }
-
-        /// <summary>Field number for the "im_icon_with_level" field.</summary>
         public const int ImIconWithLevelFieldNumber = 17;
         private global::Webcast.Opendata.Image imIconWithLevel_;
         public global::Webcast.Opendata.Image ImIconWithLevel {
@@ -2441,8 +2311,6 @@ namespace Webcast.Opendata {
             imIconWithLevel_ = value;
           }
         }
-
-        /// <summary>Field number for the "live_icon" field.</summary>
         public const int LiveIconFieldNumber = 18;
         private global::Webcast.Opendata.Image liveIcon_;
         public global::Webcast.Opendata.Image LiveIcon {
@@ -2451,8 +2319,6 @@ namespace Webcast.Opendata {
             liveIcon_ = value;
           }
         }
-
-        /// <summary>Field number for the "new_im_icon_with_level" field.</summary>
         public const int NewImIconWithLevelFieldNumber = 19;
         private global::Webcast.Opendata.Image newImIconWithLevel_;
         public global::Webcast.Opendata.Image NewImIconWithLevel {
@@ -2461,8 +2327,6 @@ namespace Webcast.Opendata {
             newImIconWithLevel_ = value;
           }
         }
-
-        /// <summary>Field number for the "new_live_icon" field.</summary>
         public const int NewLiveIconFieldNumber = 20;
         private global::Webcast.Opendata.Image newLiveIcon_;
         public global::Webcast.Opendata.Image NewLiveIcon {
@@ -2471,8 +2335,6 @@ namespace Webcast.Opendata {
             newLiveIcon_ = value;
           }
         }
-
-        /// <summary>Field number for the "upgrade_need_consume" field.</summary>
         public const int UpgradeNeedConsumeFieldNumber = 21;
         private long upgradeNeedConsume_;
         public long UpgradeNeedConsume {
@@ -2481,8 +2343,6 @@ namespace Webcast.Opendata {
             upgradeNeedConsume_ = value;
           }
         }
-
-        /// <summary>Field number for the "next_privileges" field.</summary>
         public const int NextPrivilegesFieldNumber = 22;
         private string nextPrivileges_ = "";
         public string NextPrivileges {
@@ -2491,8 +2351,6 @@ namespace Webcast.Opendata {
             nextPrivileges_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "background" field.</summary>
         public const int BackgroundFieldNumber = 23;
         private global::Webcast.Opendata.Image background_;
         public global::Webcast.Opendata.Image Background {
@@ -2501,8 +2359,6 @@ namespace Webcast.Opendata {
             background_ = value;
           }
         }
-
-        /// <summary>Field number for the "background_back" field.</summary>
         public const int BackgroundBackFieldNumber = 24;
         private global::Webcast.Opendata.Image backgroundBack_;
         public global::Webcast.Opendata.Image BackgroundBack {
@@ -2511,8 +2367,6 @@ namespace Webcast.Opendata {
             backgroundBack_ = value;
           }
         }
-
-        /// <summary>Field number for the "buff_info" field.</summary>
         public const int BuffInfoFieldNumber = 26;
         private global::Webcast.Opendata.GradeBuffInfo buffInfo_;
         public global::Webcast.Opendata.GradeBuffInfo BuffInfo {
@@ -2521,8 +2375,6 @@ namespace Webcast.Opendata {
             buffInfo_ = value;
           }
         }
-
-        /// <summary>Field number for the "total_diamond_count" field.</summary>
         public const int TotalDiamondCountFieldNumber = 27;
         private long totalDiamondCount_;
         public long TotalDiamondCount {
@@ -2531,8 +2383,6 @@ namespace Webcast.Opendata {
             totalDiamondCount_ = value;
           }
         }
-
-        /// <summary>Field number for the "diamond_icon" field.</summary>
         public const int DiamondIconFieldNumber = 28;
         private global::Webcast.Opendata.Image diamondIcon_;
         public global::Webcast.Opendata.Image DiamondIcon {
@@ -2541,8 +2391,6 @@ namespace Webcast.Opendata {
             diamondIcon_ = value;
           }
         }
-
-        /// <summary>Field number for the "name" field.</summary>
         public const int NameFieldNumber = 29;
         private string name_ = "";
         public string Name {
@@ -2551,8 +2399,6 @@ namespace Webcast.Opendata {
             name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "next_name" field.</summary>
         public const int NextNameFieldNumber = 30;
         private string nextName_ = "";
         public string NextName {
@@ -2561,8 +2407,6 @@ namespace Webcast.Opendata {
             nextName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "next_icon" field.</summary>
         public const int NextIconFieldNumber = 31;
         private global::Webcast.Opendata.Image nextIcon_;
         public global::Webcast.Opendata.Image NextIcon {
@@ -2571,8 +2415,6 @@ namespace Webcast.Opendata {
             nextIcon_ = value;
           }
         }
-
-        /// <summary>Field number for the "next_diamond" field.</summary>
         public const int NextDiamondFieldNumber = 32;
         private long nextDiamond_;
         public long NextDiamond {
@@ -2581,8 +2423,6 @@ namespace Webcast.Opendata {
             nextDiamond_ = value;
           }
         }
-
-        /// <summary>Field number for the "now_diamond" field.</summary>
         public const int NowDiamondFieldNumber = 33;
         private long nowDiamond_;
         public long NowDiamond {
@@ -2591,8 +2431,6 @@ namespace Webcast.Opendata {
             nowDiamond_ = value;
           }
         }
-
-        /// <summary>Field number for the "pay_diamond_bak" field.</summary>
         public const int PayDiamondBakFieldNumber = 34;
         private long payDiamondBak_;
         public long PayDiamondBak {
@@ -2601,8 +2439,6 @@ namespace Webcast.Opendata {
             payDiamondBak_ = value;
           }
         }
-
-        /// <summary>Field number for the "grade_describe_shining" field.</summary>
         public const int GradeDescribeShiningFieldNumber = 35;
         private bool gradeDescribeShining_;
         public bool GradeDescribeShining {
@@ -2611,8 +2447,6 @@ namespace Webcast.Opendata {
             gradeDescribeShining_ = value;
           }
         }
-
-        /// <summary>Field number for the "grade_banner" field.</summary>
         public const int GradeBannerFieldNumber = 1001;
         private string gradeBanner_ = "";
         public string GradeBanner {
@@ -2621,8 +2455,6 @@ namespace Webcast.Opendata {
             gradeBanner_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "profile_dialog_bg" field.</summary>
         public const int ProfileDialogBgFieldNumber = 1002;
         private global::Webcast.Opendata.Image profileDialogBg_;
         public global::Webcast.Opendata.Image ProfileDialogBg {
@@ -2631,8 +2463,6 @@ namespace Webcast.Opendata {
             profileDialogBg_ = value;
           }
         }
-
-        /// <summary>Field number for the "profile_dialog_bg_back" field.</summary>
         public const int ProfileDialogBgBackFieldNumber = 1003;
         private global::Webcast.Opendata.Image profileDialogBgBack_;
         public global::Webcast.Opendata.Image ProfileDialogBgBack {
@@ -3272,7 +3102,6 @@ namespace Webcast.Opendata {
 
 
         #region Nested types
-        /// <summary>Container for nested types declared in the PayGrade message type.</summary>
         public static partial class Types {
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
           public sealed partial class GradeIcon : pb::IMessage<GradeIcon>
@@ -3301,8 +3130,6 @@ namespace Webcast.Opendata {
             public GradeIcon Clone() {
               return new GradeIcon(this);
             }
-
-            /// <summary>Field number for the "icon" field.</summary>
             public const int IconFieldNumber = 1;
             private global::Webcast.Opendata.Image icon_;
             public global::Webcast.Opendata.Image Icon {
@@ -3311,8 +3138,6 @@ namespace Webcast.Opendata {
                 icon_ = value;
               }
             }
-
-            /// <summary>Field number for the "icon_diamond" field.</summary>
             public const int IconDiamondFieldNumber = 2;
             private long iconDiamond_;
             public long IconDiamond {
@@ -3321,8 +3146,6 @@ namespace Webcast.Opendata {
                 iconDiamond_ = value;
               }
             }
-
-            /// <summary>Field number for the "level" field.</summary>
             public const int LevelFieldNumber = 3;
             private long level_;
             public long Level {
@@ -3331,8 +3154,6 @@ namespace Webcast.Opendata {
                 level_ = value;
               }
             }
-
-            /// <summary>Field number for the "level_str" field.</summary>
             public const int LevelStrFieldNumber = 4;
             private string levelStr_ = "";
             public string LevelStr {
@@ -3504,8 +3325,6 @@ namespace Webcast.Opendata {
         public FansClub Clone() {
           return new FansClub(this);
         }
-
-        /// <summary>Field number for the "data" field.</summary>
         public const int DataFieldNumber = 1;
         private global::Webcast.Opendata.User.Types.FansClub.Types.FansClubData data_;
         public global::Webcast.Opendata.User.Types.FansClub.Types.FansClubData Data {
@@ -3514,8 +3333,6 @@ namespace Webcast.Opendata {
             data_ = value;
           }
         }
-
-        /// <summary>Field number for the "prefer_data" field.</summary>
         public const int PreferDataFieldNumber = 2;
         private static readonly pbc::MapField<int, global::Webcast.Opendata.User.Types.FansClub.Types.FansClubData>.Codec _map_preferData_codec
             = new pbc::MapField<int, global::Webcast.Opendata.User.Types.FansClub.Types.FansClubData>.Codec(pb::FieldCodec.ForInt32(8, 0), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.User.Types.FansClub.Types.FansClubData.Parser), 18);
@@ -3612,7 +3429,6 @@ namespace Webcast.Opendata {
 
 
         #region Nested types
-        /// <summary>Container for nested types declared in the FansClub message type.</summary>
         public static partial class Types {
           public enum PreferntialType {
             [pbr::OriginalName("PresonalProfile")] PresonalProfile = 0,
@@ -3650,8 +3466,6 @@ namespace Webcast.Opendata {
             public FansClubData Clone() {
               return new FansClubData(this);
             }
-
-            /// <summary>Field number for the "club_name" field.</summary>
             public const int ClubNameFieldNumber = 1;
             private string clubName_ = "";
             public string ClubName {
@@ -3660,8 +3474,6 @@ namespace Webcast.Opendata {
                 clubName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
               }
             }
-
-            /// <summary>Field number for the "level" field.</summary>
             public const int LevelFieldNumber = 2;
             private int level_;
             public int Level {
@@ -3670,8 +3482,6 @@ namespace Webcast.Opendata {
                 level_ = value;
               }
             }
-
-            /// <summary>Field number for the "user_fans_club_status" field.</summary>
             public const int UserFansClubStatusFieldNumber = 3;
             private int userFansClubStatus_;
             public int UserFansClubStatus {
@@ -3680,8 +3490,6 @@ namespace Webcast.Opendata {
                 userFansClubStatus_ = value;
               }
             }
-
-            /// <summary>Field number for the "badge" field.</summary>
             public const int BadgeFieldNumber = 4;
             private global::Webcast.Opendata.User.Types.FansClub.Types.FansClubData.Types.UserBadge badge_;
             public global::Webcast.Opendata.User.Types.FansClub.Types.FansClubData.Types.UserBadge Badge {
@@ -3690,8 +3498,6 @@ namespace Webcast.Opendata {
                 badge_ = value;
               }
             }
-
-            /// <summary>Field number for the "anchor_open_id" field.</summary>
             public const int AnchorOpenIdFieldNumber = 5;
             private string anchorOpenId_ = "";
             public string AnchorOpenId {
@@ -3700,8 +3506,6 @@ namespace Webcast.Opendata {
                 anchorOpenId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
               }
             }
-
-            /// <summary>Field number for the "anchor_union_id" field.</summary>
             public const int AnchorUnionIdFieldNumber = 6;
             private string anchorUnionId_ = "";
             public string AnchorUnionId {
@@ -3710,8 +3514,6 @@ namespace Webcast.Opendata {
                 anchorUnionId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
               }
             }
-
-            /// <summary>Field number for the "badge_type" field.</summary>
             public const int BadgeTypeFieldNumber = 7;
             private global::Webcast.Opendata.User.Types.FansClub.Types.FansClubData.Types.BadgeType badgeType_ = global::Webcast.Opendata.User.Types.FansClub.Types.FansClubData.Types.BadgeType.UnknownBadge;
             public global::Webcast.Opendata.User.Types.FansClub.Types.FansClubData.Types.BadgeType BadgeType {
@@ -3720,8 +3522,6 @@ namespace Webcast.Opendata {
                 badgeType_ = value;
               }
             }
-
-            /// <summary>Field number for the "available_gift_ids" field.</summary>
             public const int AvailableGiftIdsFieldNumber = 8;
             private static readonly pb::FieldCodec<long> _repeated_availableGiftIds_codec
                 = pb::FieldCodec.ForInt64(66);
@@ -3915,7 +3715,6 @@ namespace Webcast.Opendata {
 
 
             #region Nested types
-            /// <summary>Container for nested types declared in the FansClubData message type.</summary>
             public static partial class Types {
               public enum BadgeIcon {
                 [pbr::OriginalName("Unknown")] Unknown = 0,
@@ -3961,8 +3760,6 @@ namespace Webcast.Opendata {
                 public UserBadge Clone() {
                   return new UserBadge(this);
                 }
-
-                /// <summary>Field number for the "icons" field.</summary>
                 public const int IconsFieldNumber = 1;
                 private static readonly pbc::MapField<int, global::Webcast.Opendata.Image>.Codec _map_icons_codec
                     = new pbc::MapField<int, global::Webcast.Opendata.Image>.Codec(pb::FieldCodec.ForInt32(8, 0), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.Image.Parser), 10);
@@ -3970,8 +3767,6 @@ namespace Webcast.Opendata {
                 public pbc::MapField<int, global::Webcast.Opendata.Image> Icons {
                   get { return icons_; }
                 }
-
-                /// <summary>Field number for the "title" field.</summary>
                 public const int TitleFieldNumber = 2;
                 private string title_ = "";
                 public string Title {
@@ -4105,8 +3900,6 @@ namespace Webcast.Opendata {
         public UserAttr Clone() {
           return new UserAttr(this);
         }
-
-        /// <summary>Field number for the "is_muted" field.</summary>
         public const int IsMutedFieldNumber = 1;
         private bool isMuted_;
         public bool IsMuted {
@@ -4115,8 +3908,6 @@ namespace Webcast.Opendata {
             isMuted_ = value;
           }
         }
-
-        /// <summary>Field number for the "is_admin" field.</summary>
         public const int IsAdminFieldNumber = 2;
         private bool isAdmin_;
         public bool IsAdmin {
@@ -4125,8 +3916,6 @@ namespace Webcast.Opendata {
             isAdmin_ = value;
           }
         }
-
-        /// <summary>Field number for the "is_super_admin" field.</summary>
         public const int IsSuperAdminFieldNumber = 3;
         private bool isSuperAdmin_;
         public bool IsSuperAdmin {
@@ -4135,8 +3924,6 @@ namespace Webcast.Opendata {
             isSuperAdmin_ = value;
           }
         }
-
-        /// <summary>Field number for the "admin_privileges" field.</summary>
         public const int AdminPrivilegesFieldNumber = 4;
         private static readonly pb::FieldCodec<global::Webcast.Opendata.AdminPrivilege> _repeated_adminPrivileges_codec
             = pb::FieldCodec.ForEnum(34, x => (int) x, x => (global::Webcast.Opendata.AdminPrivilege) x);
@@ -4291,8 +4078,6 @@ namespace Webcast.Opendata {
         public OwnRoom Clone() {
           return new OwnRoom(this);
         }
-
-        /// <summary>Field number for the "room_ids" field.</summary>
         public const int RoomIdsFieldNumber = 1;
         private static readonly pb::FieldCodec<long> _repeated_roomIds_codec
             = pb::FieldCodec.ForInt64(10);
@@ -4300,8 +4085,6 @@ namespace Webcast.Opendata {
         public pbc::RepeatedField<long> RoomIds {
           get { return roomIds_; }
         }
-
-        /// <summary>Field number for the "room_ids_str" field.</summary>
         public const int RoomIdsStrFieldNumber = 2;
         private static readonly pb::FieldCodec<string> _repeated_roomIdsStr_codec
             = pb::FieldCodec.ForString(18);
@@ -4309,8 +4092,6 @@ namespace Webcast.Opendata {
         public pbc::RepeatedField<string> RoomIdsStr {
           get { return roomIdsStr_; }
         }
-
-        /// <summary>Field number for the "room_ids_display" field.</summary>
         public const int RoomIdsDisplayFieldNumber = 3;
         private static readonly pb::FieldCodec<int> _repeated_roomIdsDisplay_codec
             = pb::FieldCodec.ForInt32(26);
@@ -4439,8 +4220,6 @@ namespace Webcast.Opendata {
         public PoiInfo Clone() {
           return new PoiInfo(this);
         }
-
-        /// <summary>Field number for the "is_poi_enabled" field.</summary>
         public const int IsPoiEnabledFieldNumber = 1;
         private bool isPoiEnabled_;
         public bool IsPoiEnabled {
@@ -4449,8 +4228,6 @@ namespace Webcast.Opendata {
             isPoiEnabled_ = value;
           }
         }
-
-        /// <summary>Field number for the "poi_id" field.</summary>
         public const int PoiIdFieldNumber = 2;
         private long poiId_;
         public long PoiId {
@@ -4459,8 +4236,6 @@ namespace Webcast.Opendata {
             poiId_ = value;
           }
         }
-
-        /// <summary>Field number for the "poi_name" field.</summary>
         public const int PoiNameFieldNumber = 3;
         private string poiName_ = "";
         public string PoiName {
@@ -4469,8 +4244,6 @@ namespace Webcast.Opendata {
             poiName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "poi_id_str" field.</summary>
         public const int PoiIdStrFieldNumber = 4;
         private string poiIdStr_ = "";
         public string PoiIdStr {
@@ -4479,8 +4252,6 @@ namespace Webcast.Opendata {
             poiIdStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "follower_count_permission" field.</summary>
         public const int FollowerCountPermissionFieldNumber = 5;
         private long followerCountPermission_;
         public long FollowerCountPermission {
@@ -4489,8 +4260,6 @@ namespace Webcast.Opendata {
             followerCountPermission_ = value;
           }
         }
-
-        /// <summary>Field number for the "white_user_permission" field.</summary>
         public const int WhiteUserPermissionFieldNumber = 6;
         private long whiteUserPermission_;
         public long WhiteUserPermission {
@@ -4685,8 +4454,6 @@ namespace Webcast.Opendata {
         public Border Clone() {
           return new Border(this);
         }
-
-        /// <summary>Field number for the "icon" field.</summary>
         public const int IconFieldNumber = 1;
         private global::Webcast.Opendata.Image icon_;
         public global::Webcast.Opendata.Image Icon {
@@ -4695,8 +4462,6 @@ namespace Webcast.Opendata {
             icon_ = value;
           }
         }
-
-        /// <summary>Field number for the "level" field.</summary>
         public const int LevelFieldNumber = 2;
         private long level_;
         public long Level {
@@ -4705,8 +4470,6 @@ namespace Webcast.Opendata {
             level_ = value;
           }
         }
-
-        /// <summary>Field number for the "thumb_icon" field.</summary>
         public const int ThumbIconFieldNumber = 3;
         private global::Webcast.Opendata.Image thumbIcon_;
         public global::Webcast.Opendata.Image ThumbIcon {
@@ -4715,8 +4478,6 @@ namespace Webcast.Opendata {
             thumbIcon_ = value;
           }
         }
-
-        /// <summary>Field number for the "dress_id" field.</summary>
         public const int DressIdFieldNumber = 4;
         private string dressId_ = "";
         public string DressId {
@@ -4891,8 +4652,6 @@ namespace Webcast.Opendata {
         public JAccreditInfo Clone() {
           return new JAccreditInfo(this);
         }
-
-        /// <summary>Field number for the "JAccreditBasic" field.</summary>
         public const int JAccreditBasicFieldNumber = 1;
         private int jAccreditBasic_;
         public int JAccreditBasic {
@@ -4901,8 +4660,6 @@ namespace Webcast.Opendata {
             jAccreditBasic_ = value;
           }
         }
-
-        /// <summary>Field number for the "JAccreditAdvance" field.</summary>
         public const int JAccreditAdvanceFieldNumber = 2;
         private int jAccreditAdvance_;
         public int JAccreditAdvance {
@@ -4911,8 +4668,6 @@ namespace Webcast.Opendata {
             jAccreditAdvance_ = value;
           }
         }
-
-        /// <summary>Field number for the "JAccreditContent" field.</summary>
         public const int JAccreditContentFieldNumber = 3;
         private int jAccreditContent_;
         public int JAccreditContent {
@@ -4921,8 +4676,6 @@ namespace Webcast.Opendata {
             jAccreditContent_ = value;
           }
         }
-
-        /// <summary>Field number for the "JAccreditLive" field.</summary>
         public const int JAccreditLiveFieldNumber = 4;
         private int jAccreditLive_;
         public int JAccreditLive {
@@ -5086,8 +4839,6 @@ namespace Webcast.Opendata {
         public Subscribe Clone() {
           return new Subscribe(this);
         }
-
-        /// <summary>Field number for the "is_member" field.</summary>
         public const int IsMemberFieldNumber = 1;
         private bool isMember_;
         public bool IsMember {
@@ -5096,8 +4847,6 @@ namespace Webcast.Opendata {
             isMember_ = value;
           }
         }
-
-        /// <summary>Field number for the "level" field.</summary>
         public const int LevelFieldNumber = 2;
         private long level_;
         public long Level {
@@ -5106,8 +4855,6 @@ namespace Webcast.Opendata {
             level_ = value;
           }
         }
-
-        /// <summary>Field number for the "identity_type" field.</summary>
         public const int IdentityTypeFieldNumber = 3;
         private long identityType_;
         public long IdentityType {
@@ -5116,8 +4863,6 @@ namespace Webcast.Opendata {
             identityType_ = value;
           }
         }
-
-        /// <summary>Field number for the "buy_type" field.</summary>
         public const int BuyTypeFieldNumber = 4;
         private long buyType_;
         public long BuyType {
@@ -5126,8 +4871,6 @@ namespace Webcast.Opendata {
             buyType_ = value;
           }
         }
-
-        /// <summary>Field number for the "open" field.</summary>
         public const int OpenFieldNumber = 5;
         private long open_;
         public long Open {
@@ -5304,8 +5047,6 @@ namespace Webcast.Opendata {
         public ProfileStyleParams Clone() {
           return new ProfileStyleParams(this);
         }
-
-        /// <summary>Field number for the "profile_style" field.</summary>
         public const int ProfileStyleFieldNumber = 1;
         private long profileStyle_;
         public long ProfileStyle {
@@ -5314,8 +5055,6 @@ namespace Webcast.Opendata {
             profileStyle_ = value;
           }
         }
-
-        /// <summary>Field number for the "smart_switch" field.</summary>
         public const int SmartSwitchFieldNumber = 2;
         private long smartSwitch_;
         public long SmartSwitch {
@@ -5444,8 +5183,6 @@ namespace Webcast.Opendata {
         public UserDressInfo Clone() {
           return new UserDressInfo(this);
         }
-
-        /// <summary>Field number for the "dress_wear_ids" field.</summary>
         public const int DressWearIdsFieldNumber = 1;
         private static readonly pb::FieldCodec<string> _repeated_dressWearIds_codec
             = pb::FieldCodec.ForString(10);
@@ -5453,8 +5190,6 @@ namespace Webcast.Opendata {
         public pbc::RepeatedField<string> DressWearIds {
           get { return dressWearIds_; }
         }
-
-        /// <summary>Field number for the "dress_own_ids" field.</summary>
         public const int DressOwnIdsFieldNumber = 2;
         private static readonly pb::FieldCodec<string> _repeated_dressOwnIds_codec
             = pb::FieldCodec.ForString(18);
@@ -5567,8 +5302,6 @@ namespace Webcast.Opendata {
         public AnchorInfo Clone() {
           return new AnchorInfo(this);
         }
-
-        /// <summary>Field number for the "level" field.</summary>
         public const int LevelFieldNumber = 1;
         private long level_;
         public long Level {
@@ -5680,8 +5413,6 @@ namespace Webcast.Opendata {
         public BizRelation Clone() {
           return new BizRelation(this);
         }
-
-        /// <summary>Field number for the "shop_fans_club_reverse" field.</summary>
         public const int ShopFansClubReverseFieldNumber = 1;
         private bool shopFansClubReverse_;
         public bool ShopFansClubReverse {
@@ -5793,8 +5524,6 @@ namespace Webcast.Opendata {
         public ExtraInfo Clone() {
           return new ExtraInfo(this);
         }
-
-        /// <summary>Field number for the "is_contract" field.</summary>
         public const int IsContractFieldNumber = 1;
         private bool isContract_;
         public bool IsContract {
@@ -5908,8 +5637,6 @@ namespace Webcast.Opendata {
         public PublicAreaBadgeInfo Clone() {
           return new PublicAreaBadgeInfo(this);
         }
-
-        /// <summary>Field number for the "badge_info_map" field.</summary>
         public const int BadgeInfoMapFieldNumber = 1;
         private static readonly pbc::MapField<long, global::Webcast.Opendata.Image>.Codec _map_badgeInfoMap_codec
             = new pbc::MapField<long, global::Webcast.Opendata.Image>.Codec(pb::FieldCodec.ForInt64(8, 0L), pb::FieldCodec.ForMessage(18, global::Webcast.Opendata.Image.Parser), 10);
@@ -5917,8 +5644,6 @@ namespace Webcast.Opendata {
         public pbc::MapField<long, global::Webcast.Opendata.Image> BadgeInfoMap {
           get { return badgeInfoMap_; }
         }
-
-        /// <summary>Field number for the "badge_list" field.</summary>
         public const int BadgeListFieldNumber = 2;
         private static readonly pb::FieldCodec<long> _repeated_badgeList_codec
             = pb::FieldCodec.ForInt64(18);
@@ -5926,8 +5651,6 @@ namespace Webcast.Opendata {
         public pbc::RepeatedField<long> BadgeList {
           get { return badgeList_; }
         }
-
-        /// <summary>Field number for the "webcast_dsl_badge_list" field.</summary>
         public const int WebcastDslBadgeListFieldNumber = 3;
         private static readonly pb::FieldCodec<global::Webcast.Opendata.User.Types.PublicAreaBadgeInfo.Types.WebcastDslBadgeList> _repeated_webcastDslBadgeList_codec
             = pb::FieldCodec.ForMessage(26, global::Webcast.Opendata.User.Types.PublicAreaBadgeInfo.Types.WebcastDslBadgeList.Parser);
@@ -6021,7 +5744,6 @@ namespace Webcast.Opendata {
 
 
         #region Nested types
-        /// <summary>Container for nested types declared in the PublicAreaBadgeInfo message type.</summary>
         public static partial class Types {
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
           public sealed partial class WebcastDslBadgeList : pb::IMessage<WebcastDslBadgeList>
@@ -6049,8 +5771,6 @@ namespace Webcast.Opendata {
             public WebcastDslBadgeList Clone() {
               return new WebcastDslBadgeList(this);
             }
-
-            /// <summary>Field number for the "badge_list" field.</summary>
             public const int BadgeListFieldNumber = 1;
             private static readonly pb::FieldCodec<long> _repeated_badgeList_codec
                 = pb::FieldCodec.ForInt64(10);
@@ -6058,8 +5778,6 @@ namespace Webcast.Opendata {
             public pbc::RepeatedField<long> BadgeList {
               get { return badgeList_; }
             }
-
-            /// <summary>Field number for the "target_dsl_rule" field.</summary>
             public const int TargetDslRuleFieldNumber = 2;
             private global::Webcast.Opendata.User.Types.PublicAreaBadgeInfo.Types.WebcastDslBadgeList.Types.DslRule targetDslRule_;
             public global::Webcast.Opendata.User.Types.PublicAreaBadgeInfo.Types.WebcastDslBadgeList.Types.DslRule TargetDslRule {
@@ -6068,8 +5786,6 @@ namespace Webcast.Opendata {
                 targetDslRule_ = value;
               }
             }
-
-            /// <summary>Field number for the "filter_dsl_rule" field.</summary>
             public const int FilterDslRuleFieldNumber = 3;
             private global::Webcast.Opendata.User.Types.PublicAreaBadgeInfo.Types.WebcastDslBadgeList.Types.DslRule filterDslRule_;
             public global::Webcast.Opendata.User.Types.PublicAreaBadgeInfo.Types.WebcastDslBadgeList.Types.DslRule FilterDslRule {
@@ -6190,7 +5906,6 @@ namespace Webcast.Opendata {
 
 
             #region Nested types
-            /// <summary>Container for nested types declared in the WebcastDslBadgeList message type.</summary>
             public static partial class Types {
               [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
               public sealed partial class DslRule : pb::IMessage<DslRule>
@@ -6218,8 +5933,6 @@ namespace Webcast.Opendata {
                 public DslRule Clone() {
                   return new DslRule(this);
                 }
-
-                /// <summary>Field number for the "app_id" field.</summary>
                 public const int AppIdFieldNumber = 1;
                 private static readonly pb::FieldCodec<long> _repeated_appId_codec
                     = pb::FieldCodec.ForInt64(10);
@@ -6227,8 +5940,6 @@ namespace Webcast.Opendata {
                 public pbc::RepeatedField<long> AppId {
                   get { return appId_; }
                 }
-
-                /// <summary>Field number for the "version_code" field.</summary>
                 public const int VersionCodeFieldNumber = 2;
                 private static readonly pb::FieldCodec<long> _repeated_versionCode_codec
                     = pb::FieldCodec.ForInt64(18);
@@ -6236,8 +5947,6 @@ namespace Webcast.Opendata {
                 public pbc::RepeatedField<long> VersionCode {
                   get { return versionCode_; }
                 }
-
-                /// <summary>Field number for the "ab_params" field.</summary>
                 public const int AbParamsFieldNumber = 3;
                 private static readonly pbc::MapField<string, string>.Codec _map_abParams_codec
                     = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 26);
@@ -6383,8 +6092,6 @@ namespace Webcast.Opendata {
         public UserStats Clone() {
           return new UserStats(this);
         }
-
-        /// <summary>Field number for the "id" field.</summary>
         public const int IdFieldNumber = 1;
         private long id_;
         public long Id {
@@ -6393,8 +6100,6 @@ namespace Webcast.Opendata {
             id_ = value;
           }
         }
-
-        /// <summary>Field number for the "id_str" field.</summary>
         public const int IdStrFieldNumber = 2;
         private string idStr_ = "";
         public string IdStr {
@@ -6403,8 +6108,6 @@ namespace Webcast.Opendata {
             idStr_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "following_count" field.</summary>
         public const int FollowingCountFieldNumber = 3;
         private long followingCount_;
         public long FollowingCount {
@@ -6413,8 +6116,6 @@ namespace Webcast.Opendata {
             followingCount_ = value;
           }
         }
-
-        /// <summary>Field number for the "follower_count" field.</summary>
         public const int FollowerCountFieldNumber = 4;
         private long followerCount_;
         public long FollowerCount {
@@ -6423,8 +6124,6 @@ namespace Webcast.Opendata {
             followerCount_ = value;
           }
         }
-
-        /// <summary>Field number for the "record_count" field.</summary>
         public const int RecordCountFieldNumber = 5;
         private long recordCount_;
         public long RecordCount {
@@ -6433,8 +6132,6 @@ namespace Webcast.Opendata {
             recordCount_ = value;
           }
         }
-
-        /// <summary>Field number for the "total_duration" field.</summary>
         public const int TotalDurationFieldNumber = 6;
         private long totalDuration_;
         public long TotalDuration {
@@ -6443,8 +6140,6 @@ namespace Webcast.Opendata {
             totalDuration_ = value;
           }
         }
-
-        /// <summary>Field number for the "daily_fan_ticket_count" field.</summary>
         public const int DailyFanTicketCountFieldNumber = 7;
         private long dailyFanTicketCount_;
         public long DailyFanTicketCount {
@@ -6453,8 +6148,6 @@ namespace Webcast.Opendata {
             dailyFanTicketCount_ = value;
           }
         }
-
-        /// <summary>Field number for the "daily_income" field.</summary>
         public const int DailyIncomeFieldNumber = 8;
         private long dailyIncome_;
         public long DailyIncome {
@@ -6463,8 +6156,6 @@ namespace Webcast.Opendata {
             dailyIncome_ = value;
           }
         }
-
-        /// <summary>Field number for the "item_count" field.</summary>
         public const int ItemCountFieldNumber = 9;
         private long itemCount_;
         public long ItemCount {
@@ -6473,8 +6164,6 @@ namespace Webcast.Opendata {
             itemCount_ = value;
           }
         }
-
-        /// <summary>Field number for the "favorite_item_count" field.</summary>
         public const int FavoriteItemCountFieldNumber = 10;
         private long favoriteItemCount_;
         public long FavoriteItemCount {
@@ -6483,8 +6172,6 @@ namespace Webcast.Opendata {
             favoriteItemCount_ = value;
           }
         }
-
-        /// <summary>Field number for the "diamond_count" field.</summary>
         public const int DiamondCountFieldNumber = 11;
         private long diamondCount_;
         public long DiamondCount {
@@ -6493,8 +6180,6 @@ namespace Webcast.Opendata {
             diamondCount_ = value;
           }
         }
-
-        /// <summary>Field number for the "diamond_consumed_count" field.</summary>
         public const int DiamondConsumedCountFieldNumber = 12;
         private long diamondConsumedCount_;
         public long DiamondConsumedCount {
@@ -6503,8 +6188,6 @@ namespace Webcast.Opendata {
             diamondConsumedCount_ = value;
           }
         }
-
-        /// <summary>Field number for the "tuwen_item_count" field.</summary>
         public const int TuwenItemCountFieldNumber = 13;
         private long tuwenItemCount_;
         public long TuwenItemCount {
@@ -6808,8 +6491,6 @@ namespace Webcast.Opendata {
         public UserSettingInfo Clone() {
           return new UserSettingInfo(this);
         }
-
-        /// <summary>Field number for the "live_visitor_switch" field.</summary>
         public const int LiveVisitorSwitchFieldNumber = 1;
         private long liveVisitorSwitch_;
         public long LiveVisitorSwitch {
@@ -6922,8 +6603,6 @@ namespace Webcast.Opendata {
     public Border Clone() {
       return new Border(this);
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 1;
     private global::Webcast.Opendata.Image icon_;
     public global::Webcast.Opendata.Image Icon {
@@ -6932,8 +6611,6 @@ namespace Webcast.Opendata {
         icon_ = value;
       }
     }
-
-    /// <summary>Field number for the "level" field.</summary>
     public const int LevelFieldNumber = 2;
     private long level_;
     public long Level {
@@ -6942,8 +6619,6 @@ namespace Webcast.Opendata {
         level_ = value;
       }
     }
-
-    /// <summary>Field number for the "thumb_icon" field.</summary>
     public const int ThumbIconFieldNumber = 3;
     private global::Webcast.Opendata.Image thumbIcon_;
     public global::Webcast.Opendata.Image ThumbIcon {
@@ -6952,8 +6627,6 @@ namespace Webcast.Opendata {
         thumbIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "dress_id" field.</summary>
     public const int DressIdFieldNumber = 4;
     private string dressId_ = "";
     public string DressId {
@@ -7122,8 +6795,6 @@ namespace Webcast.Opendata {
     public IndustryCertification Clone() {
       return new IndustryCertification(this);
     }
-
-    /// <summary>Field number for the "profile" field.</summary>
     public const int ProfileFieldNumber = 1;
     private global::Webcast.Opendata.IndustryCertificationProfile profile_;
     public global::Webcast.Opendata.IndustryCertificationProfile Profile {
@@ -7132,8 +6803,6 @@ namespace Webcast.Opendata {
         profile_ = value;
       }
     }
-
-    /// <summary>Field number for the "room" field.</summary>
     public const int RoomFieldNumber = 2;
     private global::Webcast.Opendata.IndustryCertificationRoom room_;
     public global::Webcast.Opendata.IndustryCertificationRoom Room {
@@ -7274,8 +6943,6 @@ namespace Webcast.Opendata {
     public IndustryCertificationProfile Clone() {
       return new IndustryCertificationProfile(this);
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 1;
     private global::Webcast.Opendata.Image icon_;
     public global::Webcast.Opendata.Image Icon {
@@ -7284,8 +6951,6 @@ namespace Webcast.Opendata {
         icon_ = value;
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 2;
     private string content_ = "";
     public string Content {
@@ -7294,8 +6959,6 @@ namespace Webcast.Opendata {
         content_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "schema" field.</summary>
     public const int SchemaFieldNumber = 3;
     private string schema_ = "";
     public string Schema {
@@ -7304,8 +6967,6 @@ namespace Webcast.Opendata {
         schema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "content_color" field.</summary>
     public const int ContentColorFieldNumber = 4;
     private string contentColor_ = "";
     public string ContentColor {
@@ -7314,8 +6975,6 @@ namespace Webcast.Opendata {
         contentColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "bg_color" field.</summary>
     public const int BgColorFieldNumber = 5;
     private string bgColor_ = "";
     public string BgColor {
@@ -7324,8 +6983,6 @@ namespace Webcast.Opendata {
         bgColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "cert_type" field.</summary>
     public const int CertTypeFieldNumber = 6;
     private long certType_;
     public long CertType {
@@ -7519,8 +7176,6 @@ namespace Webcast.Opendata {
     public IndustryCertificationRoom Clone() {
       return new IndustryCertificationRoom(this);
     }
-
-    /// <summary>Field number for the "room_owner" field.</summary>
     public const int RoomOwnerFieldNumber = 1;
     private global::Webcast.Opendata.IndustryCertificationRoom.Types.RoomOwner roomOwner_;
     public global::Webcast.Opendata.IndustryCertificationRoom.Types.RoomOwner RoomOwner {
@@ -7609,7 +7264,6 @@ namespace Webcast.Opendata {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the IndustryCertificationRoom message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class RoomOwner : pb::IMessage<RoomOwner>
@@ -7643,8 +7297,6 @@ namespace Webcast.Opendata {
         public RoomOwner Clone() {
           return new RoomOwner(this);
         }
-
-        /// <summary>Field number for the "title" field.</summary>
         public const int TitleFieldNumber = 1;
         private global::Webcast.Opendata.Image title_;
         public global::Webcast.Opendata.Image Title {
@@ -7653,8 +7305,6 @@ namespace Webcast.Opendata {
             title_ = value;
           }
         }
-
-        /// <summary>Field number for the "sub_title" field.</summary>
         public const int SubTitleFieldNumber = 2;
         private string subTitle_ = "";
         public string SubTitle {
@@ -7663,8 +7313,6 @@ namespace Webcast.Opendata {
             subTitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "left_color" field.</summary>
         public const int LeftColorFieldNumber = 3;
         private string leftColor_ = "";
         public string LeftColor {
@@ -7673,8 +7321,6 @@ namespace Webcast.Opendata {
             leftColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "right_color" field.</summary>
         public const int RightColorFieldNumber = 4;
         private string rightColor_ = "";
         public string RightColor {
@@ -7683,8 +7329,6 @@ namespace Webcast.Opendata {
             rightColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "anchor_industry_type" field.</summary>
         public const int AnchorIndustryTypeFieldNumber = 5;
         private int anchorIndustryType_;
         public int AnchorIndustryType {
@@ -7693,8 +7337,6 @@ namespace Webcast.Opendata {
             anchorIndustryType_ = value;
           }
         }
-
-        /// <summary>Field number for the "brand_store_title" field.</summary>
         public const int BrandStoreTitleFieldNumber = 6;
         private global::Webcast.Opendata.Image brandStoreTitle_;
         public global::Webcast.Opendata.Image BrandStoreTitle {
@@ -7703,8 +7345,6 @@ namespace Webcast.Opendata {
             brandStoreTitle_ = value;
           }
         }
-
-        /// <summary>Field number for the "brand_store_background" field.</summary>
         public const int BrandStoreBackgroundFieldNumber = 7;
         private global::Webcast.Opendata.Image brandStoreBackground_;
         public global::Webcast.Opendata.Image BrandStoreBackground {
@@ -7713,8 +7353,6 @@ namespace Webcast.Opendata {
             brandStoreBackground_ = value;
           }
         }
-
-        /// <summary>Field number for the "anchor_reds_icon" field.</summary>
         public const int AnchorRedsIconFieldNumber = 8;
         private global::Webcast.Opendata.Image anchorRedsIcon_;
         public global::Webcast.Opendata.Image AnchorRedsIcon {
@@ -7723,8 +7361,6 @@ namespace Webcast.Opendata {
             anchorRedsIcon_ = value;
           }
         }
-
-        /// <summary>Field number for the "anchor_reds_small_icon" field.</summary>
         public const int AnchorRedsSmallIconFieldNumber = 9;
         private global::Webcast.Opendata.Image anchorRedsSmallIcon_;
         public global::Webcast.Opendata.Image AnchorRedsSmallIcon {
@@ -8001,8 +7637,6 @@ namespace Webcast.Opendata {
     public MemberEntranceInfo Clone() {
       return new MemberEntranceInfo(this);
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 1;
     private long type_;
     public long Type {
@@ -8011,8 +7645,6 @@ namespace Webcast.Opendata {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "show_entrance" field.</summary>
     public const int ShowEntranceFieldNumber = 2;
     private bool showEntrance_;
     public bool ShowEntrance {
@@ -8021,8 +7653,6 @@ namespace Webcast.Opendata {
         showEntrance_ = value;
       }
     }
-
-    /// <summary>Field number for the "schema" field.</summary>
     public const int SchemaFieldNumber = 3;
     private string schema_ = "";
     public string Schema {
@@ -8031,8 +7661,6 @@ namespace Webcast.Opendata {
         schema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "single_entrance_icon" field.</summary>
     public const int SingleEntranceIconFieldNumber = 4;
     private global::Webcast.Opendata.Image singleEntranceIcon_;
     public global::Webcast.Opendata.Image SingleEntranceIcon {
@@ -8041,8 +7669,6 @@ namespace Webcast.Opendata {
         singleEntranceIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "double_entrance_icon" field.</summary>
     public const int DoubleEntranceIconFieldNumber = 5;
     private global::Webcast.Opendata.Image doubleEntranceIcon_;
     public global::Webcast.Opendata.Image DoubleEntranceIcon {
@@ -8051,8 +7677,6 @@ namespace Webcast.Opendata {
         doubleEntranceIcon_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_member" field.</summary>
     public const int IsMemberFieldNumber = 6;
     private bool isMember_;
     public bool IsMember {
@@ -8061,8 +7685,6 @@ namespace Webcast.Opendata {
         isMember_ = value;
       }
     }
-
-    /// <summary>Field number for the "tracking_params" field.</summary>
     public const int TrackingParamsFieldNumber = 50;
     private static readonly pbc::MapField<string, string>.Codec _map_trackingParams_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 402);

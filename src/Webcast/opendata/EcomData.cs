@@ -63,8 +63,7 @@ namespace Webcast.Opendata {
               "A3VybBgBIAEoCRINCgV3aWR0aBgCIAEoAxIOCgZoZWlnaHQYAyABKAMiNAoM" +
               "UmVkc1Nob3dJbmZvEhEKCWRhdGFfdHlwZRgBIAEoBRIRCglmdWxsX3RleHQY" +
               "AiABKAlCSVo3Y29kZS5ieXRlZC5vcmcvd2ViY2FzdC9vcGVuL3BiX2dlbi9n" +
-              "ZW4vd2ViY2FzdC9vcGVuZGF0YaICDUlFU0xpdmVTYWFTUEJiBnByb3RvMw=="));
-      pbr::FileDescriptor.InternalBuildGeneratedFileFrom(descriptor,
+              "ZW4vd2ViY2FzdC9vcGVuZGF0YaICDUlFU0xpdmVTYWFTUEJiBnByb3RvMw=="),
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Opendata.EcomPrice), global::Webcast.Opendata.EcomPrice.Parser, new[]{ "Prefix", "Suffix", "ByCent", "FormatPrice" }, null, null, null, null),

@@ -72,7 +72,7 @@ namespace Webcast.Opendata {
 
     /// <summary>Field number for the "game_kind" field.</summary>
     public const int GameKindFieldNumber = 2;
-    private global::Webcast.Opendata.GameKind gameKind_ = global::Webcast.Opendata.GameKind.GameKindNone;
+    private global::Webcast.Opendata.GameKind gameKind_ = global::Webcast.Opendata.GameKind.Unknown;
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Webcast.Opendata.GameKind GameKind {
@@ -198,7 +198,7 @@ namespace Webcast.Opendata {
     public override int GetHashCode() {
       int hash = 1;
       if (Id != 0L) hash ^= Id.GetHashCode();
-      if (GameKind != global::Webcast.Opendata.GameKind.GameKindNone) hash ^= GameKind.GetHashCode();
+      if (GameKind != global::Webcast.Opendata.GameKind.Unknown) hash ^= GameKind.GetHashCode();
       if (GameId != 0L) hash ^= GameId.GetHashCode();
       if (PlayKind != 0L) hash ^= PlayKind.GetHashCode();
       if (Status != 0L) hash ^= Status.GetHashCode();
@@ -231,7 +231,7 @@ namespace Webcast.Opendata {
         output.WriteRawTag(8);
         output.WriteInt64(Id);
       }
-      if (GameKind != global::Webcast.Opendata.GameKind.GameKindNone) {
+      if (GameKind != global::Webcast.Opendata.GameKind.Unknown) {
         output.WriteRawTag(16);
         output.WriteEnum((int) GameKind);
       }
@@ -275,7 +275,7 @@ namespace Webcast.Opendata {
       if (Id != 0L) {
         size += 1 + pb::CodedOutputStream.ComputeInt64Size(Id);
       }
-      if (GameKind != global::Webcast.Opendata.GameKind.GameKindNone) {
+      if (GameKind != global::Webcast.Opendata.GameKind.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) GameKind);
       }
       if (GameId != 0L) {
@@ -314,7 +314,7 @@ namespace Webcast.Opendata {
       if (other.Id != 0L) {
         Id = other.Id;
       }
-      if (other.GameKind != global::Webcast.Opendata.GameKind.GameKindNone) {
+      if (other.GameKind != global::Webcast.Opendata.GameKind.Unknown) {
         GameKind = other.GameKind;
       }
       if (other.GameId != 0L) {

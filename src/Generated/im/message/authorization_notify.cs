@@ -41,8 +41,6 @@ namespace Webcast.Openim {
     public AuthorizationNotifyMessage Clone() {
       return new AuthorizationNotifyMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -52,8 +50,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "from" field.</summary>
     public const int FromFieldNumber = 2;
     private string from_ = "";
     public string From {
@@ -62,8 +58,6 @@ namespace Webcast.Openim {
         from_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 3;
     private string content_ = "";
     public string Content {
@@ -72,8 +66,6 @@ namespace Webcast.Openim {
         content_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "style" field.</summary>
     public const int StyleFieldNumber = 4;
     private string style_ = "";
     public string Style {
@@ -82,8 +74,6 @@ namespace Webcast.Openim {
         style_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "user_content" field.</summary>
     public const int UserContentFieldNumber = 6;
     private global::Webcast.Openim.AuthorizationNotifyMessage.Types.ContentBlock userContent_;
     public global::Webcast.Openim.AuthorizationNotifyMessage.Types.ContentBlock UserContent {
@@ -92,8 +82,6 @@ namespace Webcast.Openim {
         userContent_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_relation" field.</summary>
     public const int UserRelationFieldNumber = 7;
     private global::Webcast.Openim.AuthorizationNotifyMessage.Types.RelationBlock userRelation_;
     public global::Webcast.Openim.AuthorizationNotifyMessage.Types.RelationBlock UserRelation {
@@ -274,7 +262,6 @@ namespace Webcast.Openim {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the AuthorizationNotifyMessage message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class ContentBlock : pb::IMessage<ContentBlock>
@@ -304,8 +291,6 @@ namespace Webcast.Openim {
         public ContentBlock Clone() {
           return new ContentBlock(this);
         }
-
-        /// <summary>Field number for the "show" field.</summary>
         public const int ShowFieldNumber = 1;
         private bool show_;
         public bool Show {
@@ -314,8 +299,6 @@ namespace Webcast.Openim {
             show_ = value;
           }
         }
-
-        /// <summary>Field number for the "is_authorized" field.</summary>
         public const int IsAuthorizedFieldNumber = 2;
         private bool isAuthorized_;
         public bool IsAuthorized {
@@ -324,8 +307,6 @@ namespace Webcast.Openim {
             isAuthorized_ = value;
           }
         }
-
-        /// <summary>Field number for the "title" field.</summary>
         public const int TitleFieldNumber = 3;
         private string title_ = "";
         public string Title {
@@ -334,8 +315,6 @@ namespace Webcast.Openim {
             title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "content" field.</summary>
         public const int ContentFieldNumber = 4;
         private string content_ = "";
         public string Content {
@@ -344,8 +323,6 @@ namespace Webcast.Openim {
             content_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "detail" field.</summary>
         public const int DetailFieldNumber = 5;
         private string detail_ = "";
         public string Detail {
@@ -521,8 +498,6 @@ namespace Webcast.Openim {
         public RelationBlock Clone() {
           return new RelationBlock(this);
         }
-
-        /// <summary>Field number for the "show" field.</summary>
         public const int ShowFieldNumber = 1;
         private bool show_;
         public bool Show {
@@ -531,8 +506,6 @@ namespace Webcast.Openim {
             show_ = value;
           }
         }
-
-        /// <summary>Field number for the "is_authorized" field.</summary>
         public const int IsAuthorizedFieldNumber = 2;
         private bool isAuthorized_;
         public bool IsAuthorized {
@@ -541,8 +514,6 @@ namespace Webcast.Openim {
             isAuthorized_ = value;
           }
         }
-
-        /// <summary>Field number for the "title" field.</summary>
         public const int TitleFieldNumber = 3;
         private string title_ = "";
         public string Title {
@@ -551,8 +522,6 @@ namespace Webcast.Openim {
             title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "content" field.</summary>
         public const int ContentFieldNumber = 4;
         private string content_ = "";
         public string Content {
@@ -561,8 +530,6 @@ namespace Webcast.Openim {
             content_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "detail" field.</summary>
         public const int DetailFieldNumber = 5;
         private string detail_ = "";
         public string Detail {

@@ -43,8 +43,6 @@ namespace Webcast.Openim {
     public ProjectDTaskInfo Clone() {
       return new ProjectDTaskInfo(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -54,8 +52,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "atype" field.</summary>
     public const int AtypeFieldNumber = 2;
     private global::Webcast.Openim.ProjectDTaskInfo.Types.AwardType atype_ = global::Webcast.Openim.ProjectDTaskInfo.Types.AwardType.Unknown;
     public global::Webcast.Openim.ProjectDTaskInfo.Types.AwardType Atype {
@@ -64,8 +60,6 @@ namespace Webcast.Openim {
         atype_ = value;
       }
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 3;
     private global::Webcast.Opendata.Image icon_;
     public global::Webcast.Opendata.Image Icon {
@@ -74,8 +68,6 @@ namespace Webcast.Openim {
         icon_ = value;
       }
     }
-
-    /// <summary>Field number for the "count" field.</summary>
     public const int CountFieldNumber = 4;
     private string count_ = "";
     public string Count {
@@ -84,8 +76,6 @@ namespace Webcast.Openim {
         count_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "fallback_context" field.</summary>
     public const int FallbackContextFieldNumber = 5;
     private string fallbackContext_ = "";
     public string FallbackContext {
@@ -94,8 +84,6 @@ namespace Webcast.Openim {
         fallbackContext_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "award_url" field.</summary>
     public const int AwardUrlFieldNumber = 6;
     private string awardUrl_ = "";
     public string AwardUrl {
@@ -104,8 +92,6 @@ namespace Webcast.Openim {
         awardUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "left_task_count" field.</summary>
     public const int LeftTaskCountFieldNumber = 7;
     private long leftTaskCount_;
     public long LeftTaskCount {
@@ -114,8 +100,6 @@ namespace Webcast.Openim {
         leftTaskCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "sub_task_id" field.</summary>
     public const int SubTaskIdFieldNumber = 8;
     private long subTaskId_;
     public long SubTaskId {
@@ -322,7 +306,6 @@ namespace Webcast.Openim {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the ProjectDTaskInfo message type.</summary>
     public static partial class Types {
       public enum AwardType {
         [pbr::OriginalName("Unknown")] Unknown = 0,

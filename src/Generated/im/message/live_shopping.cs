@@ -39,8 +39,6 @@ namespace Webcast.Openim {
     public UpdatedProductInfo Clone() {
       return new UpdatedProductInfo(this);
     }
-
-    /// <summary>Field number for the "price" field.</summary>
     public const int PriceFieldNumber = 1;
     private long price_;
     public long Price {
@@ -49,8 +47,6 @@ namespace Webcast.Openim {
         price_ = value;
       }
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 2;
     private string title_ = "";
     public string Title {
@@ -59,8 +55,6 @@ namespace Webcast.Openim {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "cover" field.</summary>
     public const int CoverFieldNumber = 3;
     private string cover_ = "";
     public string Cover {
@@ -69,8 +63,6 @@ namespace Webcast.Openim {
         cover_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 4;
     private long status_;
     public long Status {
@@ -79,8 +71,6 @@ namespace Webcast.Openim {
         status_ = value;
       }
     }
-
-    /// <summary>Field number for the "pop_upicon" field.</summary>
     public const int PopUpiconFieldNumber = 5;
     private string popUpicon_ = "";
     public string PopUpicon {
@@ -256,8 +246,6 @@ namespace Webcast.Openim {
     public UpdatedCouponInfo Clone() {
       return new UpdatedCouponInfo(this);
     }
-
-    /// <summary>Field number for the "tag" field.</summary>
     public const int TagFieldNumber = 1;
     private string tag_ = "";
     public string Tag {
@@ -266,8 +254,6 @@ namespace Webcast.Openim {
         tag_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "coupon_url" field.</summary>
     public const int CouponUrlFieldNumber = 2;
     private string couponUrl_ = "";
     public string CouponUrl {
@@ -276,8 +262,6 @@ namespace Webcast.Openim {
         couponUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "coupon_applet" field.</summary>
     public const int CouponAppletFieldNumber = 3;
     private string couponApplet_ = "";
     public string CouponApplet {
@@ -286,8 +270,6 @@ namespace Webcast.Openim {
         couponApplet_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "is_valid" field.</summary>
     public const int IsValidFieldNumber = 4;
     private bool isValid_;
     public bool IsValid {
@@ -296,8 +278,6 @@ namespace Webcast.Openim {
         isValid_ = value;
       }
     }
-
-    /// <summary>Field number for the "coupon_meta_id" field.</summary>
     public const int CouponMetaIdFieldNumber = 5;
     private string couponMetaId_ = "";
     public string CouponMetaId {
@@ -479,8 +459,6 @@ namespace Webcast.Openim {
     public UpdatedCampaignInfo Clone() {
       return new UpdatedCampaignInfo(this);
     }
-
-    /// <summary>Field number for the "is_valid" field.</summary>
     public const int IsValidFieldNumber = 1;
     private bool isValid_;
     public bool IsValid {
@@ -489,8 +467,6 @@ namespace Webcast.Openim {
         isValid_ = value;
       }
     }
-
-    /// <summary>Field number for the "label" field.</summary>
     public const int LabelFieldNumber = 2;
     private string label_ = "";
     public string Label {
@@ -499,8 +475,6 @@ namespace Webcast.Openim {
         label_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "price" field.</summary>
     public const int PriceFieldNumber = 3;
     private string price_ = "";
     public string Price {
@@ -509,8 +483,6 @@ namespace Webcast.Openim {
         price_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "pic" field.</summary>
     public const int PicFieldNumber = 4;
     private string pic_ = "";
     public string Pic {
@@ -519,8 +491,6 @@ namespace Webcast.Openim {
         pic_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "start_time" field.</summary>
     public const int StartTimeFieldNumber = 5;
     private string startTime_ = "";
     public string StartTime {
@@ -529,8 +499,6 @@ namespace Webcast.Openim {
         startTime_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "end_time" field.</summary>
     public const int EndTimeFieldNumber = 6;
     private string endTime_ = "";
     public string EndTime {
@@ -539,8 +507,6 @@ namespace Webcast.Openim {
         endTime_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "time_start_label" field.</summary>
     public const int TimeStartLabelFieldNumber = 7;
     private string timeStartLabel_ = "";
     public string TimeStartLabel {
@@ -549,8 +515,6 @@ namespace Webcast.Openim {
         timeStartLabel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "time_end_label" field.</summary>
     public const int TimeEndLabelFieldNumber = 8;
     private string timeEndLabel_ = "";
     public string TimeEndLabel {
@@ -559,8 +523,6 @@ namespace Webcast.Openim {
         timeEndLabel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "user_limit" field.</summary>
     public const int UserLimitFieldNumber = 9;
     private string userLimit_ = "";
     public string UserLimit {
@@ -569,8 +531,6 @@ namespace Webcast.Openim {
         userLimit_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "is_preheat" field.</summary>
     public const int IsPreheatFieldNumber = 10;
     private string isPreheat_ = "";
     public string IsPreheat {
@@ -579,8 +539,6 @@ namespace Webcast.Openim {
         isPreheat_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "campaign_id" field.</summary>
     public const int CampaignIdFieldNumber = 11;
     private string campaignId_ = "";
     public string CampaignId {
@@ -851,8 +809,6 @@ namespace Webcast.Openim {
     public SkuInfo Clone() {
       return new SkuInfo(this);
     }
-
-    /// <summary>Field number for the "sku_id" field.</summary>
     public const int SkuIdFieldNumber = 1;
     private string skuId_ = "";
     public string SkuId {
@@ -861,8 +817,6 @@ namespace Webcast.Openim {
         skuId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "stock_num" field.</summary>
     public const int StockNumFieldNumber = 2;
     private long stockNum_;
     public long StockNum {
@@ -871,8 +825,6 @@ namespace Webcast.Openim {
         stockNum_ = value;
       }
     }
-
-    /// <summary>Field number for the "price" field.</summary>
     public const int PriceFieldNumber = 3;
     private long price_;
     public long Price {
@@ -881,8 +833,6 @@ namespace Webcast.Openim {
         price_ = value;
       }
     }
-
-    /// <summary>Field number for the "coupon_price" field.</summary>
     public const int CouponPriceFieldNumber = 4;
     private long couponPrice_;
     public long CouponPrice {
@@ -1041,8 +991,6 @@ namespace Webcast.Openim {
     public TraceTimeMetric Clone() {
       return new TraceTimeMetric(this);
     }
-
-    /// <summary>Field number for the "op_timestamp" field.</summary>
     public const int OpTimestampFieldNumber = 1;
     private long opTimestamp_;
     public long OpTimestamp {
@@ -1051,8 +999,6 @@ namespace Webcast.Openim {
         opTimestamp_ = value;
       }
     }
-
-    /// <summary>Field number for the "producer_duration" field.</summary>
     public const int ProducerDurationFieldNumber = 2;
     private long producerDuration_;
     public long ProducerDuration {
@@ -1061,8 +1007,6 @@ namespace Webcast.Openim {
         producerDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "consumer_duration" field.</summary>
     public const int ConsumerDurationFieldNumber = 3;
     private long consumerDuration_;
     public long ConsumerDuration {
@@ -1071,8 +1015,6 @@ namespace Webcast.Openim {
         consumerDuration_ = value;
       }
     }
-
-    /// <summary>Field number for the "msg_send_timestamp" field.</summary>
     public const int MsgSendTimestampFieldNumber = 4;
     private long msgSendTimestamp_;
     public long MsgSendTimestamp {
@@ -1232,8 +1174,6 @@ namespace Webcast.Openim {
     public UpdatedSkuInfo Clone() {
       return new UpdatedSkuInfo(this);
     }
-
-    /// <summary>Field number for the "skus" field.</summary>
     public const int SkusFieldNumber = 1;
     private static readonly pbc::MapField<string, global::Webcast.Openim.SkuInfo>.Codec _map_skus_codec
         = new pbc::MapField<string, global::Webcast.Openim.SkuInfo>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForMessage(18, global::Webcast.Openim.SkuInfo.Parser), 10);
@@ -1241,8 +1181,6 @@ namespace Webcast.Openim {
     public pbc::MapField<string, global::Webcast.Openim.SkuInfo> Skus {
       get { return skus_; }
     }
-
-    /// <summary>Field number for the "min_price" field.</summary>
     public const int MinPriceFieldNumber = 2;
     private long minPrice_;
     public long MinPrice {
@@ -1251,8 +1189,6 @@ namespace Webcast.Openim {
         minPrice_ = value;
       }
     }
-
-    /// <summary>Field number for the "max_price" field.</summary>
     public const int MaxPriceFieldNumber = 3;
     private long maxPrice_;
     public long MaxPrice {
@@ -1261,8 +1197,6 @@ namespace Webcast.Openim {
         maxPrice_ = value;
       }
     }
-
-    /// <summary>Field number for the "unuse_min_price" field.</summary>
     public const int UnuseMinPriceFieldNumber = 4;
     private long unuseMinPrice_;
     public long UnuseMinPrice {
@@ -1271,8 +1205,6 @@ namespace Webcast.Openim {
         unuseMinPrice_ = value;
       }
     }
-
-    /// <summary>Field number for the "coupon_price" field.</summary>
     public const int CouponPriceFieldNumber = 5;
     private long couponPrice_;
     public long CouponPrice {
@@ -1437,8 +1369,6 @@ namespace Webcast.Openim {
     public UpdatedCommentaryVideoInfo Clone() {
       return new UpdatedCommentaryVideoInfo(this);
     }
-
-    /// <summary>Field number for the "action" field.</summary>
     public const int ActionFieldNumber = 1;
     private long action_;
     public long Action {
@@ -1549,8 +1479,6 @@ namespace Webcast.Openim {
     public UpdatedGroupInfo Clone() {
       return new UpdatedGroupInfo(this);
     }
-
-    /// <summary>Field number for the "avatar_list" field.</summary>
     public const int AvatarListFieldNumber = 1;
     private static readonly pb::FieldCodec<string> _repeated_avatarList_codec
         = pb::FieldCodec.ForString(10);
@@ -1558,8 +1486,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<string> AvatarList {
       get { return avatarList_; }
     }
-
-    /// <summary>Field number for the "joined" field.</summary>
     public const int JoinedFieldNumber = 2;
     private long joined_;
     public long Joined {
@@ -1568,8 +1494,6 @@ namespace Webcast.Openim {
         joined_ = value;
       }
     }
-
-    /// <summary>Field number for the "group_size" field.</summary>
     public const int GroupSizeFieldNumber = 3;
     private long groupSize_;
     public long GroupSize {
@@ -1578,8 +1502,6 @@ namespace Webcast.Openim {
         groupSize_ = value;
       }
     }
-
-    /// <summary>Field number for the "persent" field.</summary>
     public const int PersentFieldNumber = 4;
     private long persent_;
     public long Persent {
@@ -1730,8 +1652,6 @@ namespace Webcast.Openim {
     public UserBid Clone() {
       return new UserBid(this);
     }
-
-    /// <summary>Field number for the "pic" field.</summary>
     public const int PicFieldNumber = 1;
     private string pic_ = "";
     public string Pic {
@@ -1740,8 +1660,6 @@ namespace Webcast.Openim {
         pic_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 2;
     private string name_ = "";
     public string Name {
@@ -1750,8 +1668,6 @@ namespace Webcast.Openim {
         name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "price" field.</summary>
     public const int PriceFieldNumber = 3;
     private long price_;
     public long Price {
@@ -1893,8 +1809,6 @@ namespace Webcast.Openim {
     public Img Clone() {
       return new Img(this);
     }
-
-    /// <summary>Field number for the "url_list" field.</summary>
     public const int UrlListFieldNumber = 1;
     private static readonly pb::FieldCodec<string> _repeated_urlList_codec
         = pb::FieldCodec.ForString(10);
@@ -1902,8 +1816,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<string> UrlList {
       get { return urlList_; }
     }
-
-    /// <summary>Field number for the "height" field.</summary>
     public const int HeightFieldNumber = 2;
     private int height_;
     public int Height {
@@ -1912,8 +1824,6 @@ namespace Webcast.Openim {
         height_ = value;
       }
     }
-
-    /// <summary>Field number for the "width" field.</summary>
     public const int WidthFieldNumber = 3;
     private int width_;
     public int Width {
@@ -2048,8 +1958,6 @@ namespace Webcast.Openim {
     public CurrentUserInfo Clone() {
       return new CurrentUserInfo(this);
     }
-
-    /// <summary>Field number for the "user_pic" field.</summary>
     public const int UserPicFieldNumber = 1;
     private global::Webcast.Openim.Img userPic_;
     public global::Webcast.Openim.Img UserPic {
@@ -2058,8 +1966,6 @@ namespace Webcast.Openim {
         userPic_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_name" field.</summary>
     public const int UserNameFieldNumber = 2;
     private string userName_ = "";
     public string UserName {
@@ -2068,8 +1974,6 @@ namespace Webcast.Openim {
         userName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "user_id" field.</summary>
     public const int UserIdFieldNumber = 3;
     private long userId_;
     public long UserId {
@@ -2216,8 +2120,6 @@ namespace Webcast.Openim {
     public IncrPriceList Clone() {
       return new IncrPriceList(this);
     }
-
-    /// <summary>Field number for the "price" field.</summary>
     public const int PriceFieldNumber = 1;
     private long price_;
     public long Price {
@@ -2226,8 +2128,6 @@ namespace Webcast.Openim {
         price_ = value;
       }
     }
-
-    /// <summary>Field number for the "range" field.</summary>
     public const int RangeFieldNumber = 2;
     private long range_;
     public long Range {
@@ -2360,8 +2260,6 @@ namespace Webcast.Openim {
     public AuctionInfo Clone() {
       return new AuctionInfo(this);
     }
-
-    /// <summary>Field number for the "price" field.</summary>
     public const int PriceFieldNumber = 1;
     private long price_;
     public long Price {
@@ -2370,8 +2268,6 @@ namespace Webcast.Openim {
         price_ = value;
       }
     }
-
-    /// <summary>Field number for the "price_label" field.</summary>
     public const int PriceLabelFieldNumber = 2;
     private string priceLabel_ = "";
     public string PriceLabel {
@@ -2380,8 +2276,6 @@ namespace Webcast.Openim {
         priceLabel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "status" field.</summary>
     public const int StatusFieldNumber = 3;
     private int status_;
     public int Status {
@@ -2390,8 +2284,6 @@ namespace Webcast.Openim {
         status_ = value;
       }
     }
-
-    /// <summary>Field number for the "jump_url" field.</summary>
     public const int JumpUrlFieldNumber = 4;
     private string jumpUrl_ = "";
     public string JumpUrl {
@@ -2400,8 +2292,6 @@ namespace Webcast.Openim {
         jumpUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "current_user_info" field.</summary>
     public const int CurrentUserInfoFieldNumber = 5;
     private global::Webcast.Openim.CurrentUserInfo currentUserInfo_;
     public global::Webcast.Openim.CurrentUserInfo CurrentUserInfo {
@@ -2410,8 +2300,6 @@ namespace Webcast.Openim {
         currentUserInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "incr_price_lists" field.</summary>
     public const int IncrPriceListsFieldNumber = 6;
     private static readonly pb::FieldCodec<global::Webcast.Openim.IncrPriceList> _repeated_incrPriceLists_codec
         = pb::FieldCodec.ForMessage(50, global::Webcast.Openim.IncrPriceList.Parser);
@@ -2419,8 +2307,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<global::Webcast.Openim.IncrPriceList> IncrPriceLists {
       get { return incrPriceLists_; }
     }
-
-    /// <summary>Field number for the "button_label" field.</summary>
     public const int ButtonLabelFieldNumber = 7;
     private string buttonLabel_ = "";
     public string ButtonLabel {
@@ -2429,8 +2315,6 @@ namespace Webcast.Openim {
         buttonLabel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "product_id" field.</summary>
     public const int ProductIdFieldNumber = 8;
     private long productId_;
     public long ProductId {
@@ -2439,8 +2323,6 @@ namespace Webcast.Openim {
         productId_ = value;
       }
     }
-
-    /// <summary>Field number for the "end_time" field.</summary>
     public const int EndTimeFieldNumber = 9;
     private long endTime_;
     public long EndTime {
@@ -2449,8 +2331,6 @@ namespace Webcast.Openim {
         endTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "biz_id" field.</summary>
     public const int BizIdFieldNumber = 10;
     private int bizId_;
     public int BizId {
@@ -2714,8 +2594,6 @@ namespace Webcast.Openim {
     public AuctionSuccess Clone() {
       return new AuctionSuccess(this);
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 1;
     private string title_ = "";
     public string Title {
@@ -2724,8 +2602,6 @@ namespace Webcast.Openim {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "product_id" field.</summary>
     public const int ProductIdFieldNumber = 2;
     private long productId_;
     public long ProductId {
@@ -2734,8 +2610,6 @@ namespace Webcast.Openim {
         productId_ = value;
       }
     }
-
-    /// <summary>Field number for the "product_name" field.</summary>
     public const int ProductNameFieldNumber = 3;
     private string productName_ = "";
     public string ProductName {
@@ -2744,8 +2618,6 @@ namespace Webcast.Openim {
         productName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "product_pic" field.</summary>
     public const int ProductPicFieldNumber = 4;
     private string productPic_ = "";
     public string ProductPic {
@@ -2754,8 +2626,6 @@ namespace Webcast.Openim {
         productPic_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "price" field.</summary>
     public const int PriceFieldNumber = 5;
     private long price_;
     public long Price {
@@ -2764,8 +2634,6 @@ namespace Webcast.Openim {
         price_ = value;
       }
     }
-
-    /// <summary>Field number for the "charge" field.</summary>
     public const int ChargeFieldNumber = 6;
     private long charge_;
     public long Charge {
@@ -2774,8 +2642,6 @@ namespace Webcast.Openim {
         charge_ = value;
       }
     }
-
-    /// <summary>Field number for the "freight" field.</summary>
     public const int FreightFieldNumber = 7;
     private long freight_;
     public long Freight {
@@ -2784,8 +2650,6 @@ namespace Webcast.Openim {
         freight_ = value;
       }
     }
-
-    /// <summary>Field number for the "total" field.</summary>
     public const int TotalFieldNumber = 8;
     private long total_;
     public long Total {
@@ -2794,8 +2658,6 @@ namespace Webcast.Openim {
         total_ = value;
       }
     }
-
-    /// <summary>Field number for the "button_label" field.</summary>
     public const int ButtonLabelFieldNumber = 9;
     private string buttonLabel_ = "";
     public string ButtonLabel {
@@ -2804,8 +2666,6 @@ namespace Webcast.Openim {
         buttonLabel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "jump_url" field.</summary>
     public const int JumpUrlFieldNumber = 10;
     private string jumpUrl_ = "";
     public string JumpUrl {
@@ -2814,8 +2674,6 @@ namespace Webcast.Openim {
         jumpUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "freight_collect" field.</summary>
     public const int FreightCollectFieldNumber = 11;
     private string freightCollect_ = "";
     public string FreightCollect {
@@ -2824,8 +2682,6 @@ namespace Webcast.Openim {
         freightCollect_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "left_payment_time" field.</summary>
     public const int LeftPaymentTimeFieldNumber = 12;
     private long leftPaymentTime_;
     public long LeftPaymentTime {
@@ -2834,8 +2690,6 @@ namespace Webcast.Openim {
         leftPaymentTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "biz_id" field.</summary>
     public const int BizIdFieldNumber = 13;
     private int bizId_;
     public int BizId {
@@ -2844,8 +2698,6 @@ namespace Webcast.Openim {
         bizId_ = value;
       }
     }
-
-    /// <summary>Field number for the "deposit_info" field.</summary>
     public const int DepositInfoFieldNumber = 14;
     private string depositInfo_ = "";
     public string DepositInfo {
@@ -3181,8 +3033,6 @@ namespace Webcast.Openim {
     public RedpackActivityInfo Clone() {
       return new RedpackActivityInfo(this);
     }
-
-    /// <summary>Field number for the "redpack_type" field.</summary>
     public const int RedpackTypeFieldNumber = 1;
     private long redpackType_;
     public long RedpackType {
@@ -3191,8 +3041,6 @@ namespace Webcast.Openim {
         redpackType_ = value;
       }
     }
-
-    /// <summary>Field number for the "redpack_activity_id" field.</summary>
     public const int RedpackActivityIdFieldNumber = 2;
     private string redpackActivityId_ = "";
     public string RedpackActivityId {
@@ -3201,8 +3049,6 @@ namespace Webcast.Openim {
         redpackActivityId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "redpack_activity_name" field.</summary>
     public const int RedpackActivityNameFieldNumber = 3;
     private string redpackActivityName_ = "";
     public string RedpackActivityName {
@@ -3211,8 +3057,6 @@ namespace Webcast.Openim {
         redpackActivityName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "start_apply_time" field.</summary>
     public const int StartApplyTimeFieldNumber = 4;
     private long startApplyTime_;
     public long StartApplyTime {
@@ -3221,8 +3065,6 @@ namespace Webcast.Openim {
         startApplyTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "end_apply_time" field.</summary>
     public const int EndApplyTimeFieldNumber = 5;
     private long endApplyTime_;
     public long EndApplyTime {
@@ -3231,8 +3073,6 @@ namespace Webcast.Openim {
         endApplyTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "preheat_time" field.</summary>
     public const int PreheatTimeFieldNumber = 6;
     private long preheatTime_;
     public long PreheatTime {
@@ -3241,8 +3081,6 @@ namespace Webcast.Openim {
         preheatTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "total_amount" field.</summary>
     public const int TotalAmountFieldNumber = 7;
     private long totalAmount_;
     public long TotalAmount {
@@ -3251,8 +3089,6 @@ namespace Webcast.Openim {
         totalAmount_ = value;
       }
     }
-
-    /// <summary>Field number for the "author_avatar_url" field.</summary>
     public const int AuthorAvatarUrlFieldNumber = 8;
     private string authorAvatarUrl_ = "";
     public string AuthorAvatarUrl {
@@ -3261,8 +3097,6 @@ namespace Webcast.Openim {
         authorAvatarUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "author_name" field.</summary>
     public const int AuthorNameFieldNumber = 9;
     private string authorName_ = "";
     public string AuthorName {
@@ -3271,8 +3105,6 @@ namespace Webcast.Openim {
         authorName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "pendant_background_url" field.</summary>
     public const int PendantBackgroundUrlFieldNumber = 10;
     private string pendantBackgroundUrl_ = "";
     public string PendantBackgroundUrl {
@@ -3281,8 +3113,6 @@ namespace Webcast.Openim {
         pendantBackgroundUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "redpack_front_background_url" field.</summary>
     public const int RedpackFrontBackgroundUrlFieldNumber = 11;
     private string redpackFrontBackgroundUrl_ = "";
     public string RedpackFrontBackgroundUrl {
@@ -3291,8 +3121,6 @@ namespace Webcast.Openim {
         redpackFrontBackgroundUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "redpack_label" field.</summary>
     public const int RedpackLabelFieldNumber = 12;
     private string redpackLabel_ = "";
     public string RedpackLabel {
@@ -3301,8 +3129,6 @@ namespace Webcast.Openim {
         redpackLabel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "redpack_after_background_url" field.</summary>
     public const int RedpackAfterBackgroundUrlFieldNumber = 13;
     private string redpackAfterBackgroundUrl_ = "";
     public string RedpackAfterBackgroundUrl {
@@ -3311,8 +3137,6 @@ namespace Webcast.Openim {
         redpackAfterBackgroundUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "redpack_after_belt_url" field.</summary>
     public const int RedpackAfterBeltUrlFieldNumber = 14;
     private string redpackAfterBeltUrl_ = "";
     public string RedpackAfterBeltUrl {
@@ -3321,8 +3145,6 @@ namespace Webcast.Openim {
         redpackAfterBeltUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "scatter_time" field.</summary>
     public const int ScatterTimeFieldNumber = 15;
     private long scatterTime_;
     public long ScatterTime {
@@ -3331,8 +3153,6 @@ namespace Webcast.Openim {
         scatterTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "server_time" field.</summary>
     public const int ServerTimeFieldNumber = 16;
     private long serverTime_;
     public long ServerTime {
@@ -3341,8 +3161,6 @@ namespace Webcast.Openim {
         serverTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "max_amount" field.</summary>
     public const int MaxAmountFieldNumber = 17;
     private long maxAmount_;
     public long MaxAmount {
@@ -3351,8 +3169,6 @@ namespace Webcast.Openim {
         maxAmount_ = value;
       }
     }
-
-    /// <summary>Field number for the "show_type" field.</summary>
     public const int ShowTypeFieldNumber = 18;
     private long showType_;
     public long ShowType {
@@ -3361,8 +3177,6 @@ namespace Webcast.Openim {
         showType_ = value;
       }
     }
-
-    /// <summary>Field number for the "shorttouch_pendant_background_url" field.</summary>
     public const int ShorttouchPendantBackgroundUrlFieldNumber = 19;
     private string shorttouchPendantBackgroundUrl_ = "";
     public string ShorttouchPendantBackgroundUrl {
@@ -3371,8 +3185,6 @@ namespace Webcast.Openim {
         shorttouchPendantBackgroundUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "shorttouch_pendant_icon_url" field.</summary>
     public const int ShorttouchPendantIconUrlFieldNumber = 20;
     private string shorttouchPendantIconUrl_ = "";
     public string ShorttouchPendantIconUrl {
@@ -3381,8 +3193,6 @@ namespace Webcast.Openim {
         shorttouchPendantIconUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "shorttouch_lottie_url" field.</summary>
     public const int ShorttouchLottieUrlFieldNumber = 21;
     private string shorttouchLottieUrl_ = "";
     public string ShorttouchLottieUrl {
@@ -3812,8 +3622,6 @@ namespace Webcast.Openim {
     public UpdatedCartInfo Clone() {
       return new UpdatedCartInfo(this);
     }
-
-    /// <summary>Field number for the "vertical" field.</summary>
     public const int VerticalFieldNumber = 1;
     private global::Webcast.Opendata.CartVertical vertical_;
     public global::Webcast.Opendata.CartVertical Vertical {
@@ -3822,8 +3630,6 @@ namespace Webcast.Openim {
         vertical_ = value;
       }
     }
-
-    /// <summary>Field number for the "horizontal" field.</summary>
     public const int HorizontalFieldNumber = 2;
     private global::Webcast.Opendata.CartHorizontal horizontal_;
     public global::Webcast.Opendata.CartHorizontal Horizontal {
@@ -3832,8 +3638,6 @@ namespace Webcast.Openim {
         horizontal_ = value;
       }
     }
-
-    /// <summary>Field number for the "global_custom_icons" field.</summary>
     public const int GlobalCustomIconsFieldNumber = 3;
     private global::Webcast.Opendata.GlobalCustomIcons globalCustomIcons_;
     public global::Webcast.Opendata.GlobalCustomIcons GlobalCustomIcons {
@@ -3992,8 +3796,6 @@ namespace Webcast.Openim {
     public LotteryProductShortInfo Clone() {
       return new LotteryProductShortInfo(this);
     }
-
-    /// <summary>Field number for the "product_id" field.</summary>
     public const int ProductIdFieldNumber = 1;
     private long productId_;
     public long ProductId {
@@ -4002,8 +3804,6 @@ namespace Webcast.Openim {
         productId_ = value;
       }
     }
-
-    /// <summary>Field number for the "img" field.</summary>
     public const int ImgFieldNumber = 2;
     private string img_ = "";
     public string Img {
@@ -4132,8 +3932,6 @@ namespace Webcast.Openim {
     public LotteryInfo Clone() {
       return new LotteryInfo(this);
     }
-
-    /// <summary>Field number for the "lottery_type" field.</summary>
     public const int LotteryTypeFieldNumber = 1;
     private long lotteryType_;
     public long LotteryType {
@@ -4142,8 +3940,6 @@ namespace Webcast.Openim {
         lotteryType_ = value;
       }
     }
-
-    /// <summary>Field number for the "enter_icon" field.</summary>
     public const int EnterIconFieldNumber = 2;
     private string enterIcon_ = "";
     public string EnterIcon {
@@ -4152,8 +3948,6 @@ namespace Webcast.Openim {
         enterIcon_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "icon" field.</summary>
     public const int IconFieldNumber = 3;
     private string icon_ = "";
     public string Icon {
@@ -4162,8 +3956,6 @@ namespace Webcast.Openim {
         icon_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "activity_id" field.</summary>
     public const int ActivityIdFieldNumber = 4;
     private string activityId_ = "";
     public string ActivityId {
@@ -4172,8 +3964,6 @@ namespace Webcast.Openim {
         activityId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "open_time" field.</summary>
     public const int OpenTimeFieldNumber = 5;
     private long openTime_;
     public long OpenTime {
@@ -4182,8 +3972,6 @@ namespace Webcast.Openim {
         openTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "product_info" field.</summary>
     public const int ProductInfoFieldNumber = 6;
     private global::Webcast.Openim.LotteryProductShortInfo productInfo_;
     public global::Webcast.Openim.LotteryProductShortInfo ProductInfo {
@@ -4378,8 +4166,6 @@ namespace Webcast.Openim {
     public LotteryUnusualInfo Clone() {
       return new LotteryUnusualInfo(this);
     }
-
-    /// <summary>Field number for the "product_name" field.</summary>
     public const int ProductNameFieldNumber = 1;
     private string productName_ = "";
     public string ProductName {
@@ -4388,8 +4174,6 @@ namespace Webcast.Openim {
         productName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "open_time" field.</summary>
     public const int OpenTimeFieldNumber = 2;
     private long openTime_;
     public long OpenTime {
@@ -4515,8 +4299,6 @@ namespace Webcast.Openim {
     public WinLotteryAlert Clone() {
       return new WinLotteryAlert(this);
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 1;
     private string title_ = "";
     public string Title {
@@ -4525,8 +4307,6 @@ namespace Webcast.Openim {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 2;
     private string content_ = "";
     public string Content {
@@ -4535,8 +4315,6 @@ namespace Webcast.Openim {
         content_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "button_label" field.</summary>
     public const int ButtonLabelFieldNumber = 3;
     private string buttonLabel_ = "";
     public string ButtonLabel {
@@ -4690,8 +4468,6 @@ namespace Webcast.Openim {
     public WinLotteryInfo Clone() {
       return new WinLotteryInfo(this);
     }
-
-    /// <summary>Field number for the "title" field.</summary>
     public const int TitleFieldNumber = 1;
     private string title_ = "";
     public string Title {
@@ -4700,8 +4476,6 @@ namespace Webcast.Openim {
         title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 2;
     private string name_ = "";
     public string Name {
@@ -4710,8 +4484,6 @@ namespace Webcast.Openim {
         name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "img" field.</summary>
     public const int ImgFieldNumber = 3;
     private string img_ = "";
     public string Img {
@@ -4720,8 +4492,6 @@ namespace Webcast.Openim {
         img_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "button_label" field.</summary>
     public const int ButtonLabelFieldNumber = 4;
     private string buttonLabel_ = "";
     public string ButtonLabel {
@@ -4730,8 +4500,6 @@ namespace Webcast.Openim {
         buttonLabel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "win_record_id" field.</summary>
     public const int WinRecordIdFieldNumber = 5;
     private string winRecordId_ = "";
     public string WinRecordId {
@@ -4740,8 +4508,6 @@ namespace Webcast.Openim {
         winRecordId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "activity_id" field.</summary>
     public const int ActivityIdFieldNumber = 6;
     private string activityId_ = "";
     public string ActivityId {
@@ -4750,8 +4516,6 @@ namespace Webcast.Openim {
         activityId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "is_addressed" field.</summary>
     public const int IsAddressedFieldNumber = 7;
     private bool isAddressed_;
     public bool IsAddressed {
@@ -4760,8 +4524,6 @@ namespace Webcast.Openim {
         isAddressed_ = value;
       }
     }
-
-    /// <summary>Field number for the "alert" field.</summary>
     public const int AlertFieldNumber = 8;
     private global::Webcast.Openim.WinLotteryAlert alert_;
     public global::Webcast.Openim.WinLotteryAlert Alert {
@@ -4770,8 +4532,6 @@ namespace Webcast.Openim {
         alert_ = value;
       }
     }
-
-    /// <summary>Field number for the "is_win" field.</summary>
     public const int IsWinFieldNumber = 9;
     private bool isWin_;
     public bool IsWin {
@@ -4780,8 +4540,6 @@ namespace Webcast.Openim {
         isWin_ = value;
       }
     }
-
-    /// <summary>Field number for the "jump_url" field.</summary>
     public const int JumpUrlFieldNumber = 10;
     private string jumpUrl_ = "";
     public string JumpUrl {
@@ -4790,8 +4548,6 @@ namespace Webcast.Openim {
         jumpUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "product_id" field.</summary>
     public const int ProductIdFieldNumber = 11;
     private long productId_;
     public long ProductId {
@@ -4800,8 +4556,6 @@ namespace Webcast.Openim {
         productId_ = value;
       }
     }
-
-    /// <summary>Field number for the "activity_price" field.</summary>
     public const int ActivityPriceFieldNumber = 12;
     private static readonly pb::FieldCodec<long> _repeated_activityPrice_codec
         = pb::FieldCodec.ForInt64(98);
@@ -4809,8 +4563,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<long> ActivityPrice {
       get { return activityPrice_; }
     }
-
-    /// <summary>Field number for the "buy_time" field.</summary>
     public const int BuyTimeFieldNumber = 13;
     private long buyTime_;
     public long BuyTime {
@@ -4819,8 +4571,6 @@ namespace Webcast.Openim {
         buyTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "lottery_type" field.</summary>
     public const int LotteryTypeFieldNumber = 14;
     private long lotteryType_;
     public long LotteryType {
@@ -4829,8 +4579,6 @@ namespace Webcast.Openim {
         lotteryType_ = value;
       }
     }
-
-    /// <summary>Field number for the "product_id_str" field.</summary>
     public const int ProductIdStrFieldNumber = 15;
     private string productIdStr_ = "";
     public string ProductIdStr {
@@ -5166,8 +4914,6 @@ namespace Webcast.Openim {
     public BenefitLabel Clone() {
       return new BenefitLabel(this);
     }
-
-    /// <summary>Field number for the "LeftText" field.</summary>
     public const int LeftTextFieldNumber = 1;
     private string leftText_ = "";
     public string LeftText {
@@ -5176,8 +4922,6 @@ namespace Webcast.Openim {
         leftText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "RightText" field.</summary>
     public const int RightTextFieldNumber = 2;
     private string rightText_ = "";
     public string RightText {
@@ -5186,8 +4930,6 @@ namespace Webcast.Openim {
         rightText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "TextStyle" field.</summary>
     public const int TextStyleFieldNumber = 3;
     private int textStyle_;
     public int TextStyle {
@@ -5196,8 +4938,6 @@ namespace Webcast.Openim {
         textStyle_ = value;
       }
     }
-
-    /// <summary>Field number for the "ColorStyle" field.</summary>
     public const int ColorStyleFieldNumber = 4;
     private int colorStyle_;
     public int ColorStyle {
@@ -5206,8 +4946,6 @@ namespace Webcast.Openim {
         colorStyle_ = value;
       }
     }
-
-    /// <summary>Field number for the "DivLine" field.</summary>
     public const int DivLineFieldNumber = 5;
     private int divLine_;
     public int DivLine {
@@ -5390,8 +5128,6 @@ namespace Webcast.Openim {
     public LotteryInfoList Clone() {
       return new LotteryInfoList(this);
     }
-
-    /// <summary>Field number for the "activity_id" field.</summary>
     public const int ActivityIdFieldNumber = 1;
     private string activityId_ = "";
     public string ActivityId {
@@ -5400,8 +5136,6 @@ namespace Webcast.Openim {
         activityId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "task_type" field.</summary>
     public const int TaskTypeFieldNumber = 2;
     private long taskType_;
     public long TaskType {
@@ -5410,8 +5144,6 @@ namespace Webcast.Openim {
         taskType_ = value;
       }
     }
-
-    /// <summary>Field number for the "open_time" field.</summary>
     public const int OpenTimeFieldNumber = 3;
     private long openTime_;
     public long OpenTime {
@@ -5420,8 +5152,6 @@ namespace Webcast.Openim {
         openTime_ = value;
       }
     }
-
-    /// <summary>Field number for the "user_activity_status" field.</summary>
     public const int UserActivityStatusFieldNumber = 4;
     private long userActivityStatus_;
     public long UserActivityStatus {
@@ -5430,8 +5160,6 @@ namespace Webcast.Openim {
         userActivityStatus_ = value;
       }
     }
-
-    /// <summary>Field number for the "win_record_id" field.</summary>
     public const int WinRecordIdFieldNumber = 5;
     private string winRecordId_ = "";
     public string WinRecordId {
@@ -5440,8 +5168,6 @@ namespace Webcast.Openim {
         winRecordId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "result_label" field.</summary>
     public const int ResultLabelFieldNumber = 6;
     private string resultLabel_ = "";
     public string ResultLabel {
@@ -5450,8 +5176,6 @@ namespace Webcast.Openim {
         resultLabel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "button_label" field.</summary>
     public const int ButtonLabelFieldNumber = 7;
     private string buttonLabel_ = "";
     public string ButtonLabel {
@@ -5460,8 +5184,6 @@ namespace Webcast.Openim {
         buttonLabel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 8;
     private static readonly pb::FieldCodec<string> _repeated_text_codec
         = pb::FieldCodec.ForString(66);
@@ -5469,8 +5191,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<string> Text {
       get { return text_; }
     }
-
-    /// <summary>Field number for the "jump_url" field.</summary>
     public const int JumpUrlFieldNumber = 9;
     private string jumpUrl_ = "";
     public string JumpUrl {
@@ -5479,8 +5199,6 @@ namespace Webcast.Openim {
         jumpUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "lottery_type" field.</summary>
     public const int LotteryTypeFieldNumber = 10;
     private long lotteryType_;
     public long LotteryType {
@@ -5489,8 +5207,6 @@ namespace Webcast.Openim {
         lotteryType_ = value;
       }
     }
-
-    /// <summary>Field number for the "elastic_title" field.</summary>
     public const int ElasticTitleFieldNumber = 11;
     private string elasticTitle_ = "";
     public string ElasticTitle {
@@ -5499,8 +5215,6 @@ namespace Webcast.Openim {
         elasticTitle_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "benefit_label" field.</summary>
     public const int BenefitLabelFieldNumber = 12;
     private global::Webcast.Openim.BenefitLabel benefitLabel_;
     public global::Webcast.Openim.BenefitLabel BenefitLabel {
@@ -5793,8 +5507,6 @@ namespace Webcast.Openim {
     public HotAtmosphere Clone() {
       return new HotAtmosphere(this);
     }
-
-    /// <summary>Field number for the "img" field.</summary>
     public const int ImgFieldNumber = 1;
     private string img_ = "";
     public string Img {
@@ -5803,8 +5515,6 @@ namespace Webcast.Openim {
         img_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "sale_num" field.</summary>
     public const int SaleNumFieldNumber = 2;
     private string saleNum_ = "";
     public string SaleNum {
@@ -5813,8 +5523,6 @@ namespace Webcast.Openim {
         saleNum_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "type" field.</summary>
     public const int TypeFieldNumber = 3;
     private long type_;
     public long Type {
@@ -5823,8 +5531,6 @@ namespace Webcast.Openim {
         type_ = value;
       }
     }
-
-    /// <summary>Field number for the "num" field.</summary>
     public const int NumFieldNumber = 4;
     private string num_ = "";
     public string Num {
@@ -5833,8 +5539,6 @@ namespace Webcast.Openim {
         num_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "bg_color" field.</summary>
     public const int BgColorFieldNumber = 5;
     private string bgColor_ = "";
     public string BgColor {
@@ -5843,8 +5547,6 @@ namespace Webcast.Openim {
         bgColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "border_color" field.</summary>
     public const int BorderColorFieldNumber = 6;
     private string borderColor_ = "";
     public string BorderColor {
@@ -5853,8 +5555,6 @@ namespace Webcast.Openim {
         borderColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "left_margin" field.</summary>
     public const int LeftMarginFieldNumber = 7;
     private long leftMargin_;
     public long LeftMargin {
@@ -5863,8 +5563,6 @@ namespace Webcast.Openim {
         leftMargin_ = value;
       }
     }
-
-    /// <summary>Field number for the "ui_type" field.</summary>
     public const int UiTypeFieldNumber = 8;
     private long uiType_;
     public long UiType {
@@ -5873,8 +5571,6 @@ namespace Webcast.Openim {
         uiType_ = value;
       }
     }
-
-    /// <summary>Field number for the "bg_colors" field.</summary>
     public const int BgColorsFieldNumber = 9;
     private static readonly pb::FieldCodec<string> _repeated_bgColors_codec
         = pb::FieldCodec.ForString(74);
@@ -5882,8 +5578,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<string> BgColors {
       get { return bgColors_; }
     }
-
-    /// <summary>Field number for the "border_colors" field.</summary>
     public const int BorderColorsFieldNumber = 10;
     private static readonly pb::FieldCodec<string> _repeated_borderColors_codec
         = pb::FieldCodec.ForString(82);
@@ -5891,8 +5585,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<string> BorderColors {
       get { return borderColors_; }
     }
-
-    /// <summary>Field number for the "top_img" field.</summary>
     public const int TopImgFieldNumber = 11;
     private string topImg_ = "";
     public string TopImg {
@@ -6149,8 +5841,6 @@ namespace Webcast.Openim {
     public UpIcon Clone() {
       return new UpIcon(this);
     }
-
-    /// <summary>Field number for the "name" field.</summary>
     public const int NameFieldNumber = 1;
     private string name_ = "";
     public string Name {
@@ -6159,8 +5849,6 @@ namespace Webcast.Openim {
         name_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "up_icon" field.</summary>
     public const int UpIcon_FieldNumber = 2;
     private string upIcon_ = "";
     public string UpIcon_ {
@@ -6169,8 +5857,6 @@ namespace Webcast.Openim {
         upIcon_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "up_desc" field.</summary>
     public const int UpDescFieldNumber = 3;
     private string upDesc_ = "";
     public string UpDesc {
@@ -6179,8 +5865,6 @@ namespace Webcast.Openim {
         upDesc_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "public_screen_notice" field.</summary>
     public const int PublicScreenNoticeFieldNumber = 4;
     private string publicScreenNotice_ = "";
     public string PublicScreenNotice {
@@ -6340,8 +6024,6 @@ namespace Webcast.Openim {
     public InteractionContent Clone() {
       return new InteractionContent(this);
     }
-
-    /// <summary>Field number for the "check" field.</summary>
     public const int CheckFieldNumber = 1;
     private global::Webcast.Openim.InteractionContentCheck check_;
     public global::Webcast.Openim.InteractionContentCheck Check {
@@ -6350,8 +6032,6 @@ namespace Webcast.Openim {
         check_ = value;
       }
     }
-
-    /// <summary>Field number for the "priority" field.</summary>
     public const int PriorityFieldNumber = 2;
     private int priority_;
     public int Priority {
@@ -6360,8 +6040,6 @@ namespace Webcast.Openim {
         priority_ = value;
       }
     }
-
-    /// <summary>Field number for the "loop_count" field.</summary>
     public const int LoopCountFieldNumber = 3;
     private int loopCount_;
     public int LoopCount {
@@ -6370,8 +6048,6 @@ namespace Webcast.Openim {
         loopCount_ = value;
       }
     }
-
-    /// <summary>Field number for the "content" field.</summary>
     public const int ContentFieldNumber = 4;
     private static readonly pb::FieldCodec<global::Webcast.Openim.InteractionElement> _repeated_content_codec
         = pb::FieldCodec.ForMessage(34, global::Webcast.Openim.InteractionElement.Parser);
@@ -6379,8 +6055,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<global::Webcast.Openim.InteractionElement> Content {
       get { return content_; }
     }
-
-    /// <summary>Field number for the "event_param" field.</summary>
     public const int EventParamFieldNumber = 5;
     private static readonly pbc::MapField<string, string>.Codec _map_eventParam_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 42);
@@ -6544,8 +6218,6 @@ namespace Webcast.Openim {
     public InteractionContentCheck Clone() {
       return new InteractionContentCheck(this);
     }
-
-    /// <summary>Field number for the "product_id" field.</summary>
     public const int ProductIdFieldNumber = 1;
     private long productId_;
     public long ProductId {
@@ -6554,8 +6226,6 @@ namespace Webcast.Openim {
         productId_ = value;
       }
     }
-
-    /// <summary>Field number for the "index" field.</summary>
     public const int IndexFieldNumber = 2;
     private int index_;
     public int Index {
@@ -6683,8 +6353,6 @@ namespace Webcast.Openim {
     public InteractionElement Clone() {
       return new InteractionElement(this);
     }
-
-    /// <summary>Field number for the "element_type" field.</summary>
     public const int ElementTypeFieldNumber = 1;
     private global::Webcast.Openim.InteractionElement.Types.ElementType elementType_ = global::Webcast.Openim.InteractionElement.Types.ElementType.Unknown;
     public global::Webcast.Openim.InteractionElement.Types.ElementType ElementType {
@@ -6693,8 +6361,6 @@ namespace Webcast.Openim {
         elementType_ = value;
       }
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 2;
     private string text_ = "";
     public string Text {
@@ -6703,8 +6369,6 @@ namespace Webcast.Openim {
         text_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "text_color" field.</summary>
     public const int TextColorFieldNumber = 3;
     private string textColor_ = "";
     public string TextColor {
@@ -6713,8 +6377,6 @@ namespace Webcast.Openim {
         textColor_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "avatars" field.</summary>
     public const int AvatarsFieldNumber = 4;
     private global::Webcast.Openim.InteractionAvatar avatars_;
     public global::Webcast.Openim.InteractionAvatar Avatars {
@@ -6723,8 +6385,6 @@ namespace Webcast.Openim {
         avatars_ = value;
       }
     }
-
-    /// <summary>Field number for the "blank_width" field.</summary>
     public const int BlankWidthFieldNumber = 5;
     private int blankWidth_;
     public int BlankWidth {
@@ -6877,7 +6537,6 @@ namespace Webcast.Openim {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the InteractionElement message type.</summary>
     public static partial class Types {
       public enum ElementType {
         [pbr::OriginalName("Unknown")] Unknown = 0,
@@ -6917,8 +6576,6 @@ namespace Webcast.Openim {
     public InteractionAvatar Clone() {
       return new InteractionAvatar(this);
     }
-
-    /// <summary>Field number for the "url_list" field.</summary>
     public const int UrlListFieldNumber = 1;
     private static readonly pb::FieldCodec<string> _repeated_urlList_codec
         = pb::FieldCodec.ForString(10);
@@ -6926,8 +6583,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<string> UrlList {
       get { return urlList_; }
     }
-
-    /// <summary>Field number for the "width" field.</summary>
     public const int WidthFieldNumber = 2;
     private int width_;
     public int Width {
@@ -6936,8 +6591,6 @@ namespace Webcast.Openim {
         width_ = value;
       }
     }
-
-    /// <summary>Field number for the "height" field.</summary>
     public const int HeightFieldNumber = 3;
     private int height_;
     public int Height {
@@ -7107,8 +6760,6 @@ namespace Webcast.Openim {
     public LiveShoppingMessage Clone() {
       return new LiveShoppingMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -7118,8 +6769,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "msg_type" field.</summary>
     public const int MsgTypeFieldNumber = 2;
     private global::Webcast.Openim.LiveShoppingMessage.Types.MsgType msgType_ = global::Webcast.Openim.LiveShoppingMessage.Types.MsgType.HasPromotions;
     public global::Webcast.Openim.LiveShoppingMessage.Types.MsgType MsgType {
@@ -7128,8 +6777,6 @@ namespace Webcast.Openim {
         msgType_ = value;
       }
     }
-
-    /// <summary>Field number for the "promotion_id" field.</summary>
     public const int PromotionIdFieldNumber = 3;
     private long promotionId_;
     public long PromotionId {
@@ -7138,8 +6785,6 @@ namespace Webcast.Openim {
         promotionId_ = value;
       }
     }
-
-    /// <summary>Field number for the "target_uid" field.</summary>
     public const int TargetUidFieldNumber = 4;
     private static readonly pb::FieldCodec<long> _repeated_targetUid_codec
         = pb::FieldCodec.ForInt64(34);
@@ -7147,8 +6792,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<long> TargetUid {
       get { return targetUid_; }
     }
-
-    /// <summary>Field number for the "bubble_type" field.</summary>
     public const int BubbleTypeFieldNumber = 5;
     private global::Webcast.Openim.LiveShoppingMessage.Types.BubbleType bubbleType_ = global::Webcast.Openim.LiveShoppingMessage.Types.BubbleType.Normal;
     public global::Webcast.Openim.LiveShoppingMessage.Types.BubbleType BubbleType {
@@ -7157,8 +6800,6 @@ namespace Webcast.Openim {
         bubbleType_ = value;
       }
     }
-
-    /// <summary>Field number for the "screenshot_timestamp" field.</summary>
     public const int ScreenshotTimestampFieldNumber = 6;
     private long screenshotTimestamp_;
     public long ScreenshotTimestamp {
@@ -7167,8 +6808,6 @@ namespace Webcast.Openim {
         screenshotTimestamp_ = value;
       }
     }
-
-    /// <summary>Field number for the "sec_target_uid" field.</summary>
     public const int SecTargetUidFieldNumber = 7;
     private static readonly pb::FieldCodec<string> _repeated_secTargetUid_codec
         = pb::FieldCodec.ForString(58);
@@ -7176,8 +6815,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<string> SecTargetUid {
       get { return secTargetUid_; }
     }
-
-    /// <summary>Field number for the "ecom_notice" field.</summary>
     public const int EcomNoticeFieldNumber = 8;
     private string ecomNotice_ = "";
     public string EcomNotice {
@@ -7186,8 +6823,6 @@ namespace Webcast.Openim {
         ecomNotice_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "updated_product_ids" field.</summary>
     public const int UpdatedProductIdsFieldNumber = 9;
     private static readonly pb::FieldCodec<long> _repeated_updatedProductIds_codec
         = pb::FieldCodec.ForInt64(74);
@@ -7195,8 +6830,6 @@ namespace Webcast.Openim {
     public pbc::RepeatedField<long> UpdatedProductIds {
       get { return updatedProductIds_; }
     }
-
-    /// <summary>Field number for the "update_type" field.</summary>
     public const int UpdateTypeFieldNumber = 10;
     private global::Webcast.Openim.LiveShoppingMessage.Types.UpdateType updateType_ = global::Webcast.Openim.LiveShoppingMessage.Types.UpdateType.Price;
     public global::Webcast.Openim.LiveShoppingMessage.Types.UpdateType UpdateType {
@@ -7205,8 +6838,6 @@ namespace Webcast.Openim {
         updateType_ = value;
       }
     }
-
-    /// <summary>Field number for the "updated_product_info" field.</summary>
     public const int UpdatedProductInfoFieldNumber = 11;
     private global::Webcast.Openim.UpdatedProductInfo updatedProductInfo_;
     public global::Webcast.Openim.UpdatedProductInfo UpdatedProductInfo {
@@ -7215,8 +6846,6 @@ namespace Webcast.Openim {
         updatedProductInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "sold_out" field.</summary>
     public const int SoldOutFieldNumber = 12;
     private bool soldOut_;
     public bool SoldOut {
@@ -7225,8 +6854,6 @@ namespace Webcast.Openim {
         soldOut_ = value;
       }
     }
-
-    /// <summary>Field number for the "updated_coupon_info" field.</summary>
     public const int UpdatedCouponInfoFieldNumber = 13;
     private global::Webcast.Openim.UpdatedCouponInfo updatedCouponInfo_;
     public global::Webcast.Openim.UpdatedCouponInfo UpdatedCouponInfo {
@@ -7235,8 +6862,6 @@ namespace Webcast.Openim {
         updatedCouponInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "updated_campaign_info" field.</summary>
     public const int UpdatedCampaignInfoFieldNumber = 14;
     private global::Webcast.Openim.UpdatedCampaignInfo updatedCampaignInfo_;
     public global::Webcast.Openim.UpdatedCampaignInfo UpdatedCampaignInfo {
@@ -7245,8 +6870,6 @@ namespace Webcast.Openim {
         updatedCampaignInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "update_timestamp" field.</summary>
     public const int UpdateTimestampFieldNumber = 15;
     private long updateTimestamp_;
     public long UpdateTimestamp {
@@ -7255,8 +6878,6 @@ namespace Webcast.Openim {
         updateTimestamp_ = value;
       }
     }
-
-    /// <summary>Field number for the "button_label" field.</summary>
     public const int ButtonLabelFieldNumber = 16;
     private string buttonLabel_ = "";
     public string ButtonLabel {
@@ -7265,8 +6886,6 @@ namespace Webcast.Openim {
         buttonLabel_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "promotions_num" field.</summary>
     public const int PromotionsNumFieldNumber = 17;
     private long promotionsNum_;
     public long PromotionsNum {
@@ -7275,8 +6894,6 @@ namespace Webcast.Openim {
         promotionsNum_ = value;
       }
     }
-
-    /// <summary>Field number for the "update_sku_info" field.</summary>
     public const int UpdateSkuInfoFieldNumber = 18;
     private global::Webcast.Openim.UpdatedSkuInfo updateSkuInfo_;
     public global::Webcast.Openim.UpdatedSkuInfo UpdateSkuInfo {
@@ -7285,8 +6902,6 @@ namespace Webcast.Openim {
         updateSkuInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "updated_commentary_video_info" field.</summary>
     public const int UpdatedCommentaryVideoInfoFieldNumber = 19;
     private global::Webcast.Openim.UpdatedCommentaryVideoInfo updatedCommentaryVideoInfo_;
     public global::Webcast.Openim.UpdatedCommentaryVideoInfo UpdatedCommentaryVideoInfo {
@@ -7295,8 +6910,6 @@ namespace Webcast.Openim {
         updatedCommentaryVideoInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "updated_group_info" field.</summary>
     public const int UpdatedGroupInfoFieldNumber = 20;
     private global::Webcast.Openim.UpdatedGroupInfo updatedGroupInfo_;
     public global::Webcast.Openim.UpdatedGroupInfo UpdatedGroupInfo {
@@ -7305,8 +6918,6 @@ namespace Webcast.Openim {
         updatedGroupInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "commerce_authority_change_toast" field.</summary>
     public const int CommerceAuthorityChangeToastFieldNumber = 21;
     private string commerceAuthorityChangeToast_ = "";
     public string CommerceAuthorityChangeToast {
@@ -7315,8 +6926,6 @@ namespace Webcast.Openim {
         commerceAuthorityChangeToast_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "trace_time_metric" field.</summary>
     public const int TraceTimeMetricFieldNumber = 22;
     private global::Webcast.Openim.TraceTimeMetric traceTimeMetric_;
     public global::Webcast.Openim.TraceTimeMetric TraceTimeMetric {
@@ -7325,8 +6934,6 @@ namespace Webcast.Openim {
         traceTimeMetric_ = value;
       }
     }
-
-    /// <summary>Field number for the "auction_success" field.</summary>
     public const int AuctionSuccessFieldNumber = 23;
     private global::Webcast.Openim.AuctionSuccess auctionSuccess_;
     public global::Webcast.Openim.AuctionSuccess AuctionSuccess {
@@ -7335,8 +6942,6 @@ namespace Webcast.Openim {
         auctionSuccess_ = value;
       }
     }
-
-    /// <summary>Field number for the "auction_info" field.</summary>
     public const int AuctionInfoFieldNumber = 24;
     private global::Webcast.Openim.AuctionInfo auctionInfo_;
     public global::Webcast.Openim.AuctionInfo AuctionInfo {
@@ -7345,8 +6950,6 @@ namespace Webcast.Openim {
         auctionInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "redpack_activity_info" field.</summary>
     public const int RedpackActivityInfoFieldNumber = 25;
     private global::Webcast.Openim.RedpackActivityInfo redpackActivityInfo_;
     public global::Webcast.Openim.RedpackActivityInfo RedpackActivityInfo {
@@ -7355,8 +6958,6 @@ namespace Webcast.Openim {
         redpackActivityInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "updated_cart_info" field.</summary>
     public const int UpdatedCartInfoFieldNumber = 26;
     private global::Webcast.Openim.UpdatedCartInfo updatedCartInfo_;
     public global::Webcast.Openim.UpdatedCartInfo UpdatedCartInfo {
@@ -7365,8 +6966,6 @@ namespace Webcast.Openim {
         updatedCartInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "lottery_info" field.</summary>
     public const int LotteryInfoFieldNumber = 27;
     private global::Webcast.Openim.LotteryInfo lotteryInfo_;
     public global::Webcast.Openim.LotteryInfo LotteryInfo {
@@ -7375,8 +6974,6 @@ namespace Webcast.Openim {
         lotteryInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "win_lotteryinfo" field.</summary>
     public const int WinLotteryinfoFieldNumber = 28;
     private global::Webcast.Openim.WinLotteryInfo winLotteryinfo_;
     public global::Webcast.Openim.WinLotteryInfo WinLotteryinfo {
@@ -7385,8 +6982,6 @@ namespace Webcast.Openim {
         winLotteryinfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "lottery_info_list" field.</summary>
     public const int LotteryInfoListFieldNumber = 29;
     private global::Webcast.Openim.LotteryInfoList lotteryInfoList_;
     public global::Webcast.Openim.LotteryInfoList LotteryInfoList {
@@ -7395,8 +6990,6 @@ namespace Webcast.Openim {
         lotteryInfoList_ = value;
       }
     }
-
-    /// <summary>Field number for the "hot_atmosphere" field.</summary>
     public const int HotAtmosphereFieldNumber = 30;
     private global::Webcast.Openim.HotAtmosphere hotAtmosphere_;
     public global::Webcast.Openim.HotAtmosphere HotAtmosphere {
@@ -7405,8 +6998,6 @@ namespace Webcast.Openim {
         hotAtmosphere_ = value;
       }
     }
-
-    /// <summary>Field number for the "update_toast" field.</summary>
     public const int UpdateToastFieldNumber = 31;
     private string updateToast_ = "";
     public string UpdateToast {
@@ -7415,8 +7006,6 @@ namespace Webcast.Openim {
         updateToast_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "can_sold" field.</summary>
     public const int CanSoldFieldNumber = 32;
     private bool canSold_;
     public bool CanSold {
@@ -7425,8 +7014,6 @@ namespace Webcast.Openim {
         canSold_ = value;
       }
     }
-
-    /// <summary>Field number for the "logical_clock" field.</summary>
     public const int LogicalClockFieldNumber = 33;
     private long logicalClock_;
     public long LogicalClock {
@@ -7435,8 +7022,6 @@ namespace Webcast.Openim {
         logicalClock_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_tag_offline_info" field.</summary>
     public const int RoomTagOfflineInfoFieldNumber = 34;
     private global::Webcast.Openim.RoomTagOfflineInfo roomTagOfflineInfo_;
     public global::Webcast.Openim.RoomTagOfflineInfo RoomTagOfflineInfo {
@@ -7445,8 +7030,6 @@ namespace Webcast.Openim {
         roomTagOfflineInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "filter_switch_change_data" field.</summary>
     public const int FilterSwitchChangeDataFieldNumber = 35;
     private global::Webcast.Openim.FilterSwitchChangeData filterSwitchChangeData_;
     public global::Webcast.Openim.FilterSwitchChangeData FilterSwitchChangeData {
@@ -7455,8 +7038,6 @@ namespace Webcast.Openim {
         filterSwitchChangeData_ = value;
       }
     }
-
-    /// <summary>Field number for the "interaction_data" field.</summary>
     public const int InteractionDataFieldNumber = 36;
     private global::Webcast.Openim.InteractionData interactionData_;
     public global::Webcast.Openim.InteractionData InteractionData {
@@ -7465,8 +7046,6 @@ namespace Webcast.Openim {
         interactionData_ = value;
       }
     }
-
-    /// <summary>Field number for the "target_open_id" field.</summary>
     public const int TargetOpenIdFieldNumber = 5000;
     private static readonly pb::FieldCodec<string> _repeated_targetOpenId_codec
         = pb::FieldCodec.ForString(40002);
@@ -8212,7 +7791,6 @@ namespace Webcast.Openim {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the LiveShoppingMessage message type.</summary>
     public static partial class Types {
       public enum MsgType {
         [pbr::OriginalName("HAS_PROMOTIONS")] HasPromotions = 0,

@@ -102,8 +102,6 @@ namespace Webcast.Openim {
     public Common Clone() {
       return new Common(this);
     }
-
-    /// <summary>Field number for the "msg_id" field.</summary>
     public const int MsgIdFieldNumber = 1;
     private long msgId_;
     public long MsgId {
@@ -112,8 +110,6 @@ namespace Webcast.Openim {
         msgId_ = value;
       }
     }
-
-    /// <summary>Field number for the "room_id" field.</summary>
     public const int RoomIdFieldNumber = 2;
     private long roomId_;
     public long RoomId {
@@ -122,8 +118,6 @@ namespace Webcast.Openim {
         roomId_ = value;
       }
     }
-
-    /// <summary>Field number for the "monitor" field.</summary>
     public const int MonitorFieldNumber = 3;
     private int monitor_;
     public int Monitor {
@@ -132,8 +126,6 @@ namespace Webcast.Openim {
         monitor_ = value;
       }
     }
-
-    /// <summary>Field number for the "display_text" field.</summary>
     public const int DisplayTextFieldNumber = 4;
     private global::Webcast.Opendata.Text displayText_;
     public global::Webcast.Opendata.Text DisplayText {

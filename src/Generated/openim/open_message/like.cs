@@ -74,8 +74,6 @@ namespace Webcast.Openim {
     public LikeMessage Clone() {
       return new LikeMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -85,8 +83,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 2;
     private global::Webcast.Opendata.User user_;
     public global::Webcast.Opendata.User User {
@@ -95,8 +91,6 @@ namespace Webcast.Openim {
         user_ = value;
       }
     }
-
-    /// <summary>Field number for the "total" field.</summary>
     public const int TotalFieldNumber = 3;
     private long total_;
     public long Total {

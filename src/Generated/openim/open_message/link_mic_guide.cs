@@ -79,8 +79,6 @@ namespace Webcast.Openim {
     public LinkMicGuideMessage Clone() {
       return new LinkMicGuideMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -90,8 +88,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "anchor_info" field.</summary>
     public const int AnchorInfoFieldNumber = 2;
     private global::Webcast.Openim.LinkMicGuideMessage.Types.AnchorInfo anchorInfo_;
     public global::Webcast.Openim.LinkMicGuideMessage.Types.AnchorInfo AnchorInfo {
@@ -100,8 +96,6 @@ namespace Webcast.Openim {
         anchorInfo_ = value;
       }
     }
-
-    /// <summary>Field number for the "cue_threshold" field.</summary>
     public const int CueThresholdFieldNumber = 3;
     private long cueThreshold_;
     public long CueThreshold {
@@ -110,8 +104,6 @@ namespace Webcast.Openim {
         cueThreshold_ = value;
       }
     }
-
-    /// <summary>Field number for the "guideline_type" field.</summary>
     public const int GuidelineTypeFieldNumber = 4;
     private long guidelineType_;
     public long GuidelineType {
@@ -120,8 +112,6 @@ namespace Webcast.Openim {
         guidelineType_ = value;
       }
     }
-
-    /// <summary>Field number for the "fast_match_guideline" field.</summary>
     public const int FastMatchGuidelineFieldNumber = 5;
     private global::Webcast.Openim.LinkMicGuideMessage.Types.FastMatchGuideline fastMatchGuideline_;
     public global::Webcast.Openim.LinkMicGuideMessage.Types.FastMatchGuideline FastMatchGuideline {
@@ -130,8 +120,6 @@ namespace Webcast.Openim {
         fastMatchGuideline_ = value;
       }
     }
-
-    /// <summary>Field number for the "call_to_linkmic_content" field.</summary>
     public const int CallToLinkmicContentFieldNumber = 20;
     public global::Webcast.Openim.CallToLinkmicContent CallToLinkmicContent {
       get { return contentCase_ == ContentOneofCase.CallToLinkmicContent ? (global::Webcast.Openim.CallToLinkmicContent) content_ : null; }
@@ -140,8 +128,6 @@ namespace Webcast.Openim {
         contentCase_ = value == null ? ContentOneofCase.None : ContentOneofCase.CallToLinkmicContent;
       }
     }
-
-    /// <summary>Field number for the "ktv_add_song_guide_content" field.</summary>
     public const int KtvAddSongGuideContentFieldNumber = 21;
     public global::Webcast.Openim.KtvAddSongGuideContent KtvAddSongGuideContent {
       get { return contentCase_ == ContentOneofCase.KtvAddSongGuideContent ? (global::Webcast.Openim.KtvAddSongGuideContent) content_ : null; }
@@ -150,8 +136,6 @@ namespace Webcast.Openim {
         contentCase_ = value == null ? ContentOneofCase.None : ContentOneofCase.KtvAddSongGuideContent;
       }
     }
-
-    /// <summary>Field number for the "create_group_chat_guide_content" field.</summary>
     public const int CreateGroupChatGuideContentFieldNumber = 22;
     public global::Webcast.Openim.CreateGroupChatGuideContent CreateGroupChatGuideContent {
       get { return contentCase_ == ContentOneofCase.CreateGroupChatGuideContent ? (global::Webcast.Openim.CreateGroupChatGuideContent) content_ : null; }
@@ -160,8 +144,6 @@ namespace Webcast.Openim {
         contentCase_ = value == null ? ContentOneofCase.None : ContentOneofCase.CreateGroupChatGuideContent;
       }
     }
-
-    /// <summary>Field number for the "join_group_chat_guide_content" field.</summary>
     public const int JoinGroupChatGuideContentFieldNumber = 23;
     public global::Webcast.Openim.JoinGroupChatGuideContent JoinGroupChatGuideContent {
       get { return contentCase_ == ContentOneofCase.JoinGroupChatGuideContent ? (global::Webcast.Openim.JoinGroupChatGuideContent) content_ : null; }
@@ -170,8 +152,6 @@ namespace Webcast.Openim {
         contentCase_ = value == null ? ContentOneofCase.None : ContentOneofCase.JoinGroupChatGuideContent;
       }
     }
-
-    /// <summary>Field number for the "guest_battle_bubble_guide_content" field.</summary>
     public const int GuestBattleBubbleGuideContentFieldNumber = 24;
     public global::Webcast.Openim.GuestBattleBubbleGuideContent GuestBattleBubbleGuideContent {
       get { return contentCase_ == ContentOneofCase.GuestBattleBubbleGuideContent ? (global::Webcast.Openim.GuestBattleBubbleGuideContent) content_ : null; }
@@ -180,8 +160,6 @@ namespace Webcast.Openim {
         contentCase_ = value == null ? ContentOneofCase.None : ContentOneofCase.GuestBattleBubbleGuideContent;
       }
     }
-
-    /// <summary>Field number for the "create_teamfight_guide_content" field.</summary>
     public const int CreateTeamfightGuideContentFieldNumber = 25;
     public global::Webcast.Openim.CreateTeamfightGuideContent CreateTeamfightGuideContent {
       get { return contentCase_ == ContentOneofCase.CreateTeamfightGuideContent ? (global::Webcast.Openim.CreateTeamfightGuideContent) content_ : null; }
@@ -190,8 +168,6 @@ namespace Webcast.Openim {
         contentCase_ = value == null ? ContentOneofCase.None : ContentOneofCase.CreateTeamfightGuideContent;
       }
     }
-
-    /// <summary>Field number for the "normal_paid_linkmic_explain_card_content" field.</summary>
     public const int NormalPaidLinkmicExplainCardContentFieldNumber = 26;
     public global::Webcast.Openim.NormalPaidLinkmicExplainCardContent NormalPaidLinkmicExplainCardContent {
       get { return contentCase_ == ContentOneofCase.NormalPaidLinkmicExplainCardContent ? (global::Webcast.Openim.NormalPaidLinkmicExplainCardContent) content_ : null; }
@@ -200,8 +176,6 @@ namespace Webcast.Openim {
         contentCase_ = value == null ? ContentOneofCase.None : ContentOneofCase.NormalPaidLinkmicExplainCardContent;
       }
     }
-
-    /// <summary>Field number for the "normal_paid_linkmic_migrate_to_play_content" field.</summary>
     public const int NormalPaidLinkmicMigrateToPlayContentFieldNumber = 27;
     public global::Webcast.Openim.NormalPaidLinkmicMigrateToPlayContent NormalPaidLinkmicMigrateToPlayContent {
       get { return contentCase_ == ContentOneofCase.NormalPaidLinkmicMigrateToPlayContent ? (global::Webcast.Openim.NormalPaidLinkmicMigrateToPlayContent) content_ : null; }
@@ -210,8 +184,6 @@ namespace Webcast.Openim {
         contentCase_ = value == null ? ContentOneofCase.None : ContentOneofCase.NormalPaidLinkmicMigrateToPlayContent;
       }
     }
-
-    /// <summary>Field number for the "linkmic_follow_effect_content" field.</summary>
     public const int LinkmicFollowEffectContentFieldNumber = 28;
     public global::Webcast.Openim.LinkmicFollowEffectContent LinkmicFollowEffectContent {
       get { return contentCase_ == ContentOneofCase.LinkmicFollowEffectContent ? (global::Webcast.Openim.LinkmicFollowEffectContent) content_ : null; }
@@ -220,8 +192,6 @@ namespace Webcast.Openim {
         contentCase_ = value == null ? ContentOneofCase.None : ContentOneofCase.LinkmicFollowEffectContent;
       }
     }
-
-    /// <summary>Field number for the "pk_link_bubble_content" field.</summary>
     public const int PkLinkBubbleContentFieldNumber = 29;
     public global::Webcast.Openim.PKLinkBubbleContent PkLinkBubbleContent {
       get { return contentCase_ == ContentOneofCase.PkLinkBubbleContent ? (global::Webcast.Openim.PKLinkBubbleContent) content_ : null; }
@@ -230,8 +200,6 @@ namespace Webcast.Openim {
         contentCase_ = value == null ? ContentOneofCase.None : ContentOneofCase.PkLinkBubbleContent;
       }
     }
-
-    /// <summary>Field number for the "play_mode_guide_bubble_content" field.</summary>
     public const int PlayModeGuideBubbleContentFieldNumber = 30;
     public global::Webcast.Openim.PlayModeGuideBubbleContent PlayModeGuideBubbleContent {
       get { return contentCase_ == ContentOneofCase.PlayModeGuideBubbleContent ? (global::Webcast.Openim.PlayModeGuideBubbleContent) content_ : null; }
@@ -240,8 +208,6 @@ namespace Webcast.Openim {
         contentCase_ = value == null ? ContentOneofCase.None : ContentOneofCase.PlayModeGuideBubbleContent;
       }
     }
-
-    /// <summary>Field number for the "cross_link_guide_bubble_content" field.</summary>
     public const int CrossLinkGuideBubbleContentFieldNumber = 31;
     public global::Webcast.Openim.CrossLinkGuideBubbleContent CrossLinkGuideBubbleContent {
       get { return contentCase_ == ContentOneofCase.CrossLinkGuideBubbleContent ? (global::Webcast.Openim.CrossLinkGuideBubbleContent) content_ : null; }
@@ -725,7 +691,6 @@ namespace Webcast.Openim {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the LinkMicGuideMessage message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class AnchorInfo : pb::IMessage<AnchorInfo>
@@ -751,8 +716,6 @@ namespace Webcast.Openim {
         public AnchorInfo Clone() {
           return new AnchorInfo(this);
         }
-
-        /// <summary>Field number for the "infoList" field.</summary>
         public const int InfoListFieldNumber = 1;
         private static readonly pb::FieldCodec<global::Webcast.Openim.LinkMicGuideMessage.Types.AnchorInfo.Types.InfoItem> _repeated_infoList_codec
             = pb::FieldCodec.ForMessage(10, global::Webcast.Openim.LinkMicGuideMessage.Types.AnchorInfo.Types.InfoItem.Parser);
@@ -827,7 +790,6 @@ namespace Webcast.Openim {
 
 
         #region Nested types
-        /// <summary>Container for nested types declared in the AnchorInfo message type.</summary>
         public static partial class Types {
           [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
           public sealed partial class InfoItem : pb::IMessage<InfoItem>
@@ -854,8 +816,6 @@ namespace Webcast.Openim {
             public InfoItem Clone() {
               return new InfoItem(this);
             }
-
-            /// <summary>Field number for the "icon" field.</summary>
             public const int IconFieldNumber = 1;
             private global::Webcast.Opendata.Image icon_;
             public global::Webcast.Opendata.Image Icon {
@@ -864,8 +824,6 @@ namespace Webcast.Openim {
                 icon_ = value;
               }
             }
-
-            /// <summary>Field number for the "content" field.</summary>
             public const int ContentFieldNumber = 2;
             private string content_ = "";
             public string Content {
@@ -1001,8 +959,6 @@ namespace Webcast.Openim {
         public FastMatchGuideline Clone() {
           return new FastMatchGuideline(this);
         }
-
-        /// <summary>Field number for the "title" field.</summary>
         public const int TitleFieldNumber = 1;
         private string title_ = "";
         public string Title {
@@ -1011,8 +967,6 @@ namespace Webcast.Openim {
             title_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "subtitle" field.</summary>
         public const int SubtitleFieldNumber = 2;
         private string subtitle_ = "";
         public string Subtitle {
@@ -1141,8 +1095,6 @@ namespace Webcast.Openim {
     public CallToLinkmicContent Clone() {
       return new CallToLinkmicContent(this);
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 1;
     private global::Webcast.Opendata.Text text_;
     public global::Webcast.Opendata.Text Text {
@@ -1256,8 +1208,6 @@ namespace Webcast.Openim {
     public KtvAddSongGuideContent Clone() {
       return new KtvAddSongGuideContent(this);
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 1;
     private global::Webcast.Opendata.Text text_;
     public global::Webcast.Opendata.Text Text {
@@ -1373,8 +1323,6 @@ namespace Webcast.Openim {
     public CreateGroupChatGuideContent Clone() {
       return new CreateGroupChatGuideContent(this);
     }
-
-    /// <summary>Field number for the "anchor_id" field.</summary>
     public const int AnchorIdFieldNumber = 1;
     private long anchorId_;
     public long AnchorId {
@@ -1383,8 +1331,6 @@ namespace Webcast.Openim {
         anchorId_ = value;
       }
     }
-
-    /// <summary>Field number for the "header_text" field.</summary>
     public const int HeaderTextFieldNumber = 2;
     private string headerText_ = "";
     public string HeaderText {
@@ -1393,8 +1339,6 @@ namespace Webcast.Openim {
         headerText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "body_text" field.</summary>
     public const int BodyTextFieldNumber = 3;
     private string bodyText_ = "";
     public string BodyText {
@@ -1538,8 +1482,6 @@ namespace Webcast.Openim {
     public JoinGroupChatGuideContent Clone() {
       return new JoinGroupChatGuideContent(this);
     }
-
-    /// <summary>Field number for the "group_id" field.</summary>
     public const int GroupIdFieldNumber = 1;
     private long groupId_;
     public long GroupId {
@@ -1548,8 +1490,6 @@ namespace Webcast.Openim {
         groupId_ = value;
       }
     }
-
-    /// <summary>Field number for the "conversation_id" field.</summary>
     public const int ConversationIdFieldNumber = 2;
     private string conversationId_ = "";
     public string ConversationId {
@@ -1558,8 +1498,6 @@ namespace Webcast.Openim {
         conversationId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "header_text" field.</summary>
     public const int HeaderTextFieldNumber = 3;
     private string headerText_ = "";
     public string HeaderText {
@@ -1568,8 +1506,6 @@ namespace Webcast.Openim {
         headerText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "body_text" field.</summary>
     public const int BodyTextFieldNumber = 4;
     private string bodyText_ = "";
     public string BodyText {
@@ -1578,8 +1514,6 @@ namespace Webcast.Openim {
         bodyText_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "icons" field.</summary>
     public const int IconsFieldNumber = 5;
     private static readonly pb::FieldCodec<global::Webcast.Opendata.Image> _repeated_icons_codec
         = pb::FieldCodec.ForMessage(42, global::Webcast.Opendata.Image.Parser);
@@ -1743,8 +1677,6 @@ namespace Webcast.Openim {
     public GuestBattleBubbleGuideContent Clone() {
       return new GuestBattleBubbleGuideContent(this);
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 1;
     private global::Webcast.Opendata.Text text_;
     public global::Webcast.Opendata.Text Text {
@@ -1858,8 +1790,6 @@ namespace Webcast.Openim {
     public CreateTeamfightGuideContent Clone() {
       return new CreateTeamfightGuideContent(this);
     }
-
-    /// <summary>Field number for the "toast_text" field.</summary>
     public const int ToastTextFieldNumber = 4;
     private global::Webcast.Opendata.Text toastText_;
     public global::Webcast.Opendata.Text ToastText {
@@ -1973,8 +1903,6 @@ namespace Webcast.Openim {
     public NormalPaidLinkmicExplainCardContent Clone() {
       return new NormalPaidLinkmicExplainCardContent(this);
     }
-
-    /// <summary>Field number for the "explain_card_info" field.</summary>
     public const int ExplainCardInfoFieldNumber = 1;
     private global::Webcast.Opendata.PaidLinkmicExplainCardInfo explainCardInfo_;
     public global::Webcast.Opendata.PaidLinkmicExplainCardInfo ExplainCardInfo {
@@ -2088,8 +2016,6 @@ namespace Webcast.Openim {
     public NormalPaidLinkmicMigrateToPlayContent Clone() {
       return new NormalPaidLinkmicMigrateToPlayContent(this);
     }
-
-    /// <summary>Field number for the "toast" field.</summary>
     public const int ToastFieldNumber = 1;
     private string toast_ = "";
     public string Toast {
@@ -2199,8 +2125,6 @@ namespace Webcast.Openim {
     public LinkmicFollowEffectContent Clone() {
       return new LinkmicFollowEffectContent(this);
     }
-
-    /// <summary>Field number for the "room_id" field.</summary>
     public const int RoomIdFieldNumber = 1;
     private long roomId_;
     public long RoomId {
@@ -2209,8 +2133,6 @@ namespace Webcast.Openim {
         roomId_ = value;
       }
     }
-
-    /// <summary>Field number for the "from_open_id" field.</summary>
     public const int FromOpenIdFieldNumber = 2;
     private string fromOpenId_ = "";
     public string FromOpenId {
@@ -2219,8 +2141,6 @@ namespace Webcast.Openim {
         fromOpenId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "follow_infos" field.</summary>
     public const int FollowInfosFieldNumber = 3;
     private static readonly pb::FieldCodec<global::Webcast.Openim.LinkmicFollowEffectContent.Types.FollowInfo> _repeated_followInfos_codec
         = pb::FieldCodec.ForMessage(26, global::Webcast.Openim.LinkmicFollowEffectContent.Types.FollowInfo.Parser);
@@ -2327,7 +2247,6 @@ namespace Webcast.Openim {
 
 
     #region Nested types
-    /// <summary>Container for nested types declared in the LinkmicFollowEffectContent message type.</summary>
     public static partial class Types {
       [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
       public sealed partial class FollowInfo : pb::IMessage<FollowInfo>
@@ -2354,8 +2273,6 @@ namespace Webcast.Openim {
         public FollowInfo Clone() {
           return new FollowInfo(this);
         }
-
-        /// <summary>Field number for the "target_open_id" field.</summary>
         public const int TargetOpenIdFieldNumber = 1;
         private string targetOpenId_ = "";
         public string TargetOpenId {
@@ -2364,8 +2281,6 @@ namespace Webcast.Openim {
             targetOpenId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
           }
         }
-
-        /// <summary>Field number for the "follow_status" field.</summary>
         public const int FollowStatusFieldNumber = 2;
         private long followStatus_;
         public long FollowStatus {
@@ -2494,8 +2409,6 @@ namespace Webcast.Openim {
     public PKLinkBubbleContent Clone() {
       return new PKLinkBubbleContent(this);
     }
-
-    /// <summary>Field number for the "toast" field.</summary>
     public const int ToastFieldNumber = 1;
     private string toast_ = "";
     public string Toast {
@@ -2609,8 +2522,6 @@ namespace Webcast.Openim {
     public PlayModeGuideBubbleContent Clone() {
       return new PlayModeGuideBubbleContent(this);
     }
-
-    /// <summary>Field number for the "play_mode" field.</summary>
     public const int PlayModeFieldNumber = 1;
     private global::Webcast.Opendata.LinkmicPlayMode playMode_ = global::Webcast.Opendata.LinkmicPlayMode.Unknown;
     public global::Webcast.Opendata.LinkmicPlayMode PlayMode {
@@ -2619,8 +2530,6 @@ namespace Webcast.Openim {
         playMode_ = value;
       }
     }
-
-    /// <summary>Field number for the "toast" field.</summary>
     public const int ToastFieldNumber = 2;
     private string toast_ = "";
     public string Toast {
@@ -2629,8 +2538,6 @@ namespace Webcast.Openim {
         toast_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "play_mode_enhance_type" field.</summary>
     public const int PlayModeEnhanceTypeFieldNumber = 3;
     private global::Webcast.Openim.BubbleEnhanceType playModeEnhanceType_ = global::Webcast.Openim.BubbleEnhanceType.Unknown;
     public global::Webcast.Openim.BubbleEnhanceType PlayModeEnhanceType {
@@ -2639,8 +2546,6 @@ namespace Webcast.Openim {
         playModeEnhanceType_ = value;
       }
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 4;
     private global::Webcast.Opendata.Text text_;
     public global::Webcast.Opendata.Text Text {
@@ -2649,8 +2554,6 @@ namespace Webcast.Openim {
         text_ = value;
       }
     }
-
-    /// <summary>Field number for the "schema" field.</summary>
     public const int SchemaFieldNumber = 5;
     private string schema_ = "";
     public string Schema {
@@ -2659,8 +2562,6 @@ namespace Webcast.Openim {
         schema_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
       }
     }
-
-    /// <summary>Field number for the "extra" field.</summary>
     public const int ExtraFieldNumber = 6;
     private static readonly pbc::MapField<string, string>.Codec _map_extra_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10, ""), pb::FieldCodec.ForString(18, ""), 50);
@@ -2668,8 +2569,6 @@ namespace Webcast.Openim {
     public pbc::MapField<string, string> Extra {
       get { return extra_; }
     }
-
-    /// <summary>Field number for the "anchor_show_position" field.</summary>
     public const int AnchorShowPositionFieldNumber = 7;
     private global::Webcast.Openim.PlayModeGuideBubbleShowPosition anchorShowPosition_ = global::Webcast.Openim.PlayModeGuideBubbleShowPosition.InteractionIcon;
     public global::Webcast.Openim.PlayModeGuideBubbleShowPosition AnchorShowPosition {
@@ -2873,8 +2772,6 @@ namespace Webcast.Openim {
     public CrossLinkGuideBubbleContent Clone() {
       return new CrossLinkGuideBubbleContent(this);
     }
-
-    /// <summary>Field number for the "text" field.</summary>
     public const int TextFieldNumber = 1;
     private global::Webcast.Opendata.Text text_;
     public global::Webcast.Opendata.Text Text {
@@ -2883,8 +2780,6 @@ namespace Webcast.Openim {
         text_ = value;
       }
     }
-
-    /// <summary>Field number for the "schema" field.</summary>
     public const int SchemaFieldNumber = 2;
     private string schema_ = "";
     public string Schema {

@@ -74,8 +74,6 @@ namespace Webcast.Openim {
     public LinkOChannelMessage Clone() {
       return new LinkOChannelMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {

@@ -102,8 +102,6 @@ namespace Webcast.Openim {
     public LiveEcomMessage Clone() {
       return new LiveEcomMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {

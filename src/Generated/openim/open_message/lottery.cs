@@ -52,8 +52,8 @@ namespace Webcast.Openim {
           new pbr::FileDescriptor[] { global::Webcast.Openim.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.LotteryBurstMessage), global::Webcast.Openim.LotteryBurstMessage.Parser, new[]{ "Common" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.LotteryReserved1), global::Webcast.Openim.LotteryReserved1.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.LotteryReserved2), global::Webcast.Openim.LotteryReserved2.Parser, null, null, null, null, null),
+            null,
+            null,
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.LotteryEventNewMessage), global::Webcast.Openim.LotteryEventNewMessage.Parser, new[]{ "Common", "LotteryId", "LotteryStatus", "LotteryStartTime", "LotteryDrawTime", "LotteryCurrentTime", "RulePageScheme", "PrizeType", "LotteryAuditFailureReason", "Conditions", "Extra", "UseNewDrawInteraction", "PrizeCount", "LuckyCount" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.LotteryCandidateEventMessage), global::Webcast.Openim.LotteryCandidateEventMessage.Parser, new[]{ "Common", "LotteryId", "UserOpenid" }, null, null, null, null)
           }));
@@ -87,8 +87,6 @@ namespace Webcast.Openim {
     public LotteryBurstMessage Clone() {
       return new LotteryBurstMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -172,170 +170,6 @@ namespace Webcast.Openim {
             input.ReadMessage(Common);
             break;
           }
-        }
-      }
-    }
-
-
-  }
-
-  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed partial class LotteryReserved1 : pb::IMessage<LotteryReserved1>
-  {
-    private static readonly pb::MessageParser<LotteryReserved1> _parser = new pb::MessageParser<LotteryReserved1>(() => new LotteryReserved1());
-    private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<LotteryReserved1> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor {
-      get { return global::Webcast.Openim.LotteryReflection.Descriptor.MessageTypes[1]; }
-    }
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-    public LotteryReserved1() {
-      OnConstruction();
-    }
-
-    partial void OnConstruction();
-    public LotteryReserved1(LotteryReserved1 other) : this() {
-      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-    public LotteryReserved1 Clone() {
-      return new LotteryReserved1(this);
-    }
-    public override bool Equals(object other) {
-      return Equals(other as LotteryReserved1);
-    }
-    public bool Equals(LotteryReserved1 other) {
-      if (ReferenceEquals(other, null)) {
-        return false;
-      }
-      if (ReferenceEquals(other, this)) {
-        return true;
-      }
-      return Equals(_unknownFields, other._unknownFields);
-    }
-    public override int GetHashCode() {
-      int hash = 1;
-      if (_unknownFields != null) {
-        hash ^= _unknownFields.GetHashCode();
-      }
-      return hash;
-    }
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-    public void WriteTo(pb::CodedOutputStream output) {
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(output);
-      }
-    }
-
-    public int CalculateSize() {
-      int size = 0;
-      if (_unknownFields != null) {
-        size += _unknownFields.CalculateSize();
-      }
-      return size;
-    }
-    public void MergeFrom(LotteryReserved1 other) {
-      if (other == null) {
-        return;
-      }
-      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-    public void MergeFrom(pb::CodedInputStream input) {
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
-            break;
-        }
-      }
-    }
-
-
-  }
-
-  [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
-  public sealed partial class LotteryReserved2 : pb::IMessage<LotteryReserved2>
-  {
-    private static readonly pb::MessageParser<LotteryReserved2> _parser = new pb::MessageParser<LotteryReserved2>(() => new LotteryReserved2());
-    private pb::UnknownFieldSet _unknownFields;
-    public static pb::MessageParser<LotteryReserved2> Parser { get { return _parser; } }
-    public static pbr::MessageDescriptor Descriptor {
-      get { return global::Webcast.Openim.LotteryReflection.Descriptor.MessageTypes[2]; }
-    }
-    pbr::MessageDescriptor pb::IMessage.Descriptor {
-      get { return Descriptor; }
-    }
-    public LotteryReserved2() {
-      OnConstruction();
-    }
-
-    partial void OnConstruction();
-    public LotteryReserved2(LotteryReserved2 other) : this() {
-      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
-    }
-    public LotteryReserved2 Clone() {
-      return new LotteryReserved2(this);
-    }
-    public override bool Equals(object other) {
-      return Equals(other as LotteryReserved2);
-    }
-    public bool Equals(LotteryReserved2 other) {
-      if (ReferenceEquals(other, null)) {
-        return false;
-      }
-      if (ReferenceEquals(other, this)) {
-        return true;
-      }
-      return Equals(_unknownFields, other._unknownFields);
-    }
-    public override int GetHashCode() {
-      int hash = 1;
-      if (_unknownFields != null) {
-        hash ^= _unknownFields.GetHashCode();
-      }
-      return hash;
-    }
-    public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
-    }
-    public void WriteTo(pb::CodedOutputStream output) {
-      if (_unknownFields != null) {
-        _unknownFields.WriteTo(output);
-      }
-    }
-
-    public int CalculateSize() {
-      int size = 0;
-      if (_unknownFields != null) {
-        size += _unknownFields.CalculateSize();
-      }
-      return size;
-    }
-    public void MergeFrom(LotteryReserved2 other) {
-      if (other == null) {
-        return;
-      }
-      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
-    }
-    public void MergeFrom(pb::CodedInputStream input) {
-      uint tag;
-      while ((tag = input.ReadTag()) != 0) {
-      if ((tag & 7) == 4) {
-        // Abort on any end group tag.
-        return;
-      }
-      switch(tag) {
-          default:
-            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
-            break;
         }
       }
     }

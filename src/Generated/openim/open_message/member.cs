@@ -141,8 +141,6 @@ namespace Webcast.Openim {
     public EnterMessage Clone() {
       return new EnterMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -152,8 +150,6 @@ namespace Webcast.Openim {
         baseMessage = common_;
       }
     }
-
-    /// <summary>Field number for the "user" field.</summary>
     public const int UserFieldNumber = 2;
     private global::Webcast.Opendata.User user_;
     public global::Webcast.Opendata.User User {

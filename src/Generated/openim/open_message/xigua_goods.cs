@@ -75,8 +75,6 @@ namespace Webcast.Openim {
     public VideoLiveGoodsRcmdMessage Clone() {
       return new VideoLiveGoodsRcmdMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {
@@ -192,8 +190,6 @@ namespace Webcast.Openim {
     public VideoLiveCouponRcmdMessage Clone() {
       return new VideoLiveCouponRcmdMessage(this);
     }
-
-    /// <summary>Field number for the "common" field.</summary>
     public const int CommonFieldNumber = 1;
     private global::Webcast.Openim.Common common_;
     public global::Webcast.Openim.Common Common {

@@ -68,7 +68,7 @@ namespace Webcast.Openim {
             "Z2VuL3dlYmNhc3Qvb3BlbmltL29wZW5fbWVzc2FnZaICDUlFU0xpdmVTYWFT",
             "UEJiBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::CommonReflection.Descriptor, global::Webcast.Opendata.ToolbarItemReflection.Descriptor, global::Webcast.Opendata.TextReflection.Descriptor, global::Webcast.Opendata.ImageReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Webcast.Openim.CommonReflection.Descriptor, global::Webcast.Opendata.ToolbarItemReflection.Descriptor, global::Webcast.Opendata.TextReflection.Descriptor, global::Webcast.Opendata.ImageReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(new global::System.Type[] {typeof(global::Webcast.Openim.ToolbarItemActionType), typeof(global::Webcast.Openim.ToolbarItemBehaviourType), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.BubbleConfig), global::Webcast.Openim.BubbleConfig.Parser, new[]{ "Content", "Duration", "RichText", "SchemeUrl", "BackgroundImage", "ArrowImage", "Title", "Icon", "LandingIcon" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.ToolbarItemBehaviourParam), global::Webcast.Openim.ToolbarItemBehaviourParam.Parser, new[]{ "BehaviourType", "Values" }, null, null, null, null),

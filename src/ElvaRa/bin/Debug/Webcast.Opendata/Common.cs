@@ -188,7 +188,7 @@ namespace Webcast.Opendata {
 
     /// <summary>Field number for the "source" field.</summary>
     public const int SourceFieldNumber = 10;
-    private global::Webcast.Opendata.Source source_ = global::Webcast.Opendata.Source.AllEntranceType;
+    private global::Webcast.Opendata.Source source_ = global::Webcast.Opendata.Source.Phone;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
@@ -318,7 +318,7 @@ namespace Webcast.Opendata {
       if (CheckEntranceVisitable != false) hash ^= CheckEntranceVisitable.GetHashCode();
       if (NeedMetricsReport != false) hash ^= NeedMetricsReport.GetHashCode();
       if (SchemaUrl.Length != 0) hash ^= SchemaUrl.GetHashCode();
-      if (Source != global::Webcast.Opendata.Source.AllEntranceType) hash ^= Source.GetHashCode();
+      if (Source != global::Webcast.Opendata.Source.Phone) hash ^= Source.GetHashCode();
       if (PunishStatus != 0) hash ^= PunishStatus.GetHashCode();
       if (ImExtra.Length != 0) hash ^= ImExtra.GetHashCode();
       if (LogExtra.Length != 0) hash ^= LogExtra.GetHashCode();
@@ -384,7 +384,7 @@ namespace Webcast.Opendata {
         output.WriteRawTag(74);
         output.WriteString(SchemaUrl);
       }
-      if (Source != global::Webcast.Opendata.Source.AllEntranceType) {
+      if (Source != global::Webcast.Opendata.Source.Phone) {
         output.WriteRawTag(80);
         output.WriteEnum((int) Source);
       }
@@ -442,7 +442,7 @@ namespace Webcast.Opendata {
       if (SchemaUrl.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(SchemaUrl);
       }
-      if (Source != global::Webcast.Opendata.Source.AllEntranceType) {
+      if (Source != global::Webcast.Opendata.Source.Phone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Source);
       }
       if (PunishStatus != 0) {
@@ -501,7 +501,7 @@ namespace Webcast.Opendata {
       if (other.SchemaUrl.Length != 0) {
         SchemaUrl = other.SchemaUrl;
       }
-      if (other.Source != global::Webcast.Opendata.Source.AllEntranceType) {
+      if (other.Source != global::Webcast.Opendata.Source.Phone) {
         Source = other.Source;
       }
       if (other.PunishStatus != 0) {

@@ -395,7 +395,7 @@ public sealed class LinkerFollowStrongGuideContent : pb::IMessage<LinkerFollowSt
 
   /// <summary>Field number for the "from_user_type" field.</summary>
   public const int FromUserTypeFieldNumber = 3;
-  private global::Webcast.Openim.FollowUserType fromUserType_ = global::Webcast.Openim.FollowUserType.FollowUserTypeNone;
+  private global::Webcast.Openim.FollowUserType fromUserType_ = global::Webcast.Openim.FollowUserType.UnknownUserType;
   /// <summary>
   /// 前端展示优化场景 ，屏蔽强推浮层
   /// </summary>
@@ -427,7 +427,7 @@ public sealed class LinkerFollowStrongGuideContent : pb::IMessage<LinkerFollowSt
     int hash = 1;
     if (fromUser_ != null) hash ^= FromUser.GetHashCode();
     if (ToUserOpenId.Length != 0) hash ^= ToUserOpenId.GetHashCode();
-    if (FromUserType != global::Webcast.Openim.FollowUserType.FollowUserTypeNone) hash ^= FromUserType.GetHashCode();
+    if (FromUserType != global::Webcast.Openim.FollowUserType.UnknownUserType) hash ^= FromUserType.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -451,7 +451,7 @@ public sealed class LinkerFollowStrongGuideContent : pb::IMessage<LinkerFollowSt
       output.WriteRawTag(18);
       output.WriteString(ToUserOpenId);
     }
-    if (FromUserType != global::Webcast.Openim.FollowUserType.FollowUserTypeNone) {
+    if (FromUserType != global::Webcast.Openim.FollowUserType.UnknownUserType) {
       output.WriteRawTag(24);
       output.WriteEnum((int) FromUserType);
     }
@@ -468,7 +468,7 @@ public sealed class LinkerFollowStrongGuideContent : pb::IMessage<LinkerFollowSt
     if (ToUserOpenId.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(ToUserOpenId);
     }
-    if (FromUserType != global::Webcast.Openim.FollowUserType.FollowUserTypeNone) {
+    if (FromUserType != global::Webcast.Openim.FollowUserType.UnknownUserType) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FromUserType);
     }
     if (_unknownFields != null) {
@@ -490,7 +490,7 @@ public sealed class LinkerFollowStrongGuideContent : pb::IMessage<LinkerFollowSt
     if (other.ToUserOpenId.Length != 0) {
       ToUserOpenId = other.ToUserOpenId;
     }
-    if (other.FromUserType != global::Webcast.Openim.FollowUserType.FollowUserTypeNone) {
+    if (other.FromUserType != global::Webcast.Openim.FollowUserType.UnknownUserType) {
       FromUserType = other.FromUserType;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

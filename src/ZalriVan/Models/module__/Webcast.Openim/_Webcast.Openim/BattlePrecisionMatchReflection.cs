@@ -46,7 +46,7 @@ namespace Webcast.Openim {
             "dGVkLm9yZy93ZWJjYXN0L29wZW4vcGJfZ2VuL2dlbi93ZWJjYXN0L29wZW5p",
             "bS9vcGVuX21lc3NhZ2WiAg1JRVNMaXZlU2FhU1BCYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Webcast.Opendata.BattleReflection.Descriptor, global::Webcast.Opendata.RoomReflection.Descriptor, global::CommonReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Webcast.Opendata.BattleReflection.Descriptor, global::Webcast.Opendata.RoomReflection.Descriptor, global::Webcast.Openim.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.PrecisionMatch), global::Webcast.Openim.PrecisionMatch.Parser, new[]{ "SponsorOpenId", "SponsorUnionId", "Matchers", "MatchReason", "WaitSeconds", "PrecisionMatchId", "ActivityName", "RecommendReason", "Source", "NotDisturbText", "FlexActivityId", "Duration", "BattleAttachedInfo", "SignExtra" }, null, new[]{ typeof(global::Webcast.Openim.PrecisionMatch.Types.Status) }, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.PrecisionMatch.Types.Matcher), global::Webcast.Openim.PrecisionMatch.Types.Matcher.Parser, new[]{ "OpenId", "UnionId", "Room", "Status", "Tags", "DescText" }, null, null, null, null)}),
             new pbr::GeneratedClrTypeInfo(typeof(global::Webcast.Openim.BattlePrecisionMatchMessage), global::Webcast.Openim.BattlePrecisionMatchMessage.Parser, new[]{ "Common", "PrecisionMatch" }, null, null, null, null),

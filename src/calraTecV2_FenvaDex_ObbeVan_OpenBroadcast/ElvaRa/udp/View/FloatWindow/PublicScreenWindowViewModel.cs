@@ -15,6 +15,7 @@ using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using Webcast.Opendata;
+using Image = System.Windows.Controls.Image;
 
 namespace ElvaRa.View.FloatWindow
 {
@@ -544,11 +545,11 @@ namespace ElvaRa.View.FloatWindow
 
         private bool ConfigTextFromPriScreenChatMessage(TextBlock text, BaseLiveMessage message)
         {
-            if (!(message is Webcast.Openim.PriScreenChatMessage))
+            if (!(message is Webcast.Openim.PrivilegeScreenChatMessage))
             {
                 return false;
             }
-            var priScreenChatMessage = (Webcast.Openim.PriScreenChatMessage)message;
+            var priScreenChatMessage = (Webcast.Openim.PrivilegeScreenChatMessage)message;
             Run run = new Run(priScreenChatMessage.User.Nickname + "：");
             run.Foreground = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#8CE7FF"));
             text.Inlines.Add(run);
