@@ -23,7 +23,7 @@ namespace OpenPlatform
     }
 
     /// <summary>What a posted message counts for in the room stats.</summary>
-    public record Posted(long Seq, string Kind, string UserId, long Count, long Diamonds, string Method, byte[] Payload);
+    public record Posted(long Seq, string Kind, string UserId, long Diamonds, string Method, byte[] Payload);
 
     public class Room
     {
@@ -35,6 +35,7 @@ namespace OpenPlatform
         public TimeSpan Paused;
         public long LikeTotal;
         public readonly List<Posted> Messages = new List<Posted>();
+        public TaskCompletionSource Posted = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
         public bool Closed => Status == 4;
     }
 
@@ -134,6 +135,7 @@ namespace OpenPlatform
 
         public void Close(Room room)
         {
+            Messages.Post(this, room, new Dictionary<string, string> { ["type"] = "control", ["action"] = "3" });
             SetStatus(room, 4);
             room.End = Now;
         }

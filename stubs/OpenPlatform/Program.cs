@@ -1,7 +1,9 @@
 // Stand-in for the ObbeVan open platform that the ElvaRa SDK talks to: the OAuth server
-// (open.obbevan.com) and the webcast open API (webcast-open.obbevan.com). It keeps apps, users, codes,
-// tokens, rooms and uploads in memory, answers from them and refuses what the real one refuses (unknown app,
-// wrong secret, bad or expired token, someone else's or a closed room).
+// (open.obbevan.com) and the webcast open API (webcast-open.obbevan.com), including im/fetch, which
+// serves a live room's messages as protobuf. It keeps apps, users, codes, tokens, rooms, uploads and
+// posted messages in memory, answers from them and refuses what the real one refuses (unknown app,
+// wrong secret, bad or expired token, someone else's or a closed room). POST /stub/rooms/{roomId}/messages
+// is its own: it posts a chat, gift, like, member or social message to a room.
 // By hand: dotnet run --project stubs/OpenPlatform -- --urls http://127.0.0.1:5080
 // In-process (tests): Server.Start("http://127.0.0.1:0"); the SDK reaches it through ELVARA_SERVER.
 using System.IO.Compression;
@@ -395,6 +397,28 @@ namespace OpenPlatform
                 status_code = 0,
                 emoji_list = Emojis.Select(e => new { display_name = $"[{e}]", emoji_url = new { url_list = new[] { $"{req.Base}/stub/images/emoji_{e}" } } }),
             }));
+
+            // ---- live-room messages: im/fetch (protobuf) and the stand-in's own post endpoint
+            app.MapPost("/webcast/openapi/im/fetch/", async (HttpRequest http) =>
+            {
+                var req = await Read(http);
+                lock (pf.Gate)
+                {
+                    if (!Authorize(pf, req)) return Results.StatusCode(401);
+                }
+                return await Messages.Fetch(pf, req);
+            });
+
+            app.MapPost("/stub/rooms/{roomId}/messages", async (long roomId, HttpRequest http) =>
+            {
+                var req = await Read(http);
+                lock (pf.Gate)
+                {
+                    if (!pf.Rooms.TryGetValue(roomId, out var room)) return Results.NotFound(new { error = "no such room" });
+                    if (room.Closed) return Results.Conflict(new { error = "the room is closed" });
+                    return Messages.Post(pf, room, req.P);
+                }
+            });
         }
 
         static readonly string[] Emojis = { "smile", "heart", "thumbsup" };
