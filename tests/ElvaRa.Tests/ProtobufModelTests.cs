@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
+using ElvaRa.Message;
 using Xunit;
 
 namespace ElvaRa.Tests
@@ -29,7 +30,7 @@ namespace ElvaRa.Tests
             }
         }
 
-        private static void Fill(IMessage message, int depth)
+        internal static void Fill(IMessage message, int depth)
         {
             foreach (var field in message.Descriptor.Fields.InFieldNumberOrder())
             {
@@ -77,6 +78,28 @@ namespace ElvaRa.Tests
                 }
             }).Where(f => f != null).ToList();
             Assert.True(failures.Count == 0, string.Join("\n", failures));
+        }
+
+        [Fact]
+        public void PublicScreenMessagesParseAsLiveMessageClientParsesThem()
+        {
+            var listened = new[] { MessageType.Room, MessageType.LikeMessage, MessageType.Member, MessageType.Social, MessageType.Gift,
+                MessageType.Chat, MessageType.FansClub, MessageType.LuckyBox, MessageType.AudioChat, MessageType.Screen,
+                MessageType.PrivilegeBarrage, MessageType.Control, MessageType.UserSeq, MessageType.RoomStats,
+                MessageType.PortalMessage, MessageType.RoomIntroMessage };
+            foreach (var messageType in listened)
+            {
+                Type type = LiveMessage.GetMessageType(messageType.WsMethod);
+                var message = (IMessage)Activator.CreateInstance(type);
+                Fill(message, 0);
+                var parser = (MessageParser)type.GetProperty("Parser").GetValue(null);
+                var back = (BaseLiveMessage)parser.ParseFrom(message.ToByteString());
+                Assert.Same(messageType, back.GetMessageType());
+                Assert.True(message.Equals(back), type.Name + ": fields lost");
+                Assert.Equal(((BaseLiveMessage)message).GetMessageId(), back.GetMessageId());
+                Assert.NotEqual(0, back.GetMessageId());
+                Assert.Contains("common", back.ToString());
+            }
         }
     }
 }
