@@ -174,7 +174,7 @@ namespace ElvaRa.Emoji
             this.hostEmojiItems.Clear();
             
             Dictionary<string, string> extraParams = new Dictionary<string, string>();
-            string host = "https://www.emoji-service.example";
+            string host = NetHelper.Server("https://www.emoji-service.example");
             string path = "/aweme/v1/web/emoji/list";
             string apiUrl = host + path;
             

@@ -13,7 +13,7 @@ namespace ElvaRa.Utils
         public static string OpenHost => Server("https://open.obbevan.com");
 
         // ELVARA_SERVER (e.g. http://127.0.0.1:5080) stands for every server the SDK talks to; unset, the SDK's own address
-        private static string Server(string own)
+        internal static string Server(string own)
         {
             string server = System.Environment.GetEnvironmentVariable("ELVARA_SERVER");
             return string.IsNullOrEmpty(server) ? own : server.TrimEnd('/');
