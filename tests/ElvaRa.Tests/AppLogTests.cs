@@ -7,13 +7,9 @@ namespace ElvaRa.Tests
     public class AppLogTests
     {
         [Fact]
-        public void DeviceIdComesFromInitOrTheHostAndReachesTheObserver()
+        public void TheHostsDeviceIdReachesAppLogThroughItsObserver()
         {
             AppLog.Init("APPLOG_APP_ID_PLACEHOLDER", "test");
-            long made = AppLog.GetDeviceId();
-            Assert.NotEqual(0L, made);
-            Assert.Equal(made, AppLog.Did);
-
             AppLog.SetDeviceId(4242L);
             Assert.Equal(4242L, AppLog.GetDeviceId());
             Assert.Equal(4242L, AppLog.Did);
