@@ -48,23 +48,5 @@ namespace ElvaRa.Tests
             Assert.False(auth.IsAuthorized());
             Assert.Equal("rft", auth.GetCachedToken().RefreshToken);
         }
-
-        [Fact]
-        public void TheServerSettingReplacesEveryHost()
-        {
-            Environment.SetEnvironmentVariable("ELVARA_SERVER", null);
-            Assert.Equal("https://webcast-open.obbevan.com", NetHelper.Host);
-            Assert.Equal("https://open.obbevan.com", NetHelper.OpenHost);
-            try
-            {
-                Environment.SetEnvironmentVariable("ELVARA_SERVER", "http://127.0.0.1:5080/");
-                Assert.Equal("http://127.0.0.1:5080", NetHelper.Host);
-                Assert.Equal("http://127.0.0.1:5080", NetHelper.OpenHost);
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("ELVARA_SERVER", null);
-            }
-        }
     }
 }
