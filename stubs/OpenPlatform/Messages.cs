@@ -1,3 +1,4 @@
+// Stand-in for the ObbeVan open platform (see Program.cs): the live messages its own post endpoint builds for a room.
 using Google.Protobuf;
 using Webcast.Openim;
 using MessageType = ElvaRa.Message.MessageType;

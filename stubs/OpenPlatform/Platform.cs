@@ -1,3 +1,4 @@
+// Stand-in for the ObbeVan open platform (see Program.cs): what it holds in memory (apps, users, codes, tokens, rooms, messages).
 using System.Security.Cryptography;
 
 namespace OpenPlatform
