@@ -9,7 +9,6 @@
 using System.IO.Compression;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using System.Security.Cryptography;
 
 namespace OpenPlatform
 {
@@ -341,7 +340,8 @@ namespace OpenPlatform
                 {
                     if (pf.Images.TryGetValue(uri, out var bytes)) return Results.File(bytes, "image/png");
                 }
-                return uri.StartsWith("avatar_") || uri.StartsWith("game_") || uri.StartsWith("gift_") || uri.StartsWith("emoji_")
+                if (uri.StartsWith("emoji_")) return Results.File(Webp, "image/webp");
+                return uri.StartsWith("avatar_") || uri.StartsWith("game_") || uri.StartsWith("gift_")
                     ? Results.File(Png, "image/png") : Results.NotFound();
             });
 
@@ -379,19 +379,7 @@ namespace OpenPlatform
                 return Ok(pf, new { is_promote_success = false });
             });
 
-            // ---- emoji: the resource bundle (EmojiResourceManager) and the emoji list (EmojiManager)
-            Api("/webcast/openapi/resources/emoji/", req => Ok(pf, new
-            {
-                ios_emoji_status = 0,
-                ios_emoji_resource = new
-                {
-                    id = 1, create_time = 1700000000, update_time = 1700000000,
-                    md5 = Convert.ToHexString(MD5.HashData(EmojiZip())).ToLowerInvariant(), resource_url = $"{req.Base}/stub/emoji.zip",
-                },
-            }));
-
-            app.MapGet("/stub/emoji.zip", () => Results.File(EmojiZip(), "application/zip"));
-
+            // ---- emoji: the emoji list (EmojiManager), its images WebP as it expects
             Api("/aweme/v1/web/emoji/list", req => Json(new
             {
                 status_code = 0,
@@ -423,24 +411,6 @@ namespace OpenPlatform
 
         static readonly string[] Emojis = { "smile", "heart", "thumbsup" };
 
-        static byte[] EmojiZip()
-        {
-            var zip = new MemoryStream();
-            using (var archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
-            {
-                foreach (var e in Emojis)
-                {
-                    using var s = archive.CreateEntry($"Emoticons.bundle/{e}.png").Open();
-                    s.Write(Png);
-                }
-                using var plist = new StreamWriter(archive.CreateEntry("emoticon.plist").Open());
-                plist.Write("<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<plist version=\"1.0\"><array>"
-                    + string.Concat(Emojis.Select(e => $"<dict><key>name</key><string>[{e}]</string><key>image</key><string>{e}.png</string></dict>"))
-                    + "</array></plist>\n");
-            }
-            return zip.ToArray();
-        }
-
         static bool IsImage(byte[] b) =>
             b.Length > 8 && (b[0] == 0x89 && b[1] == 'P' && b[2] == 'N' && b[3] == 'G'    // png
                 || b[0] == 0xFF && b[1] == 0xD8                                          // jpeg
@@ -448,8 +418,12 @@ namespace OpenPlatform
                 || b[0] == 'G' && b[1] == 'I' && b[2] == 'F'                             // gif
                 || b[0] == 'R' && b[1] == 'I' && b[2] == 'F' && b[3] == 'F');            // webp
 
-        /// <summary>A 1x1 PNG: the avatars, gift and emoji images of the stand-in.</summary>
+        /// <summary>A 1x1 PNG: the avatars, gift and game images of the stand-in.</summary>
         static readonly byte[] Png = Convert.FromBase64String(
             "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8z8BQDwAEhQGAhKmMIQAAAABJRU5ErkJggg==");
+
+        /// <summary>A 16x16 lossless WebP (a yellow disc, made with libwebp's WebPEncodeLosslessRGBA): the emoji images.</summary>
+        static readonly byte[] Webp = Convert.FromBase64String(
+            "UklGRjgAAABXRUJQVlA4TCsAAAAvD8ADEA8wzPMf8x841DSSApUnAylIO6vI+KFDQ0T/0+DSulzeu1y2uhgAAA==");
     }
 }
