@@ -9,7 +9,7 @@ using ElvaRa.Bean.Broadcast;
 
 namespace ElvaRa.Example
 {
-    public class ExampleHost : Window, IAuthorizeCallback, IStartBroadcastCallback, ICommonBroadcastCallback
+    public class ExampleHost : Window, IAuthorizeCallback, IStartBroadcastCallback, ICommonBroadcastCallback, IEndLiveCallback
     {
         // the app that the stand-in server (stubs/OpenPlatform) knows
         private const string AppId = "300024";
@@ -40,9 +40,14 @@ namespace ElvaRa.Example
                 CacheDir = Path.Combine(Path.GetTempPath(), "elvara-example"),
                 IsDebug = true,
                 InitCallback = this,
+                EndLiveCallback = this,
             }), panel);
             Button("Authorize", () => ObbeVanOpenBroadcastApi.Authorize(this), panel);
+            Button("GetAuthTokenInfo", () => Log(ObbeVanOpenBroadcastApi.GetAuthTokenInfo() is Token token ? "token for " + token.OpenId : "no token"), panel);
+            Button("RefreshToken", () => ObbeVanOpenBroadcastApi.RefreshToken(this), panel);
+            Button("StartBroadcast", () => ObbeVanOpenBroadcastApi.StartBroadcast(this), panel);
             Button("StartGameBroadcast", () => ObbeVanOpenBroadcastApi.StartGameBroadcast(this), panel);
+            Button("StartGameBroadcast with banner", () => ObbeVanOpenBroadcastApi.StartGameBroadcast("{\"enable_banner_setting\":\"1\"}", this), panel);
             Button("GetAccountInfo", async () => Log("account: " + (await ObbeVanOpenBroadcastApi.GetAccountInfo())?.NickName), panel);
             panel.Children.Add(new Label { Content = "open room id" });
             panel.Children.Add(roomId);
@@ -65,13 +70,18 @@ namespace ElvaRa.Example
             Dispatcher.Invoke(() => log.AppendText(line + Environment.NewLine));
         }
 
-        public void OnSuccess(Token token) => Log("authorized: " + token?.OpenId);
+        public void OnSuccess(Token token) => Log(token == null ? "authorized, no token" : "token for " + token.OpenId);
         public void OnSuccess() => Log("success");
         public void OnFailure(int code, string msg) => Log("failure " + code + ": " + msg);
         public void OnCancel() => Log("broadcast cancelled");
         public void OnError(int errorCode, string errorMsg) => Log("broadcast error " + errorCode + ": " + errorMsg);
-        public void OnResumeLive(ResumeLiveResponse response) => Log("resumed room " + response?.OpenRoomId);
+        public void OnResumeLive(ResumeLiveResponse response)
+        {
+            Log("resumed room " + response?.OpenRoomId);
+            Dispatcher.Invoke(() => roomId.Text = response?.OpenRoomId);
+        }
         public void OnClose() => Log("broadcast closed");
+        public void OnEnd() => Log("live ended");
         public void OnCreateLive(StartLiveResponse response)
         {
             Log("live in room " + response?.OpenRoomId);
