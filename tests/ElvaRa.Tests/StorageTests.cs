@@ -56,6 +56,7 @@ namespace ElvaRa.Tests
             storage.PutString("uncommitted", "x");
             storage.Commit();
             storage.PutString("after", "y");
+            Assert.Equal("value", new NormalStorage("normal_test").GetString("name"));   // read as soon as it is made
 
             var again = new NormalStorage("normal_test");
             SpinWait.SpinUntil(() => again.Contains("name"), 5000);

@@ -37,7 +37,7 @@ namespace ElvaRa.Utils
                     }
                 }
                 LoadPreference();
-            });
+            }).Wait();
         }
 
         private void LoadPreference()
