@@ -69,6 +69,10 @@ namespace ElvaRa.Emoji
                     return null;
                 }
                 SaveEmojiImageToTempDirIfNeed(emojiTitleImageMapper[emojiText], imagePath);
+                if (!File.Exists(imagePath))
+                {
+                    return null;
+                }
                 bitmapImage.BeginInit();
                 bitmapImage.UriSource = new Uri(imagePath, UriKind.Absolute);
                 bitmapImage.EndInit();
