@@ -91,7 +91,14 @@ namespace ElvaRa.Message.Manager
         private async void DispatchMessageWithNextFetch(System.Collections.Generic.LinkedList<IMessage> messages, long delay)
         {
             // 先异步分发消息  
-            await DispatchMessage(messages, delay);
+            try
+            {
+                await DispatchMessage(messages, delay);
+            }
+            catch (Exception ex)
+            {
+                Logger.LogE($"MessageClientCallback DispatchMessage Error: {ex}");
+            }
             // 消息分发完成后再启动下一轮拉取  
             StartNextFetch();
             // 这样就保证了消息分发和下一次拉取的有序执行，且不阻塞主线程  
@@ -150,10 +157,13 @@ namespace ElvaRa.Message.Manager
         {
             long delay = manager.FetchInterval > 0L ? manager.FetchInterval : 1000L;
             Logger.LogD($"LiveMessageManager, call api after {delay}");
-            if (manager.GetState() == MessageState.RUNNING)
+            Task.Delay(TimeSpan.FromMilliseconds(delay)).ContinueWith(_ =>
             {
-                manager.FetchMessage();
-            }
+                if (manager.GetState() == MessageState.RUNNING)
+                {
+                    manager.FetchMessage();
+                }
+            });
         }
     }
 }
