@@ -1,6 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using System.Windows.Input;
+using System.Windows.Media;
 
 namespace ElvaRa.View.Common
 {
@@ -27,11 +29,25 @@ namespace ElvaRa.View.Common
 
         private void Window_PreviewMouseMove(object sender, MouseEventArgs e)
         {
-            if (Mouse.LeftButton == MouseButtonState.Pressed && mouseDownPosition != e.GetPosition(null))
+            if (Mouse.LeftButton == MouseButtonState.Pressed && mouseDownPosition != e.GetPosition(null)
+                && !IsInThumb(e.OriginalSource as DependencyObject))
             {
                 isDragging = true;
                 DragMove();
             }
+        }
+
+        private static bool IsInThumb(DependencyObject source)
+        {
+            while (source != null)
+            {
+                if (source is Thumb || source is ResizeGrip)
+                {
+                    return true;
+                }
+                source = source is Visual ? VisualTreeHelper.GetParent(source) : LogicalTreeHelper.GetParent(source);
+            }
+            return false;
         }
 
         private void Window_PreviewMouseLeftButtonUp(object sender, MouseButtonEventArgs e)
