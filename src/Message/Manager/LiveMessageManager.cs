@@ -291,7 +291,7 @@ namespace ElvaRa.Message.Manager
                 var shouldIntecept = intercep.OnMessage(message);
                 if (shouldIntecept)
                 {
-                    foreach (var listener in intercepListeners)
+                    foreach (var listener in new List<IIntercepListener>(intercepListeners))
                     {
                         listener.OnIntercept(message);
                     }
@@ -307,7 +307,7 @@ namespace ElvaRa.Message.Manager
             {
                 if (set.Count > 0)
                 {
-                    foreach (var listener in set)
+                    foreach (var listener in new List<IOnMessageListener>(set))
                     {
                         listener.OnMessage(message);
                     }
