@@ -272,7 +272,7 @@ namespace ElvaRa.Net
                     return null;
                 }
             }
-            catch (HttpRequestException e)
+            catch (Exception e)
             {
                 Logger.LogE(url + " get request error: " + e.Message);
                 return null;
@@ -362,7 +362,7 @@ namespace ElvaRa.Net
                     return null;
                 }
             }
-            catch (HttpRequestException e)
+            catch (Exception e)
             {
                 // 使用 Console.WriteLine 代替 Logger
                 Console.WriteLine(url + " get request error: " + e.Message);
@@ -503,7 +503,7 @@ namespace ElvaRa.Net
                     }
                 }
             }
-            catch (HttpRequestException e)
+            catch (Exception e)
             {
                 Logger.LogE(url + " post request error: " + e.Message);
                 return null;

@@ -188,6 +188,15 @@ namespace ElvaRa.Tests
             var again = new Callback();
             ObbeVanOpenBroadcastApi.TurnOffBroadcast(room.OpenRoomId, false, again);
             Assert.Equal(4003002, again.Wait());
+
+            // a platform that doesn't answer within the client's timeout: a failure, not an exception
+            var silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            silent.Start();
+            Environment.SetEnvironmentVariable("ELVARA_SERVER", "http://" + silent.LocalEndpoint);
+            var late = new Callback();
+            ObbeVanOpenBroadcastApi.TurnOffBroadcast(room.OpenRoomId, false, late);
+            Assert.Equal(-1, late.Wait());
+            silent.Stop();
         }
 
         [Fact]
