@@ -40,7 +40,7 @@ namespace ElvaRa.Net
             int bytesRead = stream.Read(buffer, offset, count);
             totalBytesRead += bytesRead;
 
-            if (progress != null && this.Length > 0)
+            if (progress != null && this.CanSeek && this.Length > 0)
             {
                 double percentage = (double)totalBytesRead / this.Length;
                 progress.Report(percentage * 100);
