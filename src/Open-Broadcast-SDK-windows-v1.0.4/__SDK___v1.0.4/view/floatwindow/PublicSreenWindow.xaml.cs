@@ -272,8 +272,11 @@ namespace ElvaRa.View.FloatWindow
             else if (FuncTabSelect.SelectedIndex == 1)
             {
                 //重置下宽度
-                messageWindowWidth = this.ActualWidth;
-                messageWindowHeight = this.ActualHeight;
+                if (this.IsLoaded)
+                {
+                    messageWindowWidth = this.ActualWidth;
+                    messageWindowHeight = this.ActualHeight;
+                }
                 this.Width = 342;
                 this.MinHeight = 131;
                 this.Height = 131;
@@ -328,8 +331,11 @@ namespace ElvaRa.View.FloatWindow
             if (isFold)
             {
                 //重置下宽度
-                messageWindowWidth = this.ActualWidth;
-                messageWindowHeight = this.ActualHeight;
+                if (this.IsLoaded)
+                {
+                    messageWindowWidth = this.ActualWidth;
+                    messageWindowHeight = this.ActualHeight;
+                }
                 this.Width = 342;
                 this.MinHeight = 77;
                 WindowChromeControl.ResizeBorderThickness = new Thickness(0, 0, 0, 0);
