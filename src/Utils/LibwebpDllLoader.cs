@@ -33,15 +33,19 @@ namespace ElvaRa.Utils
 
                 string dllPath = Path.Combine(cacheDir, "libwebp.dll");
 
-                if (!File.Exists(dllPath))
+                byte[] dllBytes;
+                using (Stream resourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ElvaRa.libwebp.dll"))
                 {
-                    using (Stream resourceStream = Assembly.GetExecutingAssembly().GetManifestResourceStream("ElvaRa.libwebp.dll"))
+                    using (MemoryStream memoryStream = new MemoryStream())
                     {
-                        using (FileStream fileStream = new FileStream(dllPath, FileMode.Create))
-                        {
-                            resourceStream.CopyTo(fileStream);
-                        }
+                        resourceStream.CopyTo(memoryStream);
+                        dllBytes = memoryStream.ToArray();
                     }
+                }
+
+                if (!File.Exists(dllPath) || !File.ReadAllBytes(dllPath).AsSpan().SequenceEqual(dllBytes))
+                {
+                    File.WriteAllBytes(dllPath, dllBytes);
                 }
 
                 SetDllDirectory(cacheDir);
