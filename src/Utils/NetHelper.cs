@@ -48,14 +48,14 @@ namespace ElvaRa.Utils
             long headIid = GlobalProperties.Instance.InstallID;
             try
             {
-                NormalStorage secStorage = new NormalStorage("obbevan_did_cache");
-                if (headDevId == 0 && long.TryParse(secStorage.GetString("tob_did", "0"), out long cacheIid))
+                NormalStorage didStorage = new NormalStorage("obbevan_did_cache");
+                if (headDevId == 0 && long.TryParse(didStorage.GetString("tob_did", "0"), out long cachedDid))
                 {
-                    headDevId = cacheIid;
+                    headDevId = cachedDid;
                 }
-                if (headIid == 0 && headDevId != 0 && long.TryParse(secStorage.GetString(headDevId.ToString(), "0"), out long cachedId))
+                if (headIid == 0 && headDevId != 0 && long.TryParse(didStorage.GetString(headDevId.ToString(), "0"), out long cachedIid))
                 {
-                    headIid = cachedId;
+                    headIid = cachedIid;
                 }
             }
             catch (System.Exception e)
