@@ -232,8 +232,6 @@ namespace ElvaRa.Emoji
                 {
                     fetchStatus = EmojiResourceManagerFetchStatus.ApiSuccess;
                 }
-                normalStorage.PutString(EmojiOldMD5Key, resouceModel.MD5);
-                normalStorage.Commit();
             }
         }
 
@@ -284,6 +282,8 @@ namespace ElvaRa.Emoji
                          }
 
                          Directory.Move(unzipPath, newPath);
+                         normalStorage.PutString(EmojiOldMD5Key, resouceModel.MD5);
+                         normalStorage.Commit();
                          fetchStatus = EmojiResourceManagerFetchStatus.ResourceSuccess;
                      },
                      (errorMsg) =>

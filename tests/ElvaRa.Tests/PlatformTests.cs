@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Threading.Tasks;
 using ElvaRa.Api;
 using ElvaRa.Auth;
 using ElvaRa.Bean.Broadcast;
+using ElvaRa.Emoji;
 using ElvaRa.GamePromoteApi;
 using ElvaRa.Message;
 using ElvaRa.Message.Interfaces;
@@ -16,6 +18,7 @@ using ElvaRa.ParamsFetcher;
 using ElvaRa.User;
 using ElvaRa.Utils;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json.Linq;
 using OpenPlatform;
@@ -317,6 +320,40 @@ namespace ElvaRa.Tests
             var room = Room(Other);
             var got = Deliver(room.RoomId, () => Post(room.RoomId, "chat", Other, "my own"));
             Assert.Empty(got);
+        }
+
+        [Fact]
+        public void EmojiResourceVersionIsKeptOnlyOnceItsFilesAreInPlace()
+        {
+            Init();
+            // the platform names a new emoji resource; its first download fails, the next one gives the zip
+            var zip = new MemoryStream();
+            using (var archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
+            {
+                archive.CreateEntry("Emoticons.bundle/");
+                archive.CreateEntry("emoticon.plist");
+            }
+            int downloads = 0;
+            var emoji = WebApplication.Create();
+            emoji.Urls.Add("http://127.0.0.1:0");
+            emoji.MapPost("/webcast/openapi/resources/emoji/", (HttpRequest r) => Results.Json(new
+            {
+                data = new { ios_emoji_resource = new { md5 = "md5-2", resource_url = $"http://{r.Host}/emoji.zip" } },
+            }));
+            emoji.MapGet("/emoji.zip", () => ++downloads == 1 ? Results.NotFound() : Results.File(zip.ToArray(), "application/zip"));
+            emoji.StartAsync().Wait();
+            Environment.SetEnvironmentVariable("ELVARA_SERVER", emoji.Urls.First());
+
+            var failed = new Callback();
+            EmojiResourceManager.Instance.FetchEmojiResourceWithCompletion((rsc, desc, error) => failed.Done(rsc ?? "none"));
+            Assert.Equal("none", failed.Wait());
+            Assert.Equal("", new NormalStorage("tob_emoji_resource").GetString(EmojiResourceManager.EmojiOldMD5Key, ""));
+
+            var fetched = new Callback();
+            EmojiResourceManager.Instance.FetchEmojiResourceWithCompletion((rsc, desc, error) => fetched.Done(rsc));
+            Assert.True(Directory.Exists((string)fetched.Wait()));
+            Assert.Equal("md5-2", new NormalStorage("tob_emoji_resource").GetString(EmojiResourceManager.EmojiOldMD5Key, ""));
+            emoji.StopAsync().Wait();
         }
 
         /// <summary>The SDK's callbacks as one: what it was called with (a token, "ok", an error code, a result).</summary>
