@@ -25,8 +25,8 @@ namespace ElvaRa.Tests
             Assert.Equal("vlog", LiveAngle.Standard.GetAngleString());
             Assert.Equal("180", LiveAngle.Angle180.GetAngleString());
             Assert.Equal("360", LiveAngle.Angle360.GetAngleString());
-            Assert.Equal("cam", CamType.App.GetCamString());
-            Assert.Equal("app", CamType.Cam.GetCamString());
+            Assert.Equal("app", CamType.App.GetCamString());
+            Assert.Equal("cam", CamType.Cam.GetCamString());
         }
     }
 }

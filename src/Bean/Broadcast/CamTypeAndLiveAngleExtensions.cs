@@ -10,11 +10,11 @@ namespace ElvaRa.Bean.Broadcast
             {
                 case CamType.App:
                     {
-                        return "cam";
+                        return "app";
                     }
                 default:
                     {
-                        return "app";
+                        return "cam";
                     }
             }
         }
